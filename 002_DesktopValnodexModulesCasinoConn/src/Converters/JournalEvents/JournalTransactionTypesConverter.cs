@@ -1,0 +1,14 @@
+using Desktop.Valnodex.Common.Converters;
+using CALVATRO.VALNODEX.ServiceTypes.Types;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
+
+namespace Desktop.Valnodex.Modules.CasinoConnect.Converters.JournalEvents
+{
+    /// <summary>
+    /// Maps journal transaction type enum values to byte keys; all behaviour comes from the base
+    /// class.
+    /// </summary>
+    public class JournalTransactionTypesConverter : EnumKeyValueDictionaryBase<CasinoConnectJournalTransactionType, byte>
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.quatalor.com/schemas/VALNODEX/v1_0/IDbSetupServices", ConfigurationName="CALVATRO.VALNODEX.Client.WitnessServices.v1_0.IDbSetupServices")]
+    public interface IDbSetupServices {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.quatalor.com/schemas/VALNODEX/v1_0/IDbSetupServices/IDbSetupServices/UpdateD" +
+            "atabaseVersion", ReplyAction="http://www.quatalor.com/schemas/VALNODEX/v1_0/IDbSetupServices/IDbSetupServices/UpdateD" +
+            "atabaseVersionResponse")]
+        CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.ServiceResponse<bool> UpdateDatabaseVersion(CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.PluginServicePacket packet);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.quatalor.com/schemas/VALNODEX/v1_0/IDbSetupServices/IDbSetupServices/UpdateD" +
+            "atabaseVersion", ReplyAction="http://www.quatalor.com/schemas/VALNODEX/v1_0/IDbSetupServices/IDbSetupServices/UpdateD" +
+            "atabaseVersionResponse")]
+        System.IAsyncResult BeginUpdateDatabaseVersion(CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.PluginServicePacket packet, System.AsyncCallback callback, object asyncState);
+        
+        CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.ServiceResponse<bool> EndUpdateDatabaseVersion(System.IAsyncResult result);
+    }
+}

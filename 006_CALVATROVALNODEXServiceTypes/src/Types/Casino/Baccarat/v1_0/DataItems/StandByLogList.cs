@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses;
+
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems
+{
+    /// <summary>
+    /// Standby log entries returned inside the standard web service container.
+    /// </summary>
+    [DataContract]
+    public class StandByLogList : WebServiceContainerBase
+    {
+        [DataMember] public StandByLogItem[] ReturnValue { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems
+{
+    using CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses;
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// Web service wrapper for a single master event record. ReturnValue is null until assigned.
+    /// </summary>
+    [DataContract()]
+	public class CurrencyCountMasterEventResponse : WebServiceContainerBase
+    {
+        #region Fields
+        private CurrencyCountMasterEventItem _returnValue;
+        #endregion
+
+        #region Constructors
+        public CurrencyCountMasterEventResponse()
+            : base()
+        {
+        }
+        #endregion
+
+        #region Properties
+        [DataMember()]
+        public CurrencyCountMasterEventItem ReturnValue
+        {
+            get { return _returnValue; }
+            set { _returnValue = value; }
+        }
+        #endregion
+    }
+}

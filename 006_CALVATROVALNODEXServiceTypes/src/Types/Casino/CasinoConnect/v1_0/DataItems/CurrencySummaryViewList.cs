@@ -1,0 +1,30 @@
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using System.Runtime.Serialization;
+using Microsoft.ServiceModel.Web;
+using System.Data.Linq;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Services;
+
+
+using CALVATRO.VALNODEX.ServiceTypes.Types;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect;
+using CALVATRO.VALNODEX.ServiceTypes;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Interfaces;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Helpers;
+using CALVATRO.VALNODEX.ServiceTypes.Entities.v1_0.EntityObjects;
+
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems
+{
+    /// <summary>
+    /// Response envelope for a flat, unpaged array of currency summary rows, carried in
+    /// ReturnValue, the member name every response wrapper here uses.
+    /// </summary>
+    [DataContract]
+    public class CurrencySummaryViewList : WebServiceContainerBase
+    {
+        [DataMember]
+        public CurrencySummaryViewItem[] ReturnValue { get; set; }
+    }
+}

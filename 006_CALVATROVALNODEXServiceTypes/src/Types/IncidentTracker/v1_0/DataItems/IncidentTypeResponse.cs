@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.IncidentTracker.v1_0.DataItems
+{
+    using System.Runtime.Serialization;
+    
+   /// <summary>
+   /// Wraps a single incident type returned by the service. ReturnValue may be null.
+   /// </summary>
+   [DataContract()]
+   public class IncidentTypeResponse : CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses.WebServiceContainerBase
+   {
+        [DataMember()]
+        public IncidentTypeItem ReturnValue {get; set;}
+   }
+}

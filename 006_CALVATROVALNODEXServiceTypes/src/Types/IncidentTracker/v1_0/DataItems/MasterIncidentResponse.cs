@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.IncidentTracker.v1_0.DataItems
+{
+    using System.Runtime.Serialization;
+    
+   /// <summary>
+   /// Wraps a single incident returned by the service. ReturnValue may be null.
+   /// </summary>
+   [DataContract()]
+   public class MasterIncidentResponse : CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses.WebServiceContainerBase
+   {
+        [DataMember()]
+        public MasterIncidentItem ReturnValue {get; set;}
+   }
+}

@@ -1,0 +1,31 @@
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses;
+
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems
+{
+	/// <summary>
+	/// Wrapper class for list of PermissionKey items providing the server return value
+	/// </summary>
+	[DataContract]
+	public class PermissionKeyList : WebServiceContainerBase
+	{
+		/// <summary>
+		/// Not a data member itself; the contract serializes it through ReturnValue, so renaming
+		/// that property changes the element name on the wire.
+		/// </summary>
+		private PermissionKeyItem[] items;
+
+		/// <summary>
+		/// Web service return value
+		/// </summary>
+		[DataMember]
+		public PermissionKeyItem[] ReturnValue
+		{
+			get { return items; }
+			// Stores the caller's array as is, with no copy or null check; null and empty arrays
+			// both pass through unchanged.
+			set { items = value; }
+		}
+	}
+}

@@ -1,0 +1,22 @@
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems
+{
+    using CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses;
+    using System.Runtime.Serialization;
+
+
+    /// <summary>
+    /// List response for installed plugins. The array is null, not empty, when it is left unset.
+    /// </summary>
+    [DataContract]
+    public class PluginInstalledList : WebServiceContainerBase
+    {
+        private PluginInstalledItem[] returnValue;
+        
+        [DataMember]
+        public PluginInstalledItem[] ReturnValue
+        {
+            get { return this.returnValue; }
+            set { this.returnValue = value; }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems
+{
+    using CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses;
+    using System.Runtime.Serialization;
+
+
+    /// <summary>
+    /// Single-item response for an installed plugin. ReturnValue stays null unless the sender
+    /// assigns it.
+    /// </summary>
+    [DataContract]
+    public class PluginInstalledResponse : WebServiceContainerBase
+    {
+        private PluginInstalledItem returnValue;
+        
+        [DataMember]
+        public PluginInstalledItem ReturnValue
+        {
+            get { return this.returnValue; }
+            set { this.returnValue = value; }
+        }
+    }
+}

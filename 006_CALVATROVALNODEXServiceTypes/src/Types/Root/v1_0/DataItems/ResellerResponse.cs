@@ -1,0 +1,30 @@
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems
+{
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// This is a single reseller response on the common container base.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ResellerResponse : CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses.WebServiceContainerBase {
+        
+        private ResellerItem returnValueField;
+
+        /// <summary>
+        /// Renaming this changes the wire element name. A missing element leaves this null.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ResellerItem ReturnValue
+        {
+            get
+            {
+                return this.returnValueField;
+            }
+            set
+            {
+                this.returnValueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems
+{
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// This is a single user group response on the common container base.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class UserGroupResponse : CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses.WebServiceContainerBase {
+        
+        private UserGroupItem returnValueField;
+
+        /// <summary>
+        /// Renaming this changes the wire element name. A missing element leaves this null.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public UserGroupItem ReturnValue
+        {
+            get
+            {
+                return this.returnValueField;
+            }
+            set
+            {
+                this.returnValueField = value;
+            }
+        }
+    }
+}
