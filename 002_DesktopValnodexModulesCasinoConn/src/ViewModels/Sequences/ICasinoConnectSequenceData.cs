@@ -6,7 +6,6 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences {
 	using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
 	using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 	using CALVATRO.VALNODEX.ServiceTypes.v1_0.Interfaces;
-	using Journal;
 	using System;
 	using System.Collections.Generic;
 

@@ -1,0 +1,47 @@
+using System;
+using System.Windows.Controls;
+using Desktop.Valnodex.Common.Events;
+
+namespace Desktop.Valnodex.Modules.CasinoConnect.Views.ChipExchange
+{
+    /// <summary>
+    /// Interaction logic for ChipExchangeContainerView.xaml
+    /// </summary>
+    public partial class ChipExchangeContainerView : UserControl, IChipExchangeContainerView
+    {
+        private readonly IPluginInstanceEventAggregator _pluginInstanceEventAggregator;
+        private bool _isActive;
+
+        public ChipExchangeContainerView(IPluginInstanceEventAggregator pluginInstanceEventAggregator)
+        {
+            _pluginInstanceEventAggregator = pluginInstanceEventAggregator;
+            InitializeComponent();
+        }
+
+        public void SetViewModel(object viewModel)
+        {
+            DataContext = viewModel;
+        }
+
+        #region IActiveAware Members
+
+        public bool IsActive
+        {
+            get { return _isActive; }
+            set
+            {
+                _isActive = value;
+                var handler = IsActiveChanged;
+                if (handler != null)
+                {
+                    handler(this, new EventArgs());
+                }
+                _pluginInstanceEventAggregator.GetEvent<ViewActivateChanged>().Publish(new ViewActivateChangedArgs(this, DataContext));
+            }
+        }
+
+        public event EventHandler IsActiveChanged;
+
+        #endregion
+    }
+}

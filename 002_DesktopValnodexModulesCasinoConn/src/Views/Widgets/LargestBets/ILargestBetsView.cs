@@ -1,0 +1,9 @@
+namespace Desktop.Valnodex.Modules.CasinoConnect.Views.Widgets.LargestBets {
+    using Desktop.Valnodex.Common.View;
+
+    /// <summary>
+    /// Largest bets widget.
+    /// </summary>
+    public interface ILargestBetsView : IView {
+    }
+}

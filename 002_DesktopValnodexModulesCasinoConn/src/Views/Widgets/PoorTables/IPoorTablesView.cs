@@ -1,0 +1,9 @@
+namespace Desktop.Valnodex.Modules.CasinoConnect.Views.Widgets.PoorTables {
+    using Desktop.Valnodex.Common.View;
+
+    /// <summary>
+    /// Poor tables widget.
+    /// </summary>
+    public interface IPoorTablesView : IView {
+    }
+}
