@@ -1,0 +1,182 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using Desktop.Valnodex.Common.ViewModel;
+using Desktop.Valnodex.Modules.CasinoConnect.Services;
+using Desktop.Valnodex.Modules.CasinoConnect.Views.EnityCompare;
+using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
+using Microsoft.Practices.Prism.Commands;
+
+namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.EntityCompare
+{
+    /// <summary>
+    /// Compares casino entities side by side: for every selected entity and selected journal query
+    /// it counts the journal records in each of IntervalCount intervals ending at EndTime, one row
+    /// per entity and query.
+    /// </summary>
+    public class EntityCompareViewModel : ViewAttachedViewModelBase<IEntityCompareView>, IEntityCompareViewModel
+    {
+        private readonly ICasinoConnectManager _casinoConnectManager;
+        private readonly ICasinoGamingDeviceRepository _gamingDeviceRepository;
+        private readonly IJournalQueryRepository _journalQueryRepository;
+        private object _headerInfo;
+        private DateTime _endTime;
+        private double _intervalCount;
+        private TimeSpan _selectedTimeInterval;
+        private bool _isBusy;
+
+        public EntityCompareViewModel(ICasinoConnectManager casinoConnectManager, ICasinoGamingDeviceRepository gamingDeviceRepository,
+            IJournalQueryRepository journalQueryRepository)
+        {
+            _casinoConnectManager = casinoConnectManager;
+            _gamingDeviceRepository = gamingDeviceRepository;
+            _journalQueryRepository = journalQueryRepository;
+
+            HeaderInfo = "Entity Compare";
+            EndTime = DateTime.Now;
+            IntervalCount = 24;
+            AvailableTimeIntervals = new List<TimeSpan> { TimeSpan.FromMinutes(15), TimeSpan.FromHours(1), TimeSpan.FromDays(1) };
+            SelectedTimeInterval = AvailableTimeIntervals[1];
+
+            Entities = new ObservableCollection<ValueSelectionViewModel<CasinoConnectEntityItem>>();
+            Queries = new ObservableCollection<QueryValueSelectionViewModel>();
+            Rows = new ObservableCollection<string[]>();
+
+            CommandRefresh = new DelegateCommand(OnCommandRefresh);
+            CommandRun = new DelegateCommand(OnCommandRun, () => !IsBusy);
+            CommandPrint = new DelegateCommand(OnCommandPrint);
+            OnCommandRefresh();
+        }
+
+        public object HeaderInfo
+        {
+            get { return _headerInfo; }
+            set
+            {
+                _headerInfo = value;
+                OnPropertyChanged(() => HeaderInfo);
+            }
+        }
+
+        public ObservableCollection<ValueSelectionViewModel<CasinoConnectEntityItem>> Entities { get; private set; }
+
+        public ObservableCollection<QueryValueSelectionViewModel> Queries { get; private set; }
+
+        public List<TimeSpan> AvailableTimeIntervals { get; private set; }
+
+        /// <summary>
+        /// One row per entity and query: the entity name, the query name, then one count per
+        /// interval, oldest first.
+        /// </summary>
+        public ObservableCollection<string[]> Rows { get; private set; }
+
+        public DateTime EndTime
+        {
+            get { return _endTime; }
+            set
+            {
+                _endTime = value;
+                OnPropertyChanged(() => EndTime);
+            }
+        }
+
+        public double IntervalCount
+        {
+            get { return _intervalCount; }
+            set
+            {
+                _intervalCount = value;
+                OnPropertyChanged(() => IntervalCount);
+            }
+        }
+
+        public TimeSpan SelectedTimeInterval
+        {
+            get { return _selectedTimeInterval; }
+            set
+            {
+                _selectedTimeInterval = value;
+                OnPropertyChanged(() => SelectedTimeInterval);
+            }
+        }
+
+        public bool IsBusy
+        {
+            get { return _isBusy; }
+            set
+            {
+                _isBusy = value;
+                OnPropertyChanged(() => IsBusy);
+                CommandRun.RaiseCanExecuteChanged();
+            }
+        }
+
+        public DelegateCommand CommandRefresh { get; private set; }
+        public DelegateCommand CommandRun { get; private set; }
+        public DelegateCommand CommandPrint { get; private set; }
+
+        /// <summary>
+        /// Reloads the selectable entities and queries from the repositories; selections are lost.
+        /// </summary>
+        private void OnCommandRefresh()
+        {
+            Entities.Clear();
+            foreach (var entity in _gamingDeviceRepository.OrderBy(x => x.Name))
+                Entities.Add(new ValueSelectionViewModel<CasinoConnectEntityItem>(entity));
+
+            Queries.Clear();
+            foreach (var query in _journalQueryRepository.OrderBy(x => x.QueryName))
+                Queries.Add(new QueryValueSelectionViewModel(query));
+        }
+
+        private async void OnCommandRun()
+        {
+            IsBusy = true;
+            Rows.Clear();
+            try
+            {
+                var intervals = (int)IntervalCount;
+                var newest = EndTime.ToUniversalTime();
+                var oldest = newest.Subtract(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * intervals));
+                foreach (var entity in Entities.Where(x => x.IsSelected).Select(x => x.Value))
+                {
+                    var filter = new[] { string.Format("GamingDeviceUniqueId == Guid(\"{0}\")", entity.UniqueId) };
+                    foreach (var query in Queries.Where(x => x.IsSelected).Select(x => x.Value))
+                    {
+                        var counts = await _casinoConnectManager.JournalEventCountQueryAsync(newest, oldest, query.QueryId, filter,
+                            (uint)SelectedTimeInterval.TotalMinutes, query.ViewId);
+                        var row = new string[intervals + 2];
+                        row[0] = entity.Name;
+                        row[1] = query.QueryName;
+                        for (int i = 0; i < intervals; i++)
+                        {
+                            var start = oldest.Add(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * i));
+                            var end = start.Add(SelectedTimeInterval);
+                            row[i + 2] = counts == null ? "0" : counts.RecordCountList
+                                .Where(x => x.TimeOldest >= start && x.TimeOldest < end)
+                                .Sum(x => x.RecordCount).ToString();
+                        }
+                        Rows.Add(row);
+                    }
+                }
+            }
+            finally
+            {
+                IsBusy = false;
+            }
+        }
+
+        private void OnCommandPrint()
+        {
+            var printDialog = new PrintDialog();
+            if (printDialog.ShowDialog() != true)
+                return;
+            PrintHelper.ShowPrintPreview(PrintHelper.GetFixedDocument((FrameworkElement)View, printDialog));
+        }
+    }
+}
