@@ -14,3 +14,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services.Core { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Services.Widgets { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management.Reports { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management.Capabilities.Modules { }
+namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.CurrencyCounter { }
+namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Statistics.Device { }
+namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Statistics.Employee { }
+namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Statistics.Patron { }
+namespace Desktop.Valnodex.Modules.CasinoConnect.Views.CurrencyCounter { }
