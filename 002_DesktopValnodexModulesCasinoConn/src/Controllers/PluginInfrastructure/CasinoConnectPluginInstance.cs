@@ -104,6 +104,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginInfrastructur
             // registered twice and a second manager is not created.
             if (InstanceStatus == InstanceStatusEnum.Initializing)
                 return;
+            InstanceStatus = InstanceStatusEnum.Initializing;
 
             // The region services are registered before anything else because the controllers
             // resolved further down may depend on them.
