@@ -1,8 +1,6 @@
 namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBase<ICasinoBaccaratServices>, ICasinoBaccaratServices {
         
         private void OnCommunicationLogGetQueryParamsCompleted(object state) {

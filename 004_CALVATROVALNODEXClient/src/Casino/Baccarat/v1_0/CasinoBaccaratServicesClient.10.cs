@@ -1,6 +1,4 @@
 namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>, CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices {
         private object[] OnEndLockLogSave(System.IAsyncResult result) {
             CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogResponse retVal = 
@@ -10,9 +8,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
 
         private void OnLockLogSaveCompleted(object state) {
-            if ((this.LockLogSaveCompleted != null)) {
+            if ((this.qd != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.LockLogSaveCompleted(this, new LockLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qd(this, new LockLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -67,9 +65,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnLockLogGetAllByTableIdCompleted(object state) {
-            if ((this.LockLogGetAllByTableIdCompleted != null)) {
+            if ((this.qe != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.LockLogGetAllByTableIdCompleted(this, new LockLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qe(this, new LockLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -123,9 +121,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnLockLogGetAllCompleted(object state) {
-            if ((this.LockLogGetAllCompleted != null)) {
+            if ((this.qf != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.LockLogGetAllCompleted(this, new LockLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qf(this, new LockLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -183,9 +181,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnLockLogGetQueryParamsCompleted(object state) {
-            if ((this.LockLogGetQueryParamsCompleted != null)) {
+            if ((this.qg != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.LockLogGetQueryParamsCompleted(this, new LockLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qg(this, new LockLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -248,9 +246,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnLockLogViewGetQueryParamsCompleted(object state) {
-            if ((this.LockLogViewGetQueryParamsCompleted != null)) {
+            if ((this.qh != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.LockLogViewGetQueryParamsCompleted(this, new LockLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qh(this, new LockLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -314,9 +312,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnLockLogViewGetQueryParams2Completed(object state) {
-            if ((this.LockLogViewGetQueryParams2Completed != null)) {
+            if ((this.qi != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.LockLogViewGetQueryParams2Completed(this, new LockLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qi(this, new LockLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -375,9 +373,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnResetLogSaveCompleted(object state) {
-            if ((this.ResetLogSaveCompleted != null)) {
+            if ((this.qj != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ResetLogSaveCompleted(this, new ResetLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qj(this, new ResetLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -6,8 +6,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBase<ICasinoBaccaratServices>, ICasinoBaccaratServices {
         
         public void ResetLogSaveAsync(CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.PluginServicePacket packet, int baccaratTableId, System.DateTime dataTimeStamp, object userState) {
@@ -55,9 +53,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnResetLogGetAllByTableIdCompleted(object state) {
-            if ((this.ResetLogGetAllByTableIdCompleted != null)) {
+            if ((this.qk != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ResetLogGetAllByTableIdCompleted(this, new ResetLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qk(this, new ResetLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -110,9 +108,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnResetLogGetAllCompleted(object state) {
-            if ((this.ResetLogGetAllCompleted != null)) {
+            if ((this.ql != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ResetLogGetAllCompleted(this, new ResetLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ql(this, new ResetLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -169,9 +167,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnResetLogGetQueryParamsCompleted(object state) {
-            if ((this.ResetLogGetQueryParamsCompleted != null)) {
+            if ((this.qm != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ResetLogGetQueryParamsCompleted(this, new ResetLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qm(this, new ResetLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,9 +231,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnResetLogViewGetQueryParamsCompleted(object state) {
-            if ((this.ResetLogViewGetQueryParamsCompleted != null)) {
+            if ((this.qn != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ResetLogViewGetQueryParamsCompleted(this, new ResetLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qn(this, new ResetLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -298,9 +296,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnResetLogViewGetQueryParams2Completed(object state) {
-            if ((this.ResetLogViewGetQueryParams2Completed != null)) {
+            if ((this.qo != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ResetLogViewGetQueryParams2Completed(this, new ResetLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qo(this, new ResetLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -358,9 +356,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnStandByLogSaveCompleted(object state) {
-            if ((this.StandByLogSaveCompleted != null)) {
+            if ((this.qp != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.StandByLogSaveCompleted(this, new StandByLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qp(this, new StandByLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -63,12 +63,12 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// the result is silently dropped.
         /// </summary>
         private void OnStandByLogGetAllByTableIdCompleted(object state) {
-            if ((this.StandByLogGetAllByTableIdCompleted != null)) {
+            if ((this.qq != null)) {
                 // The state is the completion record built by the base class. Its Error and
                 // Cancelled values are forwarded unchanged, so handlers must check them before
                 // reading the result.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.StandByLogGetAllByTableIdCompleted(this, new StandByLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qq(this, new StandByLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -141,9 +141,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// discarded.
         /// </summary>
         private void OnStandByLogGetAllCompleted(object state) {
-            if ((this.StandByLogGetAllCompleted != null)) {
+            if ((this.qr != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.StandByLogGetAllCompleted(this, new StandByLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qr(this, new StandByLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -215,9 +215,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// Raised on the captured context. The result is dropped when nothing is subscribed.
         /// </summary>
         private void OnStandByLogGetQueryParamsCompleted(object state) {
-            if ((this.StandByLogGetQueryParamsCompleted != null)) {
+            if ((this.qs != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.StandByLogGetQueryParamsCompleted(this, new StandByLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qs(this, new StandByLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// Raised on the captured context. The result is dropped when nothing is subscribed.
         /// </summary>
         private void OnStandByLogViewGetQueryParamsCompleted(object state) {
-            if ((this.StandByLogViewGetQueryParamsCompleted != null)) {
+            if ((this.qt != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.StandByLogViewGetQueryParamsCompleted(this, new StandByLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qt(this, new StandByLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// Raised on the captured context. The result is dropped when nothing is subscribed.
         /// </summary>
         private void OnStandByLogViewGetQueryParams2Completed(object state) {
-            if ((this.StandByLogViewGetQueryParams2Completed != null)) {
+            if ((this.qu != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.StandByLogViewGetQueryParams2Completed(this, new StandByLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qu(this, new StandByLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// exception here rather than throwing it.
         /// </summary>
         private void OnAlertLogSaveCompleted(object state) {
-            if ((this.AlertLogSaveCompleted != null)) {
+            if ((this.qv != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.AlertLogSaveCompleted(this, new AlertLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qv(this, new AlertLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -6,8 +6,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
     /// <summary>
     /// Automated Asynchronous proxy
     /// </summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBase<ICasinoBaccaratServices>, ICasinoBaccaratServices {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -35,9 +33,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnAlertLogGetAllByTableIdCompleted(object state) {
-            if ((this.AlertLogGetAllByTableIdCompleted != null)) {
+            if ((this.qw != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.AlertLogGetAllByTableIdCompleted(this, new AlertLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qw(this, new AlertLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -92,9 +90,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnAlertLogGetAllCompleted(object state) {
-            if ((this.AlertLogGetAllCompleted != null)) {
+            if ((this.qx != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.AlertLogGetAllCompleted(this, new AlertLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qx(this, new AlertLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -156,9 +154,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnAlertLogGetQueryParamsCompleted(object state) {
-            if ((this.AlertLogGetQueryParamsCompleted != null)) {
+            if ((this.qy != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.AlertLogGetQueryParamsCompleted(this, new AlertLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qy(this, new AlertLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -221,9 +219,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnAlertLogViewGetQueryParamsCompleted(object state) {
-            if ((this.AlertLogViewGetQueryParamsCompleted != null)) {
+            if ((this.qz != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.AlertLogViewGetQueryParamsCompleted(this, new AlertLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qz(this, new AlertLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -287,9 +285,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnAlertLogViewGetQueryParams2Completed(object state) {
-            if ((this.AlertLogViewGetQueryParams2Completed != null)) {
+            if ((this.ra != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.AlertLogViewGetQueryParams2Completed(this, new AlertLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ra(this, new AlertLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -346,9 +344,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnRemoveExpiredRecordsCompleted(object state) {
-            if ((this.RemoveExpiredRecordsCompleted != null)) {
+            if ((this.rb != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.RemoveExpiredRecordsCompleted(this, new RemoveExpiredRecordsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rb(this, new RemoveExpiredRecordsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

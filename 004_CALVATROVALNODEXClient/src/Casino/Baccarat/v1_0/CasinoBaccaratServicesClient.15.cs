@@ -8,8 +8,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
     using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems;
     
     
-    [DebuggerStepThroughAttribute()]
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBase<ICasinoBaccaratServices>, ICasinoBaccaratServices {
         
         public void GameResultSummaryViewGetQueryParams2Async(CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.PluginServicePacket packet, System.DateTime oldestTime, System.DateTime newestTime, System.Nullable<System.Guid> queryId, string[] queryParameters, System.Nullable<int> maxRecords, System.Nullable<int> page, System.Nullable<int> recordsPerPage, string orderBy, object userState) {
@@ -62,9 +60,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnTableStatisticGetAllCompleted(object state) {
-            if ((this.TableStatisticGetAllCompleted != null)) {
+            if ((this.ri != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TableStatisticGetAllCompleted(this, new TableStatisticGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ri(this, new TableStatisticGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -121,9 +119,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnTableStatisticsGetQueryParamsCompleted(object state) {
-            if ((this.TableStatisticsGetQueryParamsCompleted != null)) {
+            if ((this.rj != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TableStatisticsGetQueryParamsCompleted(this, new TableStatisticsGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rj(this, new TableStatisticsGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -186,9 +184,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnTableStatisticsGetQueryParams2Completed(object state) {
-            if ((this.TableStatisticsGetQueryParams2Completed != null)) {
+            if ((this.rk != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TableStatisticsGetQueryParams2Completed(this, new TableStatisticsGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rk(this, new TableStatisticsGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -250,9 +248,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnHandWagerLogSaveCompleted(object state) {
-            if ((this.HandWagerLogSaveCompleted != null)) {
+            if ((this.rl != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.HandWagerLogSaveCompleted(this, new HandWagerLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rl(this, new HandWagerLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -308,9 +306,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnHandWagerLogGetAllByHandIdCompleted(object state) {
-            if ((this.HandWagerLogGetAllByHandIdCompleted != null)) {
+            if ((this.rm != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.HandWagerLogGetAllByHandIdCompleted(this, new HandWagerLogGetAllByHandIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rm(this, new HandWagerLogGetAllByHandIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -363,9 +361,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnHandWagerLogGetAllByTableIdCompleted(object state) {
-            if ((this.HandWagerLogGetAllByTableIdCompleted != null)) {
+            if ((this.rn != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.HandWagerLogGetAllByTableIdCompleted(this, new HandWagerLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rn(this, new HandWagerLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

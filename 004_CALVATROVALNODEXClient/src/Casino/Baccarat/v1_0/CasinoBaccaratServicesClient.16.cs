@@ -2,8 +2,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>, CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices {
         
         public void HandWagerLogGetAllByTableIdAsync(CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.PluginServicePacket packet, int baccaratTableId, System.DateTime oldestTime, System.DateTime newestTime, object userState) {
@@ -51,9 +49,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnHandWagerLogGetAllCompleted(object state) {
-            if ((this.HandWagerLogGetAllCompleted != null)) {
+            if ((this.ro != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.HandWagerLogGetAllCompleted(this, new HandWagerLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ro(this, new HandWagerLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -107,9 +105,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnHandWagerLogRemoveCompleted(object state) {
-            if ((this.HandWagerLogRemoveCompleted != null)) {
+            if ((this.rp != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.HandWagerLogRemoveCompleted(this, new HandWagerLogRemoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rp(this, new HandWagerLogRemoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -168,9 +166,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnHandWagerLogGetQueryParamsCompleted(object state) {
-            if ((this.HandWagerLogGetQueryParamsCompleted != null)) {
+            if ((this.rq != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.HandWagerLogGetQueryParamsCompleted(this, new HandWagerLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rq(this, new HandWagerLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -232,9 +230,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnHandWagerLogViewGetQueryParamsCompleted(object state) {
-            if ((this.HandWagerLogViewGetQueryParamsCompleted != null)) {
+            if ((this.rr != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.HandWagerLogViewGetQueryParamsCompleted(this, new HandWagerLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rr(this, new HandWagerLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -289,9 +287,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnQueryGetAllCompleted(object state) {
-            if ((this.QueryGetAllCompleted != null)) {
+            if ((this.rs != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryGetAllCompleted(this, new QueryGetAllCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rs(this, new QueryGetAllCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -340,9 +338,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnQueryGetByIdCompleted(object state) {
-            if ((this.QueryGetByIdCompleted != null)) {
+            if ((this.rt != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryGetByIdCompleted(this, new QueryGetByIdCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rt(this, new QueryGetByIdCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -392,9 +390,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnQuerySaveCompleted(object state) {
-            if ((this.QuerySaveCompleted != null)) {
+            if ((this.ru != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.QuerySaveCompleted(this, new QuerySaveCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ru(this, new QuerySaveCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

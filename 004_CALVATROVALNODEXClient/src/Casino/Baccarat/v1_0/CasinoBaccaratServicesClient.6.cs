@@ -79,12 +79,12 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         private void OnBaccaratTableGetByTableIdCompleted(object state) {
             // With no handler attached, the result and any error of the call are dropped without
             // notice. Subscribe before calling the Async method, or the outcome is lost.
-            if ((this.BaccaratTableGetByTableIdCompleted != null)) {
+            if ((this.oz != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
                 // A failed or cancelled call does not throw here. The failure is carried in
                 // e.Error and e.Cancelled, and handlers must check those before reading the
                 // result.
-                this.BaccaratTableGetByTableIdCompleted(this, new BaccaratTableGetByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.oz(this, new BaccaratTableGetByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -157,9 +157,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// BaccaratTableGetAllCompleted.
         /// </summary>
         private void OnBaccaratTableGetAllCompleted(object state) {
-            if ((this.BaccaratTableGetAllCompleted != null)) {
+            if ((this.pa != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.BaccaratTableGetAllCompleted(this, new BaccaratTableGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pa(this, new BaccaratTableGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// BaccaratTableRemoveByTableIdCompleted.
         /// </summary>
         private void OnBaccaratTableRemoveByTableIdCompleted(object state) {
-            if ((this.BaccaratTableRemoveByTableIdCompleted != null)) {
+            if ((this.pb != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.BaccaratTableRemoveByTableIdCompleted(this, new BaccaratTableRemoveByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pb(this, new BaccaratTableRemoveByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -303,9 +303,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// The save outcome is dropped when no handler is attached to CardsDrawnLogSaveCompleted.
         /// </summary>
         private void OnCardsDrawnLogSaveCompleted(object state) {
-            if ((this.CardsDrawnLogSaveCompleted != null)) {
+            if ((this.pc != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CardsDrawnLogSaveCompleted(this, new CardsDrawnLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pc(this, new CardsDrawnLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// The result is lost when no handler is attached to CardsDrawnLogGetAllByHandIdCompleted.
         /// </summary>
         private void OnCardsDrawnLogGetAllByHandIdCompleted(object state) {
-            if ((this.CardsDrawnLogGetAllByHandIdCompleted != null)) {
+            if ((this.pd != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CardsDrawnLogGetAllByHandIdCompleted(this, new CardsDrawnLogGetAllByHandIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pd(this, new CardsDrawnLogGetAllByHandIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// The result is lost when no handler is attached to CardsDrawnLogGetAllByTableIdCompleted.
         /// </summary>
         private void OnCardsDrawnLogGetAllByTableIdCompleted(object state) {
-            if ((this.CardsDrawnLogGetAllByTableIdCompleted != null)) {
+            if ((this.pe != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CardsDrawnLogGetAllByTableIdCompleted(this, new CardsDrawnLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pe(this, new CardsDrawnLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -531,9 +531,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// CardsDrawnLogGetQueryParamsCompleted.
         /// </summary>
         private void OnCardsDrawnLogGetQueryParamsCompleted(object state) {
-            if ((this.CardsDrawnLogGetQueryParamsCompleted != null)) {
+            if ((this.pf != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CardsDrawnLogGetQueryParamsCompleted(this, new CardsDrawnLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pf(this, new CardsDrawnLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

@@ -99,12 +99,12 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// is subscribed, the result and any error are dropped without notice.
         /// </summary>
         private void OnCardsDrawnLogViewGetQueryParamsCompleted(object state) {
-            if ((this.CardsDrawnLogViewGetQueryParamsCompleted != null)) {
+            if ((this.pg != null)) {
                 // state is always the InvokeAsyncCompletedEventArgs that InvokeAsync passes to the
                 // completion callback. A service or channel fault arrives in e.Error instead of
                 // being thrown.
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CardsDrawnLogViewGetQueryParamsCompleted(this, new CardsDrawnLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pg(this, new CardsDrawnLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// are discarded.
         /// </summary>
         private void OnCardsDrawnLogViewGetQueryParams2Completed(object state) {
-            if ((this.CardsDrawnLogViewGetQueryParams2Completed != null)) {
+            if ((this.ph != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CardsDrawnLogViewGetQueryParams2Completed(this, new CardsDrawnLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ph(this, new CardsDrawnLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// discarded.
         /// </summary>
         private void OnCommunicationLogSaveCompleted(object state) {
-            if ((this.CommunicationLogSaveCompleted != null)) {
+            if ((this.pi != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CommunicationLogSaveCompleted(this, new CommunicationLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pi(this, new CommunicationLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// discarded.
         /// </summary>
         private void OnCommunicationLogGetAllByTableIdCompleted(object state) {
-            if ((this.CommunicationLogGetAllByTableIdCompleted != null)) {
+            if ((this.pj != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CommunicationLogGetAllByTableIdCompleted(this, new CommunicationLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pj(this, new CommunicationLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// discarded.
         /// </summary>
         private void OnCommunicationLogGetAllCompleted(object state) {
-            if ((this.CommunicationLogGetAllCompleted != null)) {
+            if ((this.pk != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CommunicationLogGetAllCompleted(this, new CommunicationLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pk(this, new CommunicationLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -2,14 +2,12 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBase<ICasinoBaccaratServices>, ICasinoBaccaratServices {
         
         private void OnErrorLogGetQueryParamsCompleted(object state) {
-            if ((this.ErrorLogGetQueryParamsCompleted != null)) {
+            if ((this.pr != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ErrorLogGetQueryParamsCompleted(this, new ErrorLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pr(this, new ErrorLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -76,9 +74,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnErrorLogViewGetQueryParamsCompleted(object state) {
-            if ((this.ErrorLogViewGetQueryParamsCompleted != null)) {
+            if ((this.ps != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ErrorLogViewGetQueryParamsCompleted(this, new ErrorLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ps(this, new ErrorLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -146,9 +144,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnErrorLogViewGetQueryParams2Completed(object state) {
-            if ((this.ErrorLogViewGetQueryParams2Completed != null)) {
+            if ((this.pt != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ErrorLogViewGetQueryParams2Completed(this, new ErrorLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pt(this, new ErrorLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -214,9 +212,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnGameResultLogSaveCompleted(object state) {
-            if ((this.GameResultLogSaveCompleted != null)) {
+            if ((this.pu != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GameResultLogSaveCompleted(this, new GameResultLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pu(this, new GameResultLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -280,9 +278,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnGameResultLogSave2Completed(object state) {
-            if ((this.GameResultLogSave2Completed != null)) {
+            if ((this.pv != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GameResultLogSave2Completed(this, new GameResultLogSave2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pv(this, new GameResultLogSave2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -342,9 +340,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnGameResultLogSave3Completed(object state) {
-            if ((this.GameResultLogSave3Completed != null)) {
+            if ((this.pw != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GameResultLogSave3Completed(this, new GameResultLogSave3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pw(this, new GameResultLogSave3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -5,14 +5,12 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
     using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
     using BaccaratTypesDataItems = CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems;
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>, CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices {
 
         private void OnGameResultLogGetAllByTableIdCompleted(object state) {
-            if ((this.GameResultLogGetAllByTableIdCompleted != null)) {
+            if ((this.px != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GameResultLogGetAllByTableIdCompleted(this, new GameResultLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.px(this, new GameResultLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -65,9 +63,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
 
         private void OnGameResultLogGetAllCompleted(object state) {
-            if ((this.GameResultLogGetAllCompleted != null)) {
+            if ((this.py != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GameResultLogGetAllCompleted(this, new GameResultLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.py(this, new GameResultLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -124,9 +122,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
 
         private void OnGameResultLogGetQueryParamsCompleted(object state) {
-            if ((this.GameResultLogGetQueryParamsCompleted != null)) {
+            if ((this.pz != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GameResultLogGetQueryParamsCompleted(this, new GameResultLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pz(this, new GameResultLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -188,9 +186,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
 
         private void OnGameResultLogViewGetQueryParamsCompleted(object state) {
-            if ((this.GameResultLogViewGetQueryParamsCompleted != null)) {
+            if ((this.qa != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GameResultLogViewGetQueryParamsCompleted(this, new GameResultLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qa(this, new GameResultLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -253,9 +251,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
 
         private void OnGameResultLogViewGetQueryParams2Completed(object state) {
-            if ((this.GameResultLogViewGetQueryParams2Completed != null)) {
+            if ((this.qb != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GameResultLogViewGetQueryParams2Completed(this, new GameResultLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qb(this, new GameResultLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -314,9 +312,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
 
         private void OnGameResultOverviewSummaryQueryCompleted(object state) {
-            if ((this.GameResultOverviewSummaryQueryCompleted != null)) {
+            if ((this.qc != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GameResultOverviewSummaryQueryCompleted(this, new GameResultOverviewSummaryQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.qc(this, new GameResultOverviewSummaryQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -6,6 +6,48 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
     
     public partial class CasinoConnectServicesClient : System.ServiceModel.ClientBase<ICasinoConnectServices>, ICasinoConnectServices {
         
+        private System.EventHandler<JournalQueryGetAllCompletedEventArgs> to;
+        
+        private System.EventHandler<JournalQueryGetByIdCompletedEventArgs> tp;
+        
+        private System.EventHandler<JournalQuerySaveCompletedEventArgs> tq;
+        
+        private System.EventHandler<JournalQueryRemoveCompletedEventArgs> tr;
+        
+        private System.EventHandler<JournalEventCountQueryCompletedEventArgs> ts;
+        
+        private System.EventHandler<JournalRatingSubmitQueryCompletedEventArgs> tt;
+        
+        private System.EventHandler<JournalRatingSubmitQuery2CompletedEventArgs> tu;
+        
+        private System.EventHandler<JournalSummarySubmitQueryCompletedEventArgs> tv;
+        
+        private System.EventHandler<LanmedorDrsSubmitQueryCompletedEventArgs> tw;
+        
+        private System.EventHandler<JournalAlertSubmitQueryCompletedEventArgs> tx;
+        
+        private System.EventHandler<CountdownValueSubmitQueryCompletedEventArgs> ty;
+        
+        private System.EventHandler<CountdownMessageSubmitQueryCompletedEventArgs> tz;
+        
+        private System.EventHandler<CountdownSurveillanceGetByGamingDeviceCompletedEventArgs> ua;
+        
+        private System.EventHandler<NovomaticEventViewSubmitQueryCompletedEventArgs> ub;
+        
+        private System.EventHandler<JournalRatingAddCompletedEventArgs> uc;
+        
+        private System.EventHandler<CurrencyCounterSaveCompletedEventArgs> ud;
+        
+        private System.EventHandler<CurrencySummaryViewSubmitQueryCompletedEventArgs> ue;
+        
+        private System.EventHandler<CurrencyDataGetAllByRecordIdCompletedEventArgs> uf;
+        
+        private System.EventHandler<JournalMessageEventAddCompletedEventArgs> ug;
+        
+        private System.EventHandler<JournalMessageEventViewSubmitQueryCompletedEventArgs> uh;
+        
+        private System.EventHandler<TitoRecordViewSubmitQueryCompletedEventArgs> ui;
+        
         /// <remarks/>
         public event System.EventHandler<JournalQueryGetAllCompletedEventArgs> JournalQueryGetAllCompleted {
             // Subscribing here is only safe with this compare-and-swap pattern. A plain

@@ -1,8 +1,6 @@
 namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CasinoConnectServicesClient : System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>, CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices {
         public void JournalEventAddAsync(CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.PluginServicePacket packet, CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems.JournalEventInputBatchItem journalEvent) {
             this.JournalEventAddAsync(packet, journalEvent, null);
@@ -217,9 +215,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalQueryGetAllCompleted(object state) {
-            if ((this.JournalQueryGetAllCompleted != null)) {
+            if ((this.to != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.JournalQueryGetAllCompleted(this, new JournalQueryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.to(this, new JournalQueryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -268,9 +266,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalQueryGetByIdCompleted(object state) {
-            if ((this.JournalQueryGetByIdCompleted != null)) {
+            if ((this.tp != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.JournalQueryGetByIdCompleted(this, new JournalQueryGetByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tp(this, new JournalQueryGetByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -320,9 +318,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalQuerySaveCompleted(object state) {
-            if ((this.JournalQuerySaveCompleted != null)) {
+            if ((this.tq != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.JournalQuerySaveCompleted(this, new JournalQuerySaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tq(this, new JournalQuerySaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -372,9 +370,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalQueryRemoveCompleted(object state) {
-            if ((this.JournalQueryRemoveCompleted != null)) {
+            if ((this.tr != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.JournalQueryRemoveCompleted(this, new JournalQueryRemoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tr(this, new JournalQueryRemoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,6 +1,4 @@
 namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CasinoConnectServicesClient : System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>, CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -31,9 +29,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalEventCountQueryCompleted(object state) {
-            if ((this.JournalEventCountQueryCompleted != null)) {
+            if ((this.ts != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.JournalEventCountQueryCompleted(this, new JournalEventCountQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ts(this, new JournalEventCountQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -95,9 +93,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalRatingSubmitQueryCompleted(object state) {
-            if ((this.JournalRatingSubmitQueryCompleted != null)) {
+            if ((this.tt != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.JournalRatingSubmitQueryCompleted(this, new JournalRatingSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tt(this, new JournalRatingSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -162,9 +160,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalRatingSubmitQuery2Completed(object state) {
-            if ((this.JournalRatingSubmitQuery2Completed != null)) {
+            if ((this.tu != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.JournalRatingSubmitQuery2Completed(this, new JournalRatingSubmitQuery2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tu(this, new JournalRatingSubmitQuery2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -230,9 +228,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalSummarySubmitQueryCompleted(object state) {
-            if ((this.JournalSummarySubmitQueryCompleted != null)) {
+            if ((this.tv != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.JournalSummarySubmitQueryCompleted(this, new JournalSummarySubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tv(this, new JournalSummarySubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -297,9 +295,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnLanmedorDrsSubmitQueryCompleted(object state) {
-            if ((this.LanmedorDrsSubmitQueryCompleted != null)) {
+            if ((this.tw != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.LanmedorDrsSubmitQueryCompleted(this, new LanmedorDrsSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tw(this, new LanmedorDrsSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -12,8 +12,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
     using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CasinoConnectServicesClient : System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>, CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices {
 
         private System.IAsyncResult OnBeginJournalAlertSubmitQuery(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -36,9 +34,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
         }
 
         private void OnJournalAlertSubmitQueryCompleted(object state) {
-            if ((this.JournalAlertSubmitQueryCompleted != null)) {
+            if ((this.tx != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.JournalAlertSubmitQueryCompleted(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.JournalAlertSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tx(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.JournalAlertSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -102,9 +100,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
         }
 
         private void OnCountdownValueSubmitQueryCompleted(object state) {
-            if ((this.CountdownValueSubmitQueryCompleted != null)) {
+            if ((this.ty != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CountdownValueSubmitQueryCompleted(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownValueSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ty(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownValueSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -168,9 +166,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
         }
 
         private void OnCountdownMessageSubmitQueryCompleted(object state) {
-            if ((this.CountdownMessageSubmitQueryCompleted != null)) {
+            if ((this.tz != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CountdownMessageSubmitQueryCompleted(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownMessageSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tz(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownMessageSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -229,9 +227,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
         }
 
         private void OnCountdownSurveillanceGetByGamingDeviceCompleted(object state) {
-            if ((this.CountdownSurveillanceGetByGamingDeviceCompleted != null)) {
+            if ((this.ua != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CountdownSurveillanceGetByGamingDeviceCompleted(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownSurveillanceGetByGamingDeviceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ua(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownSurveillanceGetByGamingDeviceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -290,9 +288,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
         }
 
         private void OnNovomaticEventViewSubmitQueryCompleted(object state) {
-            if ((this.NovomaticEventViewSubmitQueryCompleted != null)) {
+            if ((this.ub != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.NovomaticEventViewSubmitQueryCompleted(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.NovomaticEventViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ub(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.NovomaticEventViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

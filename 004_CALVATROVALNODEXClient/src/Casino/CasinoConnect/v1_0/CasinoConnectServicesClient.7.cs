@@ -4,8 +4,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class CasinoConnectServicesClient : System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>, CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices {
         private System.IAsyncResult OnBeginJournalRatingAdd(object[] inValues, System.AsyncCallback callback, object asyncState) {
             CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.PluginServicePacket packet = ((CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.PluginServicePacket)(inValues[0]));
@@ -51,9 +49,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalRatingAddCompleted(object state) {
-            if ((this.JournalRatingAddCompleted != null)) {
+            if ((this.uc != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.JournalRatingAddCompleted(this, new JournalRatingAddCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.uc(this, new JournalRatingAddCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -141,9 +139,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnCurrencyCounterSaveCompleted(object state) {
-            if ((this.CurrencyCounterSaveCompleted != null)) {
+            if ((this.ud != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CurrencyCounterSaveCompleted(this, new CurrencyCounterSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ud(this, new CurrencyCounterSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -207,9 +205,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnCurrencySummaryViewSubmitQueryCompleted(object state) {
-            if ((this.CurrencySummaryViewSubmitQueryCompleted != null)) {
+            if ((this.ue != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CurrencySummaryViewSubmitQueryCompleted(this, new CurrencySummaryViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ue(this, new CurrencySummaryViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -271,9 +269,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnCurrencyDataGetAllByRecordIdCompleted(object state) {
-            if ((this.CurrencyDataGetAllByRecordIdCompleted != null)) {
+            if ((this.uf != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CurrencyDataGetAllByRecordIdCompleted(this, new CurrencyDataGetAllByRecordIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.uf(this, new CurrencyDataGetAllByRecordIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -338,9 +336,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalMessageEventAddCompleted(object state) {
-            if ((this.JournalMessageEventAddCompleted != null)) {
+            if ((this.ug != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.JournalMessageEventAddCompleted(this, new JournalMessageEventAddCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ug(this, new JournalMessageEventAddCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

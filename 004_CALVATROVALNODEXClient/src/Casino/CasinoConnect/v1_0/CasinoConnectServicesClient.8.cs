@@ -14,9 +14,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         /// so a call made with no subscriber finishes without raising anything.
         /// </summary>
         private void OnJournalMessageEventViewSubmitQueryCompleted(object state) {
-            if ((this.JournalMessageEventViewSubmitQueryCompleted != null)) {
+            if ((this.uh != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.JournalMessageEventViewSubmitQueryCompleted(this, new JournalMessageEventViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.uh(this, new JournalMessageEventViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>
@@ -104,9 +104,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         /// is set, and the Results are then not meant to be read by handlers.
         /// </summary>
         private void OnTitoRecordViewSubmitQueryCompleted(object state) {
-            if ((this.TitoRecordViewSubmitQueryCompleted != null)) {
+            if ((this.ui != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TitoRecordViewSubmitQueryCompleted(this, new TitoRecordViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ui(this, new TitoRecordViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>
