@@ -58,7 +58,7 @@ namespace Microsoft.Practices.Prism.Events
         }
     }
 
-    /// <summary>Calls the subscriber through the synchronization context (the UI thread's) that it was given.</summary>
+    /// <summary>Posts the call to the synchronization context (the UI thread's) that it was given; without one it calls at once.</summary>
     public class DispatcherEventSubscription<TPayload> : EventSubscription<TPayload>
     {
         private readonly SynchronizationContext _context;
@@ -71,7 +71,7 @@ namespace Microsoft.Practices.Prism.Events
 
         public override void InvokeAction(Action<TPayload> action, TPayload argument)
         {
-            if (_context == null || _context == SynchronizationContext.Current)
+            if (_context == null)
             {
                 action(argument);
             }
