@@ -3,7 +3,6 @@
 using System;
 using System.Threading;
 using System.Windows.Controls;
-using App.log4net.Ext;
 using Desktop.Valnodex.Common.ViewModel;
 using cyriTo.Containers;
 using cyriTo.Helpers;

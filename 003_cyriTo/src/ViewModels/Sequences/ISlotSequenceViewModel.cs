@@ -1,0 +1,6 @@
+namespace cyriTo.ViewModels.Sequences
+{
+    public interface ISlotSequenceViewModel : ISequenceViewModelBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace cyriTo.Views.Baccarat
+{
+    public interface IBaccaratTableView : cyriTo.Views.IView
+    {
+    }
+}

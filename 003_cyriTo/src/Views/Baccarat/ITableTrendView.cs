@@ -1,0 +1,6 @@
+namespace cyriTo.Views.Baccarat
+{
+    public interface ITableTrendView : cyriTo.Views.IView
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace cyriTo.Views
+{
+    public interface IMainView : IView
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace cyriTo.Views.Sequences
+{
+    public interface ISlotSequenceView : cyriTo.Views.IView
+    {
+    }
+}
