@@ -1,0 +1,9 @@
+namespace Desktop.Valnodex.Modules.CasinoConnect.Views.Countdown.Config {
+    using Desktop.Valnodex.Common.View;
+
+    /// <summary>
+    /// The countdown shoe configuration.
+    /// </summary>
+    public interface ICountdownConfigView : IView {
+    }
+}
