@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.Runtime.Serialization;
-using Microsoft.ServiceModel.Web;
 using System.Data.Linq;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.Interfaces;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Helpers;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Interfaces;
+
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems
+{
+    /// <summary>
+    /// One ticket-in/ticket-out record of a gaming device. LookupTypeIds holds the record's
+    /// lookups by field name (for example "state"), each a CasinoConnectLookupTypesEnum value.
+    /// </summary>
+    [DataContract]
+    public class TitoRecordViewItem : IGamingDevice, ITimeOffset, IEventSummary, ITimeStamped
+    {
+        [DataMember]
+        [LookupFieldHint(Ignore = true)]
+        public DateTime DataTimeStamp { get; set; }
+
+        [DataMember]
+        [LookupFieldHint(LookupKey = "GamingDeviceName")]
+        [CsvExport("Gaming Device Name", 1)]
+        public string GamingDeviceName { get; set; }
+
+        [DataMember]
+        [LookupFieldHint(LookupKey = "GamingDeviceNumber")]
+        [CsvExport("Gaming Device Number", 2)]
+        public string GamingDeviceNumber { get; set; }
+
+        [DataMember]
+        [LookupFieldHint(Ignore = true)]
+        public Guid GamingDeviceUniqueId { get; set; }
+
+        [DataMember]
+        [LookupFieldHint(Ignore = true)]
+        public Dictionary<string, short> LookupTypeIds { get; set; }
+
+        /// <summary>
+        /// Minutes, added to DataTimeStamp by DataTimeStampLocal.
+        /// </summary>
+        [DataMember]
+        [LookupFieldHint(Ignore = true)]
+        public int UTCOffset { get; set; }
+
+        [LookupFieldHint(Ignore = true)]
+        [CsvExport("DateTime", 0)]
+        public DateTime DataTimeStampLocal
+        {
+            get { return DateTime.SpecifyKind(DataTimeStamp.AddMinutes(UTCOffset), DateTimeKind.Local); }
+        }
+
+        /// <summary>
+        /// The lookup of the named field; None when the record has no such field.
+        /// </summary>
+        public CasinoConnectLookupTypesEnum GetEventTypeEnum(string fieldName)
+        {
+            short id;
+            if (LookupTypeIds == null || fieldName == null || !LookupTypeIds.TryGetValue(fieldName, out id))
+                return CasinoConnectLookupTypesEnum.None;
+            return (CasinoConnectLookupTypesEnum)id;
+        }
+
+        [LookupFieldHint(Ignore = true)]
+        public string EventSummary
+        {
+            get { return GamingDeviceName + " - " + GetEventTypeEnum("state"); }
+        }
+    }
+}

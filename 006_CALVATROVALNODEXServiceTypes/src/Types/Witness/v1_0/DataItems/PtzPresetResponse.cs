@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.BaseClasses;
+
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Witness.v1_0.DataItems
+{
+    [DataContract]
+    public class PtzPresetResponse : WebServiceContainerBase
+    {
+        [DataMember]
+        public PtzPresetItem ReturnValue { get; set; }
+    }
+}
