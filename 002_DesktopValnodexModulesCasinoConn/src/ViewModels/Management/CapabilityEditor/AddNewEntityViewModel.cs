@@ -6,7 +6,6 @@ using Desktop.Valnodex.Common.ViewModel;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Unity;
 using Desktop.Valnodex.Modules.CasinoConnect.Views.Management.CapabilityEditor;
-using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using Desktop.Valnodex.Modules.CasinoConnect.Services;
 
 namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.CapabilityEditor

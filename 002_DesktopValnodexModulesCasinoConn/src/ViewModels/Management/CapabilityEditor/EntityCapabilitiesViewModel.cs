@@ -18,7 +18,6 @@ using CALVATRO.VALNODEX.ServiceTypes.v1_0.ServiceRequestsNVOD;
 using Microsoft.Practices.Prism;
 using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.Prism.Interactivity;
 
 using Desktop.Valnodex.Common;
 using Desktop.Valnodex.Common.Enums;

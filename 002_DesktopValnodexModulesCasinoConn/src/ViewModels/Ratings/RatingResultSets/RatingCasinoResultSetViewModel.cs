@@ -16,7 +16,6 @@ using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
 using Microsoft.Practices.Prism;
 using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.Prism.Interactivity;
 
 using Desktop.Valnodex.Common;
 using Desktop.Valnodex.Common.Enums;

@@ -20,12 +20,12 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.ResultSet
 	public class CountdownMessagesManagerController : ResultManagerBaseController, ICountdownMessagesManagerController
     {
         private readonly IPluginInstanceEventAggregator _pluginInstanceEventAggregator;
-        private readonly Microsoft.Practices.Unity.IUnityContainer _container;
+        private readonly IUnityContainer _container;
         private readonly IEventAggregator _eventAggregator;
 
         private List<ICountdownMessagesController> _runningViews = new List<ICountdownMessagesController>();
 
-        public CountdownMessagesManagerController(IPluginInstanceEventAggregator pluginInstanceEventAggregator, Microsoft.Practices.Unity.IUnityContainer container, IEventAggregator eventAggregator)
+        public CountdownMessagesManagerController(IPluginInstanceEventAggregator pluginInstanceEventAggregator, IUnityContainer container, IEventAggregator eventAggregator)
         {
             _pluginInstanceEventAggregator = pluginInstanceEventAggregator;
             _container = container;

@@ -18,12 +18,12 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.ResultSet
     public class CountdownValuesManagerController : ResultManagerBaseController, ICountdownValuesManagerController
     {
         private readonly IPluginInstanceEventAggregator _pluginInstanceEventAggregator;
-        private readonly Microsoft.Practices.Unity.IUnityContainer _container;
+        private readonly IUnityContainer _container;
         private readonly IEventAggregator _eventAggregator;
 
         private List<ICountdownValuesController> _runningViews = new List<ICountdownValuesController>();
 
-        public CountdownValuesManagerController(IPluginInstanceEventAggregator pluginInstanceEventAggregator, Microsoft.Practices.Unity.IUnityContainer container, IEventAggregator eventAggregator)
+        public CountdownValuesManagerController(IPluginInstanceEventAggregator pluginInstanceEventAggregator, IUnityContainer container, IEventAggregator eventAggregator)
         {
             _pluginInstanceEventAggregator = pluginInstanceEventAggregator;
             _container = container;
