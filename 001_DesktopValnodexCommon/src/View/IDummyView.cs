@@ -1,0 +1,9 @@
+namespace Desktop.Valnodex.Common.View
+{
+    /// <summary>
+    /// A view that shows nothing.
+    /// </summary>
+    public interface IDummyView : IView
+    {
+    }
+}
