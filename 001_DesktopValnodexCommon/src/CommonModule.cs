@@ -126,7 +126,7 @@ namespace Desktop.Valnodex.Common
             m_container.RegisterInstance(typeof(ICurrentUserCredentials), new CurrentUserCredentials());
 
             m_container.RegisterType<IPluginLoader, PluginLoader>();
-            m_container.RegisterType<IServiceDebug, ServiceDebug>();
+            m_container.RegisterType<IServiceDebug, SdkLogger>();
 
             m_container.RegisterType<ICloseableHeaderInfoView, CloseableHeaderInfoView>();
             m_container.RegisterType<ICloseableHeaderInfoViewModel, CloseableHeaderInfoViewModel>();

@@ -20,13 +20,13 @@ namespace Desktop.Valnodex.Common.Services
                 case DebugMessageTypeEnum.Debug:
                     Log.Debug(logMessage);
                     break;
-                case DebugMessageTypeEnum.Info:
+                case DebugMessageTypeEnum.Information:
                     Log.Info(logMessage);
                     break;
                 case DebugMessageTypeEnum.Warning:
                     Log.Warn(logMessage);
                     break;
-                case DebugMessageTypeEnum.Error:
+                case DebugMessageTypeEnum.Failure:
                     Log.Error(logMessage);
                     break;
             }

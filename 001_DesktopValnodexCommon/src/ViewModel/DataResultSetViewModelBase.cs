@@ -534,7 +534,7 @@ namespace Desktop.Valnodex.Common.ViewModel
         /// segment of each property path. For example "DataEventItem.Amount" descending, then
         /// "Name", gives "Amount Desc, Name". When nothing is sorted, the previous order is kept.
         /// </summary>
-        private void DataEventItems_OnRefresh(object sender, RefreshEventArgs e)
+        private void DataEventItems_OnRefresh(object sender, Collections.RefreshEventArgs e)
         {
             var orderBy = string.Empty;
             foreach (var sort in e.SortDescriptions)

@@ -43,7 +43,7 @@ namespace Desktop.Valnodex.Common.ViewModel.PluginSetup
             Action<Exception> fail = (ex) =>
                                      _serviceDebug.SendMessage(
                                          "Could not save PluginServiceLocation: " + ex.Message,
-                                         DebugMessageTypeEnum.ErrorsOnly);
+                                         DebugMessageTypeEnum.Failure);
 
             // Each location is saved by its own call with no success callback, so the command
             // gives no sign of when all saves have finished.

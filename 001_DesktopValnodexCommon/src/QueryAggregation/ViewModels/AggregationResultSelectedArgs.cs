@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Desktop.Valnodex.Common.QueryAggregation.Events
+namespace Desktop.Valnodex.Common.QueryAggregation.ViewModels
 {
     /// <summary>
     /// The slice of an aggregation that the user picked: the column, the time window, the stored
