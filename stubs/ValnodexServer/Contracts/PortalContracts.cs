@@ -1,0 +1,34 @@
+using System;
+using System.ServiceModel;
+using CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
+
+namespace ValnodexServer.Contracts
+{
+    /// <summary>
+    /// Server side of the client's PortalServices.v1_0.IUserServices: the same namespace and actions,
+    /// only the operations the client's managers call.
+    /// </summary>
+    [ServiceContract(Namespace = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices")]
+    public interface IUserServices
+    {
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserLogin", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserLoginResponse")]
+        UserSessionResponse UserLogin(string userName, string password);
+
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserLogout", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserLogoutResponse")]
+        ServiceResponse<int> UserLogout(Guid sessionID);
+
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserSessionValidate", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserSessionValidateResponse")]
+        UserSessionResponse UserSessionValidate(Guid sessionID);
+    }
+
+    /// <summary>
+    /// Server side of the client's PortalServices.v1_0.IPluginServices.
+    /// </summary>
+    [ServiceContract(Namespace = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices")]
+    public interface IPluginServices
+    {
+        [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginsInstalledGetAll", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginsInstalledGetAllResponse")]
+        PluginInstalledList PluginsInstalledGetAll(Guid sessionID, Guid userGroupID);
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+using System.ServiceModel.Description;
+using System.Xml;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
+using ValnodexServer.Contracts;
+
+namespace ValnodexServer
+{
+    /// <summary>
+    /// Hosts the stand-in's service contracts under one address, at the paths the client's managers
+    /// reach: the portal services at their fixed paths, the Witness services at theirs, and the
+    /// plug-in services at the MAIN path of each installed plug-in.
+    /// </summary>
+    public class ValnodexServerHost : IDisposable
+    {
+        public const string GeneralServicesPath = "/ECServices/RootServices/v1.0/GeneralServices.svc";
+        public const string UserServicesPath = "/ECServices/RootServices/v1.0/UserServices.svc";
+        public const string PluginServicesPath = "/ECServices/RootServices/v1.0/PluginServices.svc";
+        public const string WitnessServicesPath = "/ECServices/Plugins/Witness/v1.0/WitnessServices.svc";
+
+        readonly List<ServiceHost> _hosts = new List<ServiceHost>();
+        readonly ValnodexService _service;
+        readonly BasicHttpBinding _binding;
+
+        public ValnodexServerHost(Uri baseAddress, ServerData data)
+        {
+            BaseAddress = baseAddress;
+            ResolveServiceLocations(data);
+
+            _service = new ValnodexService(data);
+            _binding = new BasicHttpBinding(BasicHttpSecurityMode.None)
+            {
+                MaxReceivedMessageSize = int.MaxValue,
+                MaxBufferSize = int.MaxValue,
+                ReaderQuotas = XmlDictionaryReaderQuotas.Max
+            };
+            Host(UserServicesPath, typeof(IUserServices));
+            Host(PluginServicesPath, typeof(IPluginServices));
+            Host(WitnessServicesPath, typeof(IDeviceServices), typeof(IDeviceGroupServices));
+            var pluginPaths = data.Plugins.SelectMany(p => p.Installed.PluginServiceLocations ?? new PluginServiceLocationItem[0])
+                .Where(l => string.Equals(l.ServiceURIKey, "MAIN", StringComparison.OrdinalIgnoreCase))
+                .Select(l => l.ServiceURIPath).Where(p => p != WitnessServicesPath).Distinct();
+            foreach (var path in pluginPaths)
+                Host(path, typeof(IPOSDataServices), typeof(ICasinoBaccaratServices), typeof(ICasinoConnectServices));
+
+            // The client probes GeneralServices with a GET before its first call; the service
+            // description answers it there.
+            _hosts[0].Description.Behaviors.Add(new ServiceMetadataBehavior { HttpGetEnabled = true, HttpGetUrl = At(GeneralServicesPath) });
+        }
+
+        /// <summary>
+        /// One host a path, each with the contracts served there.
+        /// </summary>
+        void Host(string path, params Type[] contracts)
+        {
+            var host = new ServiceHost(_service);
+            foreach (var contract in contracts)
+                host.AddServiceEndpoint(contract, _binding, At(path));
+            _hosts.Add(host);
+        }
+
+        public Uri BaseAddress { get; private set; }
+
+        public void Open()
+        {
+            foreach (var host in _hosts)
+                host.Open();
+        }
+
+        Uri At(string path)
+        {
+            return new Uri(BaseAddress, path);
+        }
+
+        /// <summary>
+        /// Each service location of the data file gives a path; the client wants the whole address,
+        /// on this server.
+        /// </summary>
+        void ResolveServiceLocations(ServerData data)
+        {
+            foreach (var plugin in data.Plugins)
+            {
+                foreach (var location in plugin.Installed.PluginServiceLocations ?? new PluginServiceLocationItem[0])
+                {
+                    location.PluginInstalledID = plugin.Installed.PluginInstalledID;
+                    location.ServiceURILocation = BaseAddress.GetLeftPart(UriPartial.Authority);
+                    location.ResolvedURI = At(location.ServiceURIPath).ToString();
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (var host in _hosts)
+            {
+                try
+                {
+                    host.Close();
+                }
+                catch (Exception)
+                {
+                    host.Abort();
+                }
+            }
+        }
+    }
+}
