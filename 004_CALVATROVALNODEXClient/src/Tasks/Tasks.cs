@@ -1,0 +1,2 @@
+// The task namespace that IncidentTrackerManager names in its using lines.
+namespace CALVATRO.VALNODEX.Client.Tasks { }
