@@ -16,7 +16,7 @@ namespace CALVATRO.VALNODEX.Client
         [Obsolete("Use PluginManagerHelper2")]
         public T GetReadyService(Uri mainValnodexConnectUri, Guid pluginInstalledId, Guid staticAccessId)
         {
-            var userManager = new UserManager(mainValnodexConnectUri, Guid.Empty);
+            var userManager = new UserManager(mainValnodexConnectUri, Guid.Empty, null);
 
             var login = userManager.LoginServiceUserSync(staticAccessId, handleError);
             if (login == null)
@@ -26,7 +26,7 @@ namespace CALVATRO.VALNODEX.Client
                 return default(T);
             }
 
-            var pluginManager = new PluginManager(mainValnodexConnectUri, login.SessionID);
+            var pluginManager = new PluginManager(mainValnodexConnectUri, login.SessionID, null);
             var pluginInstalled = pluginManager.PluginInstalledGetByPluginInstalledIdSync(pluginInstalledId, handleError);
             if (pluginInstalled == null)
             {

@@ -1,4 +1,4 @@
-namespace CALVATRO.VALNODEX.Client.iTrak.v1_0 {
+namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers.WebServiceProxy {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://contracts.example/iTrakVWall", ConfigurationName="IiTrakServices")]

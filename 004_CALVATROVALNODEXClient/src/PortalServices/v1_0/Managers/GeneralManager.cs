@@ -13,7 +13,6 @@ using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataLists;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.I_Contracts;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Services.I_Proxy;
-using Microsoft.CompilerServices.AsyncTargetingPack.Net4;
 using CALVATRO.VALNODEX.ServiceTypes;
 using CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
