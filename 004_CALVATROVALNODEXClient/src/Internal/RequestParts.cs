@@ -9,9 +9,9 @@ namespace CALVATRO.VALNODEX.Client.Internal
     public class RequestParts
     {
         /// <summary>
-        /// Leaves the scheme open, so the binding setup works it out by probing the server.
+        /// A null port stands for the scheme's default port. Leaves the scheme open, so the binding setup works it out by probing the server.
         /// </summary>
-        public RequestParts(string host, int port, string path, Type contractType)
+        public RequestParts(string host, int? port, string path, Type contractType)
             : this(host, port, path, contractType, null)
         {
         }
@@ -19,15 +19,15 @@ namespace CALVATRO.VALNODEX.Client.Internal
         /// <summary>
         /// Fixes the scheme: https when useSsl is true, http otherwise.
         /// </summary>
-        public RequestParts(string host, int port, string path, Type contractType, bool useSsl)
+        public RequestParts(string host, int? port, string path, Type contractType, bool useSsl)
             : this(host, port, path, contractType, (bool?)useSsl)
         {
         }
 
-        private RequestParts(string host, int port, string path, Type contractType, bool? useSsl)
+        private RequestParts(string host, int? port, string path, Type contractType, bool? useSsl)
         {
             Host = host;
-            Port = port;
+            Port = port ?? -1;
             Path = path;
             ContractType = contractType;
             UseSsl = useSsl;

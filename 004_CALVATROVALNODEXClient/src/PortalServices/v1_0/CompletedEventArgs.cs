@@ -1052,6 +1052,63 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0 {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class SystemSettingsGetAllCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SystemSettingsGetAllCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.SystemSettingList Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.SystemSettingList)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class SystemSettingsGetCultureCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SystemSettingsGetCultureCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.ServiceResponse<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.ServiceResponse<string>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class SystemSettingsSetAllCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SystemSettingsSetAllCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.ServiceResponse<bool> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.ServiceResponse<bool>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class UpdateDatabasesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
@@ -1103,6 +1160,120 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0 {
             get {
                 base.RaiseExceptionIfNecessary();
                 return ((CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class UserAttributeBatchSaveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UserAttributeBatchSaveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserAttributeList Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserAttributeList)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class UserAttributeDeleteByKeyTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UserAttributeDeleteByKeyTypeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.ServiceResponse<bool> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.ServiceResponse<bool>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class UserAttributeGetAllByTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UserAttributeGetAllByTypeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserAttributeList Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserAttributeList)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class UserAttributeGetAllCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UserAttributeGetAllCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserAttributeList Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserAttributeList)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class UserAttributeGetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UserAttributeGetCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserAttributeResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserAttributeResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class UserAttributeSaveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UserAttributeSaveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserAttributeResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserAttributeResponse)(this.results[0]));
             }
         }
     }

@@ -11,7 +11,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class ExportServerServicesClient : System.ServiceModel.ClientBase<CALVATRO.VALNODEX.ServiceTypes.v1_0.Interface.Witness.ExportServerSvc.v1_0.IExportServerServices>, CALVATRO.VALNODEX.ServiceTypes.v1_0.Interface.Witness.ExportServerSvc.v1_0.IExportServerServices {
+    public class ExportServerServicesClient : System.ServiceModel.ClientBase<IExportServerServices>, IExportServerServices {
         
         private BeginOperationDelegate onBeginExportServerGetDelegate;
         

@@ -1,5 +1,6 @@
 namespace CALVATRO.VALNODEX.Client.WitnessStreamServices.v1_0 {
     using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
+    using SimpleDataContainers = CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

@@ -667,6 +667,18 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
             };
             return CommandBuilder<AggregateReportCompletedEventArgs, AggregateReportResponse, AggregateReportItem>(AggregateQueryServices, doCommand, successHandler, failureHandler, CommandQueuePriority.Medium);
         }
+
+        public IQueueItem TimelineEntityTypeGet(string queryType, Action<TimelineEntityTypesItem> successHandler, Action<Exception> failureHandler)
+        {
+            Action<object> doCommand = completed => AggregateQueryServices.TimelineEntityTypeGetAsync(ServicePacket, queryType, completed);
+            return CommandBuilder<TimelineEntityTypeGetCompletedEventArgs, TimelineEntityTypesResponse, TimelineEntityTypesItem>(AggregateQueryServices, doCommand, successHandler, failureHandler, CommandQueuePriority.Medium);
+        }
+
+        public IQueueItem TimelineEntityQuery(TimelineOptionsItem timelineQueryOptions, Action<TimelineResults> successHandler, Action<Exception> failureHandler)
+        {
+            Action<object> doCommand = completed => AggregateQueryServices.TimelineEntityQueryAsync(ServicePacket, timelineQueryOptions, completed);
+            return CommandBuilder<TimelineEntityQueryCompletedEventArgs, TimelineResultsResponse, TimelineResults>(AggregateQueryServices, doCommand, successHandler, failureHandler, CommandQueuePriority.Medium);
+        }
         #endregion AggregateQueryServices
 
         #region QuerySubscriptionServices

@@ -39,6 +39,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
 		/// Priority levels when queueing commands
 		/// </summary>
 		High = UInt16.MaxValue,
+		Highest = High,
 		/// <summary>
 		/// Integer division rounds down: 65535 / 2 gives 32767, so Medium sits just below the
 		/// midpoint of the ushort range.

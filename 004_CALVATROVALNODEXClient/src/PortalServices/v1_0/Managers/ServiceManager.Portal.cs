@@ -32,7 +32,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             foreach (var service in PortalServicePaths)
             {
-                var parts = new RequestParts(Valnodex5Host, Valnodex5Port ?? -1, service.Value, service.Key, Valnodex5IsSsl);
+                var parts = new RequestParts(Valnodex5Host, Valnodex5Port, service.Value, service.Key, Valnodex5IsSsl);
                 _portalEndpoints[service.Key] = GetBasicBindingEndpoint(parts);
             }
         }
@@ -108,7 +108,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         /// it, and the ReturnValue of the TResponse it holds goes to the success handler.
         /// </summary>
         protected IQueueItem CommandBuilder<TEventArgs, TResponse, TResult>(ICommunicationObject client, Action<object> command,
-            Action<TResult> successHandler, Action<Exception> failureHandler, CommandQueuePriority priority)
+            Action<TResult> successHandler, Action<Exception> failureHandler, CommandQueuePriority priority = CommandQueuePriority.Medium)
             where TEventArgs : AsyncCompletedEventArgs
         {
             return QueueCommand(client, typeof(TEventArgs), command, successHandler, failureHandler, (ushort)priority);

@@ -137,7 +137,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             Valnodex5Port = valnodex5Port;
             if (valnodex5Host == null) return false;
 
-            var parts = new RequestParts(valnodex5Host, valnodex5Port ?? -1, GeneralServicesPath, null);
+            var parts = new RequestParts(valnodex5Host, valnodex5Port, GeneralServicesPath, null);
             var best = await GetBestBindingEndpoint(parts).ConfigureAwait(false);
             Valnodex5IsSsl = IsHttps(best.UseEndpointAddress.Uri);
             SetupPortalEndpoints();

@@ -594,6 +594,12 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
             return CommandBuilder(MotionServices, startAction, successHandler, failureHandler);
         }
 
+        public IQueueItem MotionDataResultClean(Action<int> successHandler, Action<Exception> failureHandler)
+        {
+            Action<object> startAction = completed => MotionServices.MotionDataResultCleanAsync(ServicePacket, completed);
+            return CommandBuilder(MotionServices, startAction, successHandler, failureHandler);
+        }
+
         public IQueueItem MotionDataResultGetQueryParams(DateTime? oldestTime, DateTime? newestTime, Guid? deviceId,
             int motionSpan, int minMotionPercent, List<string> queryParameters, byte[] cellFilter, bool cellFilterAll,
             int? maxRecords, int? page, int? recordsPerPage, string orderBy,
