@@ -25,7 +25,14 @@ namespace cyriTo.Helpers
                                     MutexRights.FullControl, AccessControlType.Allow);
             MutexSecurity securitySettings = new MutexSecurity();
             securitySettings.AddAccessRule(allowEveryoneRule);
-            _mutex.SetAccessControl(securitySettings);
+            try
+            {
+                _mutex.SetAccessControl(securitySettings);
+            }
+            catch (PlatformNotSupportedException)
+            {
+                // Mono keeps no access rules on mutexes; the named mutex still serialises the key.
+            }
         }
 
         public SingleGlobalInstance(string name, TimeSpan timeOut)

@@ -20,7 +20,7 @@ namespace cyriTo.ViewModels.Baccarat
     /// View model for one baccarat table. It rebuilds the current hand from the time-stamped log
     /// collection on each ProcessEvents call and feeds the side-bet and pair-odds trend charts.
     /// </summary>
-    internal class BaccaratTableViewModel : ViewAttachedViewModelBase<IBaccaratTableView>, IBaccaratTableViewModel
+    internal class BaccaratTableViewModel : cyriTo.BaseClasses.ViewAttachedViewModelBase<IBaccaratTableView>, IBaccaratTableViewModel
     {
         private readonly IAccountService _accountService;
 

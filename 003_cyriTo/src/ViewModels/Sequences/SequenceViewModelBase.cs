@@ -19,7 +19,6 @@ using cyriTo.Controllers;
 using cyriTo.Views;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Interfaces;
 using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers;
-using DevExpress.Charts.Native;
 
 namespace cyriTo.ViewModels.Sequences
 {
