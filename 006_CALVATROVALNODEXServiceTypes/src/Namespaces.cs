@@ -1,68 +1,69 @@
 // Namespaces of this library that files of the six parts name in a using line but that hold
-// no type the parts use: declared here so those using lines stand.
+// no type the parts use. A namespace reaches another assembly only through a type in it, so each
+// holds one empty internal marker class; that lets those using lines stand.
 
-namespace CALVATRO.VALNODEX.ServiceTypes.Arguments { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Base { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Classes.Persistence { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Constants { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Context { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Entities.v1_0.EntityObjects { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Exceptions { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Fault { }
-namespace CALVATRO.VALNODEX.ServiceTypes.FaultTypes { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Interfaces.StoredData { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Managers { }
-namespace CALVATRO.VALNODEX.ServiceTypes.SaveLoad { }
-namespace CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.Enums { }
-namespace CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.v1_0 { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Bases.v1_0 { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Cameras.v1_0.Interfaces { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.Enums { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.ManagerArguments { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.Managers { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.Results { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.Capabilitites.Casino.CasinoConnect { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.ClientServices { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems.Args { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataResults { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.Entities { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.MSBase.BaseClasses { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.ReportClasses { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Commands.v1_0 { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Exceptions.v1_0 { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Filters.v1_0.DataFilters { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Financial.v1_0.DataItems { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Iconic.v1_0 { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.IncidentTracker.v1_0.Managers { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Indexing.v1_0.DataItems { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Lookups.v1_0.DataItems { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Prima.v1_0.DataItems { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Responses.v1_0 { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.Devices { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.Events { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.Media { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.Views { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataLists { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.I_Contracts { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Items { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Search { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Search.Devices { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Search.Events { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Search.Media { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Search.Views { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Services.I_Proxy { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Telephony.v1_0.DataItems { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Types.Util { }
-namespace CALVATRO.VALNODEX.ServiceTypes.Version { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Application.Login.v1_0.CommunicationTokens { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Application.Messages.Client.v1_0.RequestResponse { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Application.Notifications.Client.v1_0 { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.Devices { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.Devices.Query { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.Views { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Events { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Messages.Settings { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.ServiceRequests { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.ServiceRequestsNVOD { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Services { }
-namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Vault { }
+namespace CALVATRO.VALNODEX.ServiceTypes.Arguments { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Base { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Classes.Persistence { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Constants { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Context { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Entities.v1_0.EntityObjects { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Exceptions { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Fault { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.FaultTypes { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Interfaces.StoredData { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Managers { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.SaveLoad { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.Enums { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers.v1_0 { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Bases.v1_0 { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Cameras.v1_0.Interfaces { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.Enums { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.ManagerArguments { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.Managers { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.Results { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.Capabilitites.Casino.CasinoConnect { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.ClientServices { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems.Args { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataResults { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.Entities { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.MSBase.BaseClasses { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.ReportClasses { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Commands.v1_0 { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Exceptions.v1_0 { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Filters.v1_0.DataFilters { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Financial.v1_0.DataItems { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Iconic.v1_0 { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.IncidentTracker.v1_0.Managers { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Indexing.v1_0.DataItems { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Lookups.v1_0.DataItems { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Prima.v1_0.DataItems { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Responses.v1_0 { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.Devices { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.Events { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.Media { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.Views { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataLists { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.I_Contracts { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Items { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Search { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Search.Devices { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Search.Events { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Search.Media { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Search.Views { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Services.I_Proxy { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Telephony.v1_0.DataItems { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Types.Util { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.Version { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Application.Login.v1_0.CommunicationTokens { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Application.Messages.Client.v1_0.RequestResponse { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Application.Notifications.Client.v1_0 { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.Devices { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.Devices.Query { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.Views { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Events { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Messages.Settings { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.ServiceRequests { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.ServiceRequestsNVOD { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Services { internal static class NamespaceMarker { } }
+namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Vault { internal static class NamespaceMarker { } }
