@@ -1,0 +1,41 @@
+using Desktop.Valnodex.Common;
+using Desktop.Valnodex.Common.Controls;
+using Desktop.Valnodex.Common.Regions;
+using Desktop.Valnodex.Modules.CasinoConnect;
+using Microsoft.Practices.Prism.Events;
+using Microsoft.Practices.Prism.Regions;
+
+namespace Desktop.Valnodex.Shell
+{
+    /// <summary>
+    /// Creates the container with the Prism services that the modules take, then CommonModule and
+    /// CasinoConnectModule, and initializes them in that order.
+    /// </summary>
+    public static class DesktopStart
+    {
+        public static IUnityContainer CreateContainer()
+        {
+            var container = new UnityContainer();
+            container.RegisterInstance<IUnityContainer>(container);
+            container.RegisterInstance<IEventAggregator>(new EventAggregator());
+            container.RegisterInstance<IRegionManager>(new RegionManager());
+            return container;
+        }
+
+        /// <summary>
+        /// The region adapters that 001 holds, for the controls that the shell and the modules'
+        /// views name as regions.
+        /// </summary>
+        public static void RegisterRegionAdapters()
+        {
+            var mappings = RegionAdapterMappings.Current;
+            mappings.RegisterMapping(typeof(AnimatedContentControl), new AnimatedContentControlRegionAdapter(null));
+        }
+
+        public static void LoadModules(IUnityContainer container)
+        {
+            container.Resolve<CommonModule>().Initialize();
+            container.Resolve<CasinoConnectModule>().Initialize();
+        }
+    }
+}

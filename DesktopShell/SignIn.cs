@@ -1,0 +1,59 @@
+using System;
+using System.Threading.Tasks;
+using Desktop.Valnodex.Common.Events;
+using Desktop.Valnodex.Common.Services;
+using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
+using Microsoft.Practices.Prism.Events;
+
+namespace Desktop.Valnodex.Shell
+{
+    /// <summary>
+    /// Signs in through the client library's user manager at the server that CommonModule's
+    /// service URI provider holds, sets the current user's session and publishes
+    /// AuthenticationEvent. A changed server is published first as ServerHostChanged.
+    /// </summary>
+    public class SignIn
+    {
+        private readonly IUnityContainer _container;
+        private readonly IEventAggregator _eventAggregator;
+
+        public SignIn(IUnityContainer container, IEventAggregator eventAggregator)
+        {
+            _container = container;
+            _eventAggregator = eventAggregator;
+        }
+
+        /// <summary>The error of the last failed sign-in, or null.</summary>
+        public string LastError { get; private set; }
+
+        public async Task<bool> SignInAsync(string server, string userName, string password)
+        {
+            var uri = _container.Resolve<IServiceUriProvider>();
+            var current = uri.Port.HasValue ? uri.Host + ":" + uri.Port : uri.Host;
+            if (!string.IsNullOrWhiteSpace(server) && !string.Equals(server, current, StringComparison.OrdinalIgnoreCase))
+            {
+                _eventAggregator.GetEvent<ServerHostChanged>().Publish(new ServerHostChangedArgs(server));
+                uri = _container.Resolve<IServiceUriProvider>();
+            }
+            try
+            {
+                var userManager = await UserManager.GetManager(uri.Host, uri.Port, Guid.Empty);
+                var session = await userManager.LoginAsync(userName, password);
+                if (session == null)
+                {
+                    LastError = "The server returned no session.";
+                    return false;
+                }
+                _container.Resolve<ICurrentUser>().UpdateUserSession(session);
+                LastError = null;
+                _eventAggregator.GetEvent<AuthenticationEvent>().Publish(new AuthenticationEventArgs(true, session));
+                return true;
+            }
+            catch (Exception ex)
+            {
+                LastError = ex.Message;
+                return false;
+            }
+        }
+    }
+}
