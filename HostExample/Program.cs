@@ -1,0 +1,51 @@
+using System;
+using System.IO;
+using System.Windows;
+using System.Windows.Threading;
+using cyriTo;
+
+namespace HostExample
+{
+    /// <summary>
+    /// Does the host's part: creates the plug-in, shows its control, passes back the credentials it
+    /// stored earlier, reports a camera and the video time, saves and restores its state, and logs
+    /// it out when the window closes. Arguments: [camera number] (default 1).
+    /// </summary>
+    public static class Program
+    {
+        [STAThread]
+        public static void Main(string[] args)
+        {
+            var camera = args.Length > 0 ? args[0] : "1";
+            var app = new Application();
+            var host = new ExampleHost("stored-credentials.txt");
+            var plugin = new torleLixEntryPoint(host);
+            var window = new Window { Title = plugin.Name + " " + plugin.Version, Width = 480, Height = 640 };
+            host.CloseRequested += (s, e) => window.Close();
+            window.Content = plugin.CreateControl();
+
+            var credentials = host.StoredCredentials;
+            if (credentials != null)
+            {
+                plugin.Login(credentials);
+            }
+            if (File.Exists("plugin-state.txt"))
+            {
+                plugin.SetPluginState(File.ReadAllText("plugin-state.txt"));
+            }
+            plugin.OnVideoPlayPause(camera, camera, false, true, DateTime.UtcNow);
+
+            var timer = new DispatcherTimer { Interval = TimeSpan.FromSeconds(1) };
+            timer.Tick += (s, e) => plugin.OnVideoTimer(DateTime.UtcNow);
+            timer.Start();
+
+            window.Closed += (s, e) =>
+            {
+                timer.Stop();
+                File.WriteAllText("plugin-state.txt", plugin.GetPluginState());
+                plugin.Logout();
+            };
+            app.Run(window);
+        }
+    }
+}
