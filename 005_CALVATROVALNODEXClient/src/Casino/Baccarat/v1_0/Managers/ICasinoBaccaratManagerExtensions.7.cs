@@ -12,7 +12,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
     /// callback to its result and the failure callback to its exception, then start the call. The
     /// task stays pending until the manager calls one of the two callbacks.
     /// </summary>
-    public static class ICasinoBaccaratManagerExtensions
+    public static partial class ICasinoBaccaratManagerExtensions
     {
         /// <summary>
         /// Completes with the table item passed to the success callback, which may differ from the

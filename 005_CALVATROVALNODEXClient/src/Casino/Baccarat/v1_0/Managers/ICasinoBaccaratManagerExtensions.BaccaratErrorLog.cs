@@ -14,42 +14,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 
         /// <summary>
-        /// Gets all Error Logs from Start to Stop. 
-        /// </summary>
-        /// <param name="icasinobaccaratmanager">Instance of the ICasinoBaccaratManager</param>
-        /// <param name="oldestTime">The oldest start time, inclusive</param>
-        /// <param name="newestTime">The newest start time, inclusive</param>
-        /// <returns>task containing a collection of Error Logs</returns>
-        public static Task<ICollection<ErrorLogItem>> ErrorLogGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime)
-        {
-            CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
-            cancellationTokenSource.Token.ThrowIfCancellationRequested();
-
-            // The task source turns the manager's callback API into a Task. The returned task
-            // stays pending until one of the two callbacks below runs, and this method applies no
-            // timeout of its own.
-            TaskCompletionSource<ICollection<ErrorLogItem>> t = new TaskCompletionSource<ICollection<ErrorLogItem>>();
-
-            // TrySetResult is used rather than SetResult, so the first outcome wins. If the
-            // manager calls success after error, or calls it twice, the later call is ignored
-            // instead of throwing InvalidOperationException.
-            Action<ICollection<ErrorLogItem>> success = (item) => t.TrySetResult(item);
-            // An exception passed here faults the task. Awaiting the task rethrows it, while Wait
-            // or Result wraps it in an AggregateException.
-            Action<Exception> error = (ex) => t.TrySetException(ex);
-
-            QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            // The manager gets both callbacks and reports back only through them. An exception
-            // thrown synchronously by this call leaves this method directly and never reaches the
-            // returned task.
-            queueItemWrapper.QueueItem = icasinobaccaratmanager.ErrorLogGetAll(oldestTime, newestTime, success, error);
-
-            // This returns before the request finishes, so callers must await the task or attach a
-            // continuation to see the items.
-            return t.Task;
-        }
-
-        /// <summary>
         /// Gets all Error Logs from Start to Stop by Table Id. 
         /// </summary>
         /// <param name="icasinobaccaratmanager">Instance of the ICasinoBaccaratManager</param>
@@ -76,34 +40,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 
         /// <summary>
-        /// Gets all Error Logs from Start to Stop using query parameters.
-        /// </summary>
-        /// <param name="icasinobaccaratmanager">Instance of the ICasinoBaccaratManager</param>
-        /// <param name="oldestTime">The oldest start time, inclusive</param>
-        /// <param name="newestTime">The newest start time, inclusive</param>
-        /// <returns>query results of Error Logs</returns>
-        public static Task<BaccaratQueryResults<ErrorLogItem>> ErrorLogGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager,
-                                                                                           DateTime oldestTime, DateTime newestTime, string[] queryParameters, Int32? maxRecords,
-                                                                                           Int32? page, Int32? recordsPerPage, string orderBy)
-        {
-            CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
-            cancellationTokenSource.Token.ThrowIfCancellationRequested();
-
-            TaskCompletionSource<BaccaratQueryResults<ErrorLogItem>> t = new TaskCompletionSource<BaccaratQueryResults<ErrorLogItem>>();
-
-            Action<BaccaratQueryResults<ErrorLogItem>> success = (item) => t.TrySetResult(item);
-            Action<Exception> error = (ex) => t.TrySetException(ex);
-
-            QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            // queryParameters, maxRecords, page, recordsPerPage and orderBy are passed through
-            // unchanged, nulls included. How null, zero or negative paging values are treated is
-            // decided by the manager, not here.
-            queueItemWrapper.QueueItem = icasinobaccaratmanager.ErrorLogGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, success, error);
-
-            return t.Task;
-        }
-
-        /// <summary>
         /// Saves one Error Log to the database.
         /// </summary>
         /// <param name="icasinobaccaratmanager">Instance of the ICasinoBaccaratManager</param>
@@ -124,31 +60,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // SaveAsync in this partial class, for game results, is told apart only by its
             // parameter list.
             queueItemWrapper.QueueItem = icasinobaccaratmanager.ErrorLogSave(baccaratTableId, dataTimeStamp, errorCode, success, error);
-
-            return t.Task;
-        }
-
-        /// <summary>
-        /// Gets all Error Log Views from Start to Stop using query parameters.
-        /// </summary>
-        /// <param name="icasinobaccaratmanager">Instance of the ICasinoBaccaratManager</param>
-        /// <param name="oldestTime">The oldest start time, inclusive</param>
-        /// <param name="newestTime">The newest start time, inclusive</param>
-        /// <returns>query results of Error Logs</returns>
-        public static Task<BaccaratQueryResults<ErrorLogViewItem>> ErrorLogViewGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager,
-                                                                                               DateTime oldestTime, DateTime newestTime, string[] queryParameters, Int32? maxRecords,
-                                                                                               Int32? page, Int32? recordsPerPage, string orderBy)
-        {
-            CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
-            cancellationTokenSource.Token.ThrowIfCancellationRequested();
-
-            TaskCompletionSource<BaccaratQueryResults<ErrorLogViewItem>> t = new TaskCompletionSource<BaccaratQueryResults<ErrorLogViewItem>>();
-
-            Action<BaccaratQueryResults<ErrorLogViewItem>> success = (item) => t.TrySetResult(item);
-            Action<Exception> error = (ex) => t.TrySetException(ex);
-
-            QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            queueItemWrapper.QueueItem = icasinobaccaratmanager.ErrorLogViewGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, success, error);
 
             return t.Task;
         }

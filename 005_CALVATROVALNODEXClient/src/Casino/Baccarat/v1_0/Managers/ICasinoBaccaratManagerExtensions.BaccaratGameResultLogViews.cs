@@ -12,34 +12,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
     public static partial class ICasinoBaccaratManagerExtensions
     {
         /// <summary>
-        /// Gets all Game Result Views from Start to Stop using query parameters.
-        /// </summary>
-        /// <param name="icasinobaccaratmanager">Instance of the ICasinoBaccaratManager</param>
-        /// <param name="oldestTime">The oldest start time, inclusive</param>
-        /// <param name="newestTime">The newest start time, inclusive</param>
-        /// <returns>query results of Game Result Views</returns>
-        public static Task<BaccaratQueryResults<GameResultLogViewItem>> GameResultLogViewGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager,
-                                                                                                                           DateTime oldestTime, DateTime newestTime, string[] queryParameters, Int32? maxRecords,
-                                                                                                                           Int32? page, Int32? recordsPerPage, string orderBy)
-        {
-            CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
-            cancellationTokenSource.Token.ThrowIfCancellationRequested();
-
-            // The task completes only through the callbacks below, and the first one to run
-            // decides the outcome. An exception thrown synchronously by the manager call escapes
-            // this method instead of faulting the task.
-            TaskCompletionSource<BaccaratQueryResults<GameResultLogViewItem>> t = new TaskCompletionSource<BaccaratQueryResults<GameResultLogViewItem>>();
-
-            Action<BaccaratQueryResults<GameResultLogViewItem>> success = (item) => t.TrySetResult(item);
-            Action<Exception> error = (ex) => t.TrySetException(ex);
-
-            QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            queueItemWrapper.QueueItem = icasinobaccaratmanager.GameResultLogViewGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, success, error);
-
-            return t.Task;
-        }
-
-        /// <summary>
         /// This overload adds a nullable queryId and calls GameResultLogViewGetQueryParams2. It has
         /// eight arguments after the manager against seven in the overload above, so the two cannot
         /// be ambiguous even when null is passed for queryId.

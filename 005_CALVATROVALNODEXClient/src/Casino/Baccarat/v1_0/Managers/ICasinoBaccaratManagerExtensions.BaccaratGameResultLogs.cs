@@ -13,31 +13,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
     public static partial class ICasinoBaccaratManagerExtensions
     {
 
-        /// <summary>
-        /// Gets all game results from Start to Stop. 
-        /// </summary>
-        /// <param name="icasinobaccaratmanager">Instance of the ICasinoBaccaratManager</param>
-        /// <param name="oldestTime">The oldest start time, inclusive</param>
-        /// <param name="newestTime">The newest start time, inclusive</param>
-        /// <returns>task containing a collection of results</returns>
-        public static Task<ICollection<GameResultLogItem>> GameResultLogGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime)
-        {
-            CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
-            cancellationTokenSource.Token.ThrowIfCancellationRequested();
-
-            // This uses the same callback-to-task bridge as the error log methods. The task
-            // finishes on whichever callback runs first and stays pending if neither runs.
-            TaskCompletionSource<ICollection<GameResultLogItem>> t = new TaskCompletionSource<ICollection<GameResultLogItem>>();
-
-            Action<ICollection<GameResultLogItem>> success = (item) => t.TrySetResult(item);
-            Action<Exception> error = (ex) => t.TrySetException(ex);
-
-            QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            queueItemWrapper.QueueItem = icasinobaccaratmanager.GameResultLogGetAll(oldestTime, newestTime, success, error);
-
-            return t.Task;
-        }
-
 
         /// <summary>
         /// The table id limits the results to one table through GameResultLogGetAllByTableId. The
@@ -59,34 +34,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             return t.Task;
         }
 
-
-        /// <summary>
-        /// Gets all game results for all Tables or the specified Table
-        /// using query parameters.
-        /// </summary>
-        /// <param name="icasinobaccaratmanager">Instance of the ICasinoBaccaratManager</param>
-        /// <param name="oldestTime">The oldest start time, inclusive</param>
-        /// <param name="newestTime">The newest start time, inclusive</param>
-        /// <returns>query results</returns>
-        public static Task<BaccaratQueryResults<GameResultLogItem>> GameResultLogGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager,
-                                                                                                     DateTime oldestTime, DateTime newestTime, string[] queryParameters, Int32? maxRecords,
-                                                                                                     Int32? page, Int32? recordsPerPage, string orderBy)
-        {
-            CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
-            cancellationTokenSource.Token.ThrowIfCancellationRequested();
-
-            TaskCompletionSource<BaccaratQueryResults<GameResultLogItem>> t = new TaskCompletionSource<BaccaratQueryResults<GameResultLogItem>>();
-
-            Action<BaccaratQueryResults<GameResultLogItem>> success = (item) => t.TrySetResult(item);
-            Action<Exception> error = (ex) => t.TrySetException(ex);
-
-            QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            // Paging and ordering arguments go to the manager unchanged, including nulls. No
-            // limits are checked in this method.
-            queueItemWrapper.QueueItem = icasinobaccaratmanager.GameResultLogGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, success, error);
-
-            return t.Task;
-        }
 
  
         /// <summary>

@@ -56,10 +56,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // running, the token no longer stops the task; only the wrapper's CancelAction is
             // signalled.
             return System.Threading.Tasks.TaskEx.Run(() => {
-                  // The manager call is synchronous and returns the collection itself, not a task.
-                  // It holds a thread-pool thread until it returns, and any exception it throws
-                  // faults the returned task.
-                  var task = icasinobaccaratmanager.AlertLogGetAll(oldestTime, newestTime, queueItemWrapper);
+                  // The queued call returns a task that the manager's callbacks complete, and
+                  // TaskEx.Run unwraps it into the returned task.
+                  var task = icasinobaccaratmanager.AlertLogGetAllAsync(queueItemWrapper, oldestTime, newestTime);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -113,9 +112,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // If the token is cancelled before the delegate starts, the task ends Canceled without
             // calling the manager. After that, cancelling only signals the wrapper.
             return System.Threading.Tasks.TaskEx.Run(() => {
-                  // Blocking call on a pool thread. Its result becomes the task's result, and an
-                  // exception it throws faults the task.
-                  var task = icasinobaccaratmanager.AlertLogGetAllByTableId(baccaratTableId, oldestTime, newestTime, queueItemWrapper);
+                  // The queued call's result becomes the task's result, and its failure faults
+                  // the task.
+                  var task = icasinobaccaratmanager.AlertLogGetAllByTableIdAsync(queueItemWrapper, baccaratTableId, oldestTime, newestTime);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -180,7 +179,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                   // queryParameters, maxRecords, page, recordsPerPage and orderBy are passed
                   // through without checks here. Null, empty or zero values reach the manager
                   // exactly as given.
-                  var task = icasinobaccaratmanager.AlertLogGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, queueItemWrapper);
+                  var task = icasinobaccaratmanager.AlertLogGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -233,7 +232,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // starts leaves the outcome to the manager's handling of the wrapper.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // The saved item returned by the manager becomes the task's result.
-                  var task = icasinobaccaratmanager.AlertLogSave(baccaratTableId, dataTimeStamp, alertId, queueItemWrapper);
+                  var task = icasinobaccaratmanager.AlertLogSaveAsync(queueItemWrapper, baccaratTableId, dataTimeStamp, alertId);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -293,7 +292,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // The token stops the delegate only if it has not started yet.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // Paging and ordering arguments reach the manager unchanged, including nulls.
-                  var task = icasinobaccaratmanager.AlertLogViewGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, queueItemWrapper);
+                  var task = icasinobaccaratmanager.AlertLogViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -352,7 +351,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // queryId and the paging arguments are handed over unchecked, so a null queryId
                   // reaches the manager.
-                  var task = icasinobaccaratmanager.AlertLogViewGetQueryParams2(oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy, queueItemWrapper);
+                  var task = icasinobaccaratmanager.AlertLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -394,8 +393,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // If the token is cancelled first, the task ends Canceled and the manager is not
             // called.
             return System.Threading.Tasks.TaskEx.Run(() => {
-                  // The blocking call's collection becomes the task result.
-                  var task = icasinobaccaratmanager.BaccaratTableGetAll(queueItemWrapper);
+                  // The queued call's collection becomes the task result.
+                  var task = icasinobaccaratmanager.BaccaratTableGetAllAsync(queueItemWrapper);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -443,7 +442,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // familiarId is forwarded without checks, so a null or empty id reaches the
                   // manager.
-                  var task = icasinobaccaratmanager.BaccaratTableGetByFamiliarId(familiarId, queueItemWrapper);
+                  var task = icasinobaccaratmanager.BaccaratTableGetByFamiliarIdAsync(queueItemWrapper, familiarId);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -490,7 +489,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // A cancel before the start gives a Canceled task and no manager call.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // The table id is forwarded as is, with no range check here.
-                  var task = icasinobaccaratmanager.BaccaratTableGetByTableId(baccaratTableId, queueItemWrapper);
+                  var task = icasinobaccaratmanager.BaccaratTableGetByTableIdAsync(queueItemWrapper, baccaratTableId);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -539,7 +538,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // only through the wrapper.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // The bool returned by the manager becomes the task result.
-                  var task = icasinobaccaratmanager.BaccaratTableRemoveByTableId(baccaratTableId, queueItemWrapper);
+                  var task = icasinobaccaratmanager.BaccaratTableRemoveByTableIdAsync(queueItemWrapper, baccaratTableId);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -587,7 +586,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // The item is passed by reference to the manager on another thread. Changing it
                   // before the task completes affects what that thread sees.
-                  var task = icasinobaccaratmanager.BaccaratTableSave(baccaratTable, queueItemWrapper);
+                  var task = icasinobaccaratmanager.BaccaratTableSaveAsync(queueItemWrapper, baccaratTable);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -634,7 +633,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // A cancel before the start gives a Canceled task with no manager call.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // handId is forwarded as is, including Guid.Empty.
-                  var task = icasinobaccaratmanager.CardsDrawnLogGetAll(handId, queueItemWrapper);
+                  var task = icasinobaccaratmanager.CardsDrawnLogGetAllAsync(queueItemWrapper, handId);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -693,7 +692,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // After the delegate starts, the token no longer ends the task.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // Paging and ordering values, including nulls, go to the manager unchanged.
-                  var task = icasinobaccaratmanager.CardsDrawnLogGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, queueItemWrapper);
+                  var task = icasinobaccaratmanager.CardsDrawnLogGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy);
                   return task;
              }, cancellationTokenSource.Token);
         }
@@ -740,7 +739,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // A cancel before the start means the item is never sent.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // The item is shared with the worker thread until the task completes.
-                  var task = icasinobaccaratmanager.CardsDrawnLogSave(cardsDrawnLogItem, queueItemWrapper);
+                  var task = icasinobaccaratmanager.CardsDrawnLogSaveAsync(queueItemWrapper, cardsDrawnLogItem);
                   return task;
              }, cancellationTokenSource.Token);
         }
