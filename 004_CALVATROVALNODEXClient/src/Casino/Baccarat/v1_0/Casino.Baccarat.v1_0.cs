@@ -4,9 +4,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
     public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBase<ICasinoBaccaratServices>, ICasinoBaccaratServices {
         
         private void OnCommunicationLogGetQueryParamsCompleted(object state) {
-            if ((this.CommunicationLogGetQueryParamsCompleted != null)) {
+            if ((this.pl != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CommunicationLogGetQueryParamsCompleted(this, new CommunicationLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pl(this, new CommunicationLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -68,9 +68,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnCommunicationLogViewGetQueryParamsCompleted(object state) {
-            if ((this.CommunicationLogViewGetQueryParamsCompleted != null)) {
+            if ((this.pm != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CommunicationLogViewGetQueryParamsCompleted(this, new CommunicationLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pm(this, new CommunicationLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -133,9 +133,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnCommunicationLogViewGetQueryParams2Completed(object state) {
-            if ((this.CommunicationLogViewGetQueryParams2Completed != null)) {
+            if ((this.pn != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.CommunicationLogViewGetQueryParams2Completed(this, new CommunicationLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pn(this, new CommunicationLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -194,9 +194,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnErrorLogSaveCompleted(object state) {
-            if ((this.ErrorLogSaveCompleted != null)) {
+            if ((this.po != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ErrorLogSaveCompleted(this, new ErrorLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.po(this, new ErrorLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnErrorLogGetAllByTableIdCompleted(object state) {
-            if ((this.ErrorLogGetAllByTableIdCompleted != null)) {
+            if ((this.pp != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ErrorLogGetAllByTableIdCompleted(this, new ErrorLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pp(this, new ErrorLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnErrorLogGetAllCompleted(object state) {
-            if ((this.ErrorLogGetAllCompleted != null)) {
+            if ((this.pq != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ErrorLogGetAllCompleted(this, new ErrorLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pq(this, new ErrorLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,0 +1,47 @@
+using System;
+using System.ServiceModel;
+using System.Threading;
+using CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0;
+using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
+using Xunit;
+
+namespace Client.Tests
+{
+    // The casino proxies hand an operation's outcome to the handlers of its completed event; a call
+    // to an endpoint that nothing listens on must reach them as the event's Error.
+    public class CasinoProxyTests
+    {
+        private static readonly EndpointAddress Nowhere = new EndpointAddress("http://127.0.0.1:9/casino");
+
+        [Fact]
+        public void BaccaratCall_ReportsItsFailureThroughItsCompletedEvent()
+        {
+            var client = new CasinoBaccaratServicesClient(new BasicHttpBinding(), Nowhere);
+            BaccaratTableGetAllCompletedEventArgs args = null;
+            var done = new ManualResetEventSlim();
+            client.BaccaratTableGetAllCompleted += (s, e) => { args = e; done.Set(); };
+
+            client.BaccaratTableGetAllAsync(new PluginServicePacket(), "state");
+
+            Assert.True(done.Wait(TimeSpan.FromSeconds(30)));
+            Assert.NotNull(args.Error);
+            Assert.Equal("state", args.UserState);
+            Assert.Throws<System.Reflection.TargetInvocationException>(() => args.Result);
+        }
+
+        [Fact]
+        public void CasinoConnectCall_ReportsItsFailureThroughItsCompletedEvent()
+        {
+            var client = new CasinoConnectServicesClient(new BasicHttpBinding(), Nowhere);
+            JournalQueryGetAllCompletedEventArgs args = null;
+            var done = new ManualResetEventSlim();
+            client.JournalQueryGetAllCompleted += (s, e) => { args = e; done.Set(); };
+
+            client.JournalQueryGetAllAsync(new PluginServicePacket());
+
+            Assert.True(done.Wait(TimeSpan.FromSeconds(30)));
+            Assert.NotNull(args.Error);
+        }
+    }
+}
