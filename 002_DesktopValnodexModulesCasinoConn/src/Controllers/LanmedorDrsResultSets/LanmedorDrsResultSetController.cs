@@ -15,7 +15,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.LanmedorDrsResultSe
         public LanmedorDrsResultSetController(ILanmedorDrsResultSetViewModel resultSetViewModel)
         {
             // The enum value is cast to int because ViewId holds the numeric view id.
-            ViewId = (int)CasinoConnectViewEnum.LanmedorDRS;
+            ViewId = (int)CasinoConnectViewEnum.LanmedorDrsView;
             JournalQueryResult = resultSetViewModel;
         }
     }

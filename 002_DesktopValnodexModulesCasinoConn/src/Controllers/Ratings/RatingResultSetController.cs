@@ -14,7 +14,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Ratings
     {
         public RatingResultSetController(IRatingResultSetViewModel resultSetViewModel)
         {
-            ViewId = (int)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.Rating;
+            ViewId = (int)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.RatingsView;
             JournalQueryResult = resultSetViewModel;
         }
 

@@ -43,7 +43,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Ratings
         protected override void NewQuery(DataResultSetQueryArgs<JournalQueryItem> newQuery)
         {
             // All managers receive every query event; only Rating queries are handled here.
-            if (newQuery.ViewType != CasinoConnectViewEnum.Rating)
+            if (newQuery.ViewType != (int)CasinoConnectViewEnum.RatingsView)
                 return;
 
             // Each query gets a fresh controller from the container, so several Rating views can
@@ -79,7 +79,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Ratings
         public override void Run()
         {
             // Set before base.Run so the base class starts with the Rating view type.
-            ViewTypeId = CasinoConnectViewEnum.Rating;
+            ViewTypeId = CasinoConnectViewEnum.RatingsView;
 
             _pluginInstanceEventAggregator.GetEvent<DataResultSetQueryEvent<JournalQueryItem>>()
                 .Subscribe(NewQuery);

@@ -13,7 +13,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.CurrencyCounter.Cur
         public CurrencyResultSetController(ICurrencyResultSetViewModel resultSetViewModel)
             : base()
         {
-            ViewId = (int)CasinoConnectViewEnum.CurrencyCounter;
+            ViewId = (int)CasinoConnectViewEnum.CurrencySummaryView;
             JournalQueryResult = resultSetViewModel;
         }
     }

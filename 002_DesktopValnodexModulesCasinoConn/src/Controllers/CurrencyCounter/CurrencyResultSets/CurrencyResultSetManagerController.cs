@@ -31,7 +31,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.CurrencyCounter.Cur
         {
             // Every manager of this kind hears every DataResultSetQueryEvent, so queries of other
             // view types are ignored here and picked up by their own manager.
-            if (newQuery.ViewType != CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.CurrencyCount)
+            if (newQuery.ViewType != (int)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.CurrencySummaryView)
                 return;
 
             // A new controller is resolved for each query, so two queries of the same type get two
@@ -72,7 +72,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.CurrencyCounter.Cur
         {
             // The view type is set before base.Run so that the base class sees the right type when
             // it starts.
-            ViewTypeId = CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.CurrencyCount;
+            ViewTypeId = CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.CurrencySummaryView;
 
             _pluginInstanceEventAggregator.GetEvent<DataResultSetQueryEvent<JournalQueryItem>>()
                 .Subscribe(NewQuery);

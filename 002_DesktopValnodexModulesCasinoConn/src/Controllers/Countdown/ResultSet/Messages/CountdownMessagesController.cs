@@ -13,7 +13,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.ResultSet
         public CountdownMessagesController(ICountdownMessagesResultSetViewModel resultSetViewModel)
             : base()
         {
-            ViewId = (int)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.CountDownMessages;
+            ViewId = (int)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.CountDownMessagesView;
             JournalQueryResult = resultSetViewModel;
         }
     }

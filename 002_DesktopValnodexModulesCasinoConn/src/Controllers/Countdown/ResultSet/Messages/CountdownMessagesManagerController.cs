@@ -20,12 +20,12 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.ResultSet
 	public class CountdownMessagesManagerController : ResultManagerBaseController, ICountdownMessagesManagerController
     {
         private readonly IPluginInstanceEventAggregator _pluginInstanceEventAggregator;
-        private readonly Microsoft.Practices.Unity.IUnityContainer _container;
+        private readonly IUnityContainer _container;
         private readonly IEventAggregator _eventAggregator;
 
         private List<ICountdownMessagesController> _runningViews = new List<ICountdownMessagesController>();
 
-        public CountdownMessagesManagerController(IPluginInstanceEventAggregator pluginInstanceEventAggregator, Microsoft.Practices.Unity.IUnityContainer container, IEventAggregator eventAggregator)
+        public CountdownMessagesManagerController(IPluginInstanceEventAggregator pluginInstanceEventAggregator, IUnityContainer container, IEventAggregator eventAggregator)
         {
             _pluginInstanceEventAggregator = pluginInstanceEventAggregator;
             _container = container;
@@ -39,7 +39,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.ResultSet
         /// </summary>
         protected override void NewQuery(DataResultSetQueryArgs<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems.JournalQueryItem> newQuery)
         {
-            if (newQuery.ViewType != (int)CasinoConnectViewEnum.CountDownMessages)
+            if (newQuery.ViewType != (int)CasinoConnectViewEnum.CountDownMessagesView)
                 return;
 
             // A new controller is resolved for each query, so several result sets can be open at
@@ -64,7 +64,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.ResultSet
 
         public override void Run()
         {
-            ViewTypeId = CasinoConnectViewEnum.CountDownMessages;
+            ViewTypeId = CasinoConnectViewEnum.CountDownMessagesView;
             _pluginInstanceEventAggregator.GetEvent<DataResultSetQueryEvent<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems.JournalQueryItem>>().Subscribe(NewQuery);
             _pluginInstanceEventAggregator.GetEvent<DataResultSetCloseEvent<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems.JournalQueryItem>>().Subscribe(QueryClose);
             base.Run();

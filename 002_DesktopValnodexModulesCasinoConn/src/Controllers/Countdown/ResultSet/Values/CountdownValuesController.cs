@@ -12,7 +12,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.ResultSet
         public CountdownValuesController(ICountdownValuesResultSetViewModel resultSetViewModel)
             : base()
         {
-            ViewId = (int)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.CountDownValues;
+            ViewId = (int)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.CountDownValuesView;
             JournalQueryResult = resultSetViewModel;
         }
     }

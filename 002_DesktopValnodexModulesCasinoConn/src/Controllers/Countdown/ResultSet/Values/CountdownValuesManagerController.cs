@@ -18,12 +18,12 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.ResultSet
     public class CountdownValuesManagerController : ResultManagerBaseController, ICountdownValuesManagerController
     {
         private readonly IPluginInstanceEventAggregator _pluginInstanceEventAggregator;
-        private readonly Microsoft.Practices.Unity.IUnityContainer _container;
+        private readonly IUnityContainer _container;
         private readonly IEventAggregator _eventAggregator;
 
         private List<ICountdownValuesController> _runningViews = new List<ICountdownValuesController>();
 
-        public CountdownValuesManagerController(IPluginInstanceEventAggregator pluginInstanceEventAggregator, Microsoft.Practices.Unity.IUnityContainer container, IEventAggregator eventAggregator)
+        public CountdownValuesManagerController(IPluginInstanceEventAggregator pluginInstanceEventAggregator, IUnityContainer container, IEventAggregator eventAggregator)
         {
             _pluginInstanceEventAggregator = pluginInstanceEventAggregator;
             _container = container;
@@ -36,7 +36,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.ResultSet
         /// </summary>
         protected override void NewQuery(DataResultSetQueryArgs<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems.JournalQueryItem> newQuery)
         {
-            if (newQuery.ViewType != (int)CasinoConnectViewEnum.CountDownValues)
+            if (newQuery.ViewType != (int)CasinoConnectViewEnum.CountDownValuesView)
                 return;
 
             // A new controller is resolved for each query, so several result sets can be open at
@@ -61,7 +61,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.ResultSet
 
         public override void Run()
         {
-            ViewTypeId = CasinoConnectViewEnum.CountDownValues;
+            ViewTypeId = CasinoConnectViewEnum.CountDownValuesView;
             _pluginInstanceEventAggregator.GetEvent<DataResultSetQueryEvent<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems.JournalQueryItem>>().Subscribe(NewQuery);
             _pluginInstanceEventAggregator.GetEvent<DataResultSetCloseEvent<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems.JournalQueryItem>>().Subscribe(QueryClose);
             base.Run();

@@ -33,7 +33,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.JournalEvents.Chart
         protected override void NewQuery(DataResultSetQueryArgs<JournalQueryItem> newQuery)
         {
             // All managers receive every query event; only LanmedorDRS queries are handled here.
-            if (newQuery.ViewType != CasinoConnectViewEnum.LanmedorDRS)
+            if (newQuery.ViewType != (int)CasinoConnectViewEnum.LanmedorDrsView)
                 return;
 
             // Each query gets its own controller instance resolved from the container.
@@ -68,7 +68,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.JournalEvents.Chart
         public override void Run()
         {
             // Set before base.Run so the base class starts with the right view type.
-            ViewTypeId = CasinoConnectViewEnum.LanmedorDRS;
+            ViewTypeId = CasinoConnectViewEnum.LanmedorDrsView;
 
             _pluginInstanceEventAggregator.GetEvent<DataResultSetQueryEvent<JournalQueryItem>>()
                 .Subscribe(NewQuery);

@@ -16,7 +16,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.JournalEvents.Chart
     {
         public JournalResultSetController(IJournalResultSetViewModel resultSetViewModel)
         {
-            ViewId = (int)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.JournalEvents;
+            ViewId = (int)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.JournalView;
             JournalQueryResult = resultSetViewModel;
         }
     }

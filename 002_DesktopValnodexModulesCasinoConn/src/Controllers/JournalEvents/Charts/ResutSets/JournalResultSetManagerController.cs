@@ -34,7 +34,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.JournalEvents.Chart
         /// </summary>
         protected override void NewQuery(DataResultSetQueryArgs<JournalQueryItem> newQuery)
         {
-            if (newQuery.ViewType != CasinoConnectViewEnum.JournalEvent)
+            if (newQuery.ViewType != (int)CasinoConnectViewEnum.JournalView)
             {
                 return;
             }
@@ -70,7 +70,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.JournalEvents.Chart
 
         public override void Run()
         {
-            this.ViewTypeId = CasinoConnectViewEnum.JournalEvent;
+            this.ViewTypeId = CasinoConnectViewEnum.JournalView;
             // Handlers are subscribed by method, and Stop unsubscribes those same methods.
             _pluginInstanceEventAggregator.GetEvent<DataResultSetQueryEvent<JournalQueryItem>>().Subscribe(NewQuery);
             _pluginInstanceEventAggregator.GetEvent<DataResultSetCloseEvent<JournalQueryItem>>().Subscribe(QueryClose);
