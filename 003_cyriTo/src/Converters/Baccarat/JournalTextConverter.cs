@@ -54,8 +54,8 @@ namespace cyriTo.Converters.Baccarat
 
                 // Any intention other than a player or banker delivery is shown as a burn card,
                 // with no score.
-                if (cardDrawn.Intention != (byte)BaccaratIntentionEnum.DeliveryForPlayer
-                    && cardDrawn.Intention != (byte)BaccaratIntentionEnum.DeliveryForBanker)
+                if (cardDrawn.Intention != (byte)BaccaratDrawingIntentionEnum.DeliveryForPlayer
+                    && cardDrawn.Intention != (byte)BaccaratDrawingIntentionEnum.DeliveryForBanker)
                 {
                     message = "Burn: {0}-{1}/{2}";
                     return string.Format(message, cardDrawn.Sequence, cardDrawn.GetCardNumber,
@@ -111,7 +111,7 @@ namespace cyriTo.Converters.Baccarat
                     handEnded.GetGameNatural == BaccaratGameResultNaturalEnum.None
                         ? ""
                         : string.Format(" -Natural: {0}", handEnded.GetGameNatural),
-                    handEnded.GetGamePair == BaccaratGameResultPairEnum.NoPair
+                    handEnded.GetGamePair == BaccaratGameResultPairEnum.None
                         ? ""
                         : string.Format(" -Pair: {0}", handEnded.GetGamePair), coupNo);
             }

@@ -42,8 +42,8 @@ namespace cyriTo.Converters.Baccarat
                 return null;
 
             // Burn cards and other non-delivery intentions show no score.
-            if (currentCard.Intention != (byte)BaccaratIntentionEnum.DeliveryForPlayer
-                && currentCard.Intention != (byte)BaccaratIntentionEnum.DeliveryForBanker)
+            if (currentCard.Intention != (byte)BaccaratDrawingIntentionEnum.DeliveryForPlayer
+                && currentCard.Intention != (byte)BaccaratDrawingIntentionEnum.DeliveryForBanker)
                 return null;
 
             // The variable holds the sequence number until the switch replaces it with the score.

@@ -46,11 +46,11 @@ namespace cyriTo.Converters.Pos
 
             // The time is local, in 24-hour HH:mm:ss form, for example "Signed In: Name @
             // 14:05:09".
-            if (journalItem.GetEventTypeEnum() == POSEventTypeEnum.SignedIn)
+            if (journalItem.GetEventTypeEnum() == POSEventTypeEnum.SignIn)
                 return string.Format("Signed In: {0} @ {1}", player.FriendlyName,
                     journalItem.DataTimeStampLocal.ToString("HH:mm:ss"));
 
-            if (journalItem.GetEventTypeEnum() == POSEventTypeEnum.SignedOut)
+            if (journalItem.GetEventTypeEnum() == POSEventTypeEnum.SignOut)
                 return string.Format("Signed Out: {0} @ {1}", player.FriendlyName,
                     journalItem.DataTimeStampLocal.ToString("HH:mm:ss"));
 

@@ -216,13 +216,13 @@ namespace cyriTo.ViewModels.Baccarat
                 }));
             }
 
-            // The newest NewHand card with Sequence 1 starts the current hand. Logs older than it
+            // The newest DeliveryForPlayer card with Sequence 1 starts the current hand. Logs older than it
             // belong to earlier hands and are not replayed. If there is no such card, the table is
             // cleared.
             var updateOn = dataRecentFirst.Where(
                 x =>
                     x is CardsDrawnLogItem &&
-                    ((CardsDrawnLogItem)x).GetIntention == BaccaratDrawingIntentionEnum.NewHand &&
+                    ((CardsDrawnLogItem)x).GetIntention == BaccaratDrawingIntentionEnum.DeliveryForPlayer &&
                     ((CardsDrawnLogItem)x).Sequence == 1).OrderByDescending(x => x.DataTimeStamp).FirstOrDefault();
 
             if (updateOn == null)
@@ -261,7 +261,7 @@ namespace cyriTo.ViewModels.Baccarat
                         if (error.GetError == BaccaratErrorEnum.ErrorTableInDisconnectedState)
                         {
                             TableMessage = string.Empty;
-                            SetGameResult(BaccaratGameResultEnum.None);
+                            SetGameResult(BaccaratGameResultEnum.Unknown);
                             SetGamePair(BaccaratGameResultPairEnum.None);
                             SetGameNatural(BaccaratGameResultNaturalEnum.None);
                             break;
@@ -308,14 +308,14 @@ namespace cyriTo.ViewModels.Baccarat
                         ServedPlayerCard = null;
                         switch (cardLog.GetIntention)
                         {
-                            case BaccaratDrawingIntentionEnum.Discard:
+                            case BaccaratDrawingIntentionEnum.NumberOfDiscards:
                                 break;
-                            case BaccaratDrawingIntentionEnum.Draw:
+                            case BaccaratDrawingIntentionEnum.FirstCardNumberOfDiscards:
                                 break;
-                            // Only NewHand cards fill the player slots and only ServeBanker cards
-                            // fill the banker slots. Discard, Draw and ServePlayer logs leave the
+                            // Only DeliveryForPlayer cards fill the player slots and only DeliveryForBanker cards
+                            // fill the banker slots. discard-count and Unknown logs leave the
                             // cards unchanged.
-                            case BaccaratDrawingIntentionEnum.NewHand:
+                            case BaccaratDrawingIntentionEnum.DeliveryForPlayer:
                             {
                                 // Sequence picks the slot. Values other than 1 to 3 place no card,
                                 // but the score is still recomputed.
@@ -373,9 +373,9 @@ namespace cyriTo.ViewModels.Baccarat
                                 PlayerScore = Score(cardA, cardB, cardC);
                                 break;
                             }
-                            case BaccaratDrawingIntentionEnum.ServePlayer:
+                            case BaccaratDrawingIntentionEnum.Unknown:
                                 break;
-                            case BaccaratDrawingIntentionEnum.ServeBanker:
+                            case BaccaratDrawingIntentionEnum.DeliveryForBanker:
                             {
                                 switch (cardLog.Sequence)
                                 {
@@ -454,16 +454,16 @@ namespace cyriTo.ViewModels.Baccarat
 
                         switch (logGameResult.GetGameResult)
                         {
-                            case BaccaratGameResultEnum.BankerWon:
+                            case BaccaratGameResultEnum.BankerWin:
                                 sb.Append("Banker Win");
                                 break;
-                            case BaccaratGameResultEnum.PlayerWon:
+                            case BaccaratGameResultEnum.PlayerWin:
                                 sb.Append("Player Win");
                                 break;
                             case BaccaratGameResultEnum.Tie:
                                 sb.Append("Tie");
                                 break;
-                            case BaccaratGameResultEnum.ForceResult:
+                            case BaccaratGameResultEnum.ForceQuit:
                                 sb.Append("Force Quit");
                                 break;
                             default:
@@ -480,10 +480,10 @@ namespace cyriTo.ViewModels.Baccarat
 
                         switch (logGameResult.GetGameNatural)
                         {
-                            case BaccaratGameResultNaturalEnum.Banker:
+                            case BaccaratGameResultNaturalEnum.BankerOnly:
                                 sb.Append("Banker");
                                 break;
-                            case BaccaratGameResultNaturalEnum.Player:
+                            case BaccaratGameResultNaturalEnum.PlayerOnly:
                                 sb.Append("Player");
                                 break;
                             case BaccaratGameResultNaturalEnum.Both:
@@ -499,10 +499,10 @@ namespace cyriTo.ViewModels.Baccarat
 
                         switch (logGameResult.GetGamePair)
                         {
-                            case BaccaratGameResultPairEnum.Banker:
+                            case BaccaratGameResultPairEnum.BankerOnly:
                                 sb.Append("Banker");
                                 break;
-                            case BaccaratGameResultPairEnum.Player:
+                            case BaccaratGameResultPairEnum.PlayerOnly:
                                 sb.Append("Player");
                                 break;
                             case BaccaratGameResultPairEnum.Both:
@@ -522,8 +522,8 @@ namespace cyriTo.ViewModels.Baccarat
         /// </summary>
         private void SetGameResult(BaccaratGameResultEnum r)
         {
-            BankerWin = r == BaccaratGameResultEnum.BankerWon;
-            PlayerWin = r == BaccaratGameResultEnum.PlayerWon;
+            BankerWin = r == BaccaratGameResultEnum.BankerWin;
+            PlayerWin = r == BaccaratGameResultEnum.PlayerWin;
             Tie = r == BaccaratGameResultEnum.Tie;
         }
 
@@ -540,10 +540,10 @@ namespace cyriTo.ViewModels.Baccarat
                 case BaccaratGameResultNaturalEnum.Both:
                     NaturalText += " BOTH";
                     break;
-                case BaccaratGameResultNaturalEnum.Player:
+                case BaccaratGameResultNaturalEnum.PlayerOnly:
                     NaturalText += " PLAYER";
                     break;
-                case BaccaratGameResultNaturalEnum.Banker:
+                case BaccaratGameResultNaturalEnum.BankerOnly:
                     NaturalText += " BANKER";
                     break;
                 case BaccaratGameResultNaturalEnum.None:
@@ -565,10 +565,10 @@ namespace cyriTo.ViewModels.Baccarat
                 case BaccaratGameResultPairEnum.Both:
                     PairText += " BOTH";
                     break;
-                case BaccaratGameResultPairEnum.Player:
+                case BaccaratGameResultPairEnum.PlayerOnly:
                     PairText += " PLAYER";
                     break;
-                case BaccaratGameResultPairEnum.Banker:
+                case BaccaratGameResultPairEnum.BankerOnly:
                     PairText += " BANKER";
                     break;
                 case BaccaratGameResultPairEnum.None:
@@ -613,8 +613,8 @@ namespace cyriTo.ViewModels.Baccarat
                 {
                     var cardsDrawnLogItem = logNewHand;
 
-                    if (cardsDrawnLogItem.GetIntention == BaccaratDrawingIntentionEnum.Discard ||
-                        cardsDrawnLogItem.GetIntention == BaccaratDrawingIntentionEnum.Draw)
+                    if (cardsDrawnLogItem.GetIntention == BaccaratDrawingIntentionEnum.NumberOfDiscards ||
+                        cardsDrawnLogItem.GetIntention == BaccaratDrawingIntentionEnum.FirstCardNumberOfDiscards)
                     {
                         PairOdd = 0;
                         HouseEdge = 0;
@@ -742,7 +742,7 @@ namespace cyriTo.ViewModels.Baccarat
             BankerCard3 = null;
             ServedPlayerCard = null;
             TableMessage = string.Empty;
-            SetGameResult(BaccaratGameResultEnum.None);
+            SetGameResult(BaccaratGameResultEnum.Unknown);
             SetGamePair(BaccaratGameResultPairEnum.None);
             SetGameNatural(BaccaratGameResultNaturalEnum.None);
         }

@@ -13,7 +13,6 @@ using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Interfaces;
 using Microsoft.Practices.Prism.Commands;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
-using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems.Args;
 using log4net;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Modules.CasinoConnect.Events;

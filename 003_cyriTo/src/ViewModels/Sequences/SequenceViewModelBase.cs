@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using DevExpress.Xpf.Mvvm;
-using CALVATRO.VALNODEX.ServiceTypes.Types.Cameras.v1_0.Interfaces;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Interfaces;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using log4net;
