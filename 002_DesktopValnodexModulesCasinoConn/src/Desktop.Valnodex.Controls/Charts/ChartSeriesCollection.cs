@@ -1,0 +1,17 @@
+using System.Collections.ObjectModel;
+
+namespace Desktop.Valnodex.Controls.Charts
+{
+    /// <summary>
+    /// The items of one chart series: the chart reads each item's ArgumentDataMember property for
+    /// the argument axis and its ValueDataMember property for the value.
+    /// </summary>
+    public class ChartSeriesCollection<T> : ObservableCollection<T>
+    {
+        public string Title { get; set; }
+
+        public string ArgumentDataMember { get; set; }
+
+        public string ValueDataMember { get; set; }
+    }
+}
