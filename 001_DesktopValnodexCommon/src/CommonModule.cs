@@ -25,7 +25,6 @@ using Desktop.Valnodex.Common.ViewModel.PluginSetup;
 using Desktop.Valnodex.Common.ViewModel.ConfirmDialog;
 using Desktop.Valnodex.Common.ViewModel.IncidentPlayer;
 using Desktop.Valnodex.Common.ViewModel.OkDialog;
-using Desktop.Valnodex.Resources;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Interfaces;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Modularity;

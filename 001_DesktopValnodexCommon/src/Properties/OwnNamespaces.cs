@@ -1,6 +1,5 @@
 // Namespaces of the product's own libraries that files import (using lines) but of which they
 // use no type; declared so that those using lines stand.
-namespace Desktop.Valnodex.Resources { }
 namespace Desktop.Valnodex.Common.Debugging { }
 namespace Desktop.Valnodex.Common.Useful.Services.RequestContextManagament { }
 namespace Desktop.Valnodex.Common.Tools { }
