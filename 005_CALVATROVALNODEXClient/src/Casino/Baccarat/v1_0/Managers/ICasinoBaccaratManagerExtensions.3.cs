@@ -253,7 +253,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<ICollection<HandWagerLogItem>> HandWagerLogGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime)
         {
             var cancellationTokenSource = new CancellationTokenSource();
-            return HandWagerLogGetAllAsync(icasinobaccaratmanager, oldestTime, newestTime, cancellationTokenSource);
+            return HandWagerLogGetAllAsync(icasinobaccaratmanager, oldestTime, newestTime, cancellationTokenSource.Token);
         }
 	}
 }

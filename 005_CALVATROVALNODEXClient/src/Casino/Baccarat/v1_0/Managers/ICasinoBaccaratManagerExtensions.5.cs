@@ -20,7 +20,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
             var queueItemWrapper = new QueueItemWrapper();
             // Registering before the task is started means a source that is already cancelled runs
-            // CancelAction at once on this thread. At that point AsyncQueueItem has not been
+            // CancelAction at once on this thread. At that point QueueItem has not been
             // assigned yet. A null cancellationTokenSource throws here, synchronously, before any
             // task exists.
             cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
@@ -36,11 +36,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                 // The pending item is stored on the wrapper before it is awaited, so CancelAction
                 // can reach the in-flight request. Awaiting the call without this assignment would
                 // leave cancellation able to stop only the start of the task.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.ResetLogGetAllAsync(oldestTime, newestTime);
+                var queued = icasinobaccaratmanager.ResetLogGetAllAsync(oldestTime, newestTime, queueItemWrapper, cancellationTokenSource);
 
                 // Any exception raised by the manager call surfaces in the returned task and is
                 // not caught here.
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -78,9 +78,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             {
                 // This is assigned before the await so CancelAction can act on the running
                 // request.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.ResetLogGetAllByTableIdAsync(baccaratTableId, oldestTime, newestTime);
+                var queued = icasinobaccaratmanager.ResetLogGetAllByTableIdAsync(baccaratTableId, oldestTime, newestTime, queueItemWrapper, cancellationTokenSource);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -123,9 +123,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             {
                 // Nullable maxRecords, page and recordsPerPage are passed on as given. No range
                 // check on page or recordsPerPage happens on this side.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.ResetLogGetQueryParamsAsync(oldestTime, newestTime,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy);
+                var queued = icasinobaccaratmanager.ResetLogGetQueryParamsAsync(oldestTime, newestTime,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy, queueItemWrapper, cancellationTokenSource);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -159,9 +159,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             {
                 // The item is stored before the await so a later cancel can reach the save
                 // request.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.ResetLogSaveAsync(baccaratTableId, dataTimeStamp);
+                var queued = icasinobaccaratmanager.ResetLogSaveAsync(baccaratTableId, dataTimeStamp, queueItemWrapper, cancellationTokenSource);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -196,7 +196,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         {
 
             // Registering before the start means a pre-cancelled source fires CancelAction while
-            // AsyncQueueItem is still unset.
+            // QueueItem is still unset.
             var queueItemWrapper = new QueueItemWrapper();
             cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
@@ -204,9 +204,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             {
                 // The item is stored on the wrapper first so it is reachable from CancelAction
                 // while awaited.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.ResetLogViewGetQueryParamsAsync(oldestTime, newestTime,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy);
+                var queued = icasinobaccaratmanager.ResetLogViewGetQueryParamsAsync(oldestTime, newestTime,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy, queueItemWrapper, cancellationTokenSource);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -250,9 +250,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             {
                 // The assignment precedes the await so the view request is reachable from
                 // CancelAction.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.ResetLogViewGetQueryParams2Async(oldestTime, newestTime,queryId,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy);
+                var queued = icasinobaccaratmanager.ResetLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime,queryId,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -289,9 +289,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 // This is stored on the wrapper before awaiting so cancellation can reach the
                 // running request.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.StandByLogGetAllAsync(oldestTime, newestTime);
+                var queued = icasinobaccaratmanager.StandByLogGetAllAsync(queueItemWrapper, oldestTime, newestTime);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -325,9 +325,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             {
                 // The table id is used as given. The item is stored before the await so
                 // CancelAction can reach it.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.StandByLogGetAllByTableIdAsync(baccaratTableId, oldestTime, newestTime);
+                var queued = icasinobaccaratmanager.StandByLogGetAllByTableIdAsync(queueItemWrapper, baccaratTableId, oldestTime, newestTime);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -368,9 +368,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             {
                 // The array and paging values were captured by the closure. Storing the item first
                 // lets CancelAction reach the request.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.StandByLogGetQueryParamsAsync(oldestTime, newestTime,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy);
+                var queued = icasinobaccaratmanager.StandByLogGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -398,9 +398,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             return TaskEx.Run(async () =>
             {
                 // This is stored before the await so a later cancel can reach the save request.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.StandByLogSaveAsync(baccaratTableId, dataTimeStamp);
+                var queued = icasinobaccaratmanager.StandByLogSaveAsync(queueItemWrapper, baccaratTableId, dataTimeStamp);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -442,9 +442,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             return TaskEx.Run(async () =>
             {
                 // The item is assigned before awaiting so it is reachable from CancelAction.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.StandByLogViewGetQueryParamsAsync(oldestTime, newestTime,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy);
+                var queued = icasinobaccaratmanager.StandByLogViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -487,9 +487,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             {
                 // The item is stored first so the view request is reachable from CancelAction
                 // while awaited.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.StandByLogViewGetQueryParams2Async(oldestTime, newestTime,queryId,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy);
+                var queued = icasinobaccaratmanager.StandByLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime,queryId,queryParameters,  maxRecords,  page,  recordsPerPage,  orderBy);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 
@@ -527,9 +527,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 // This is stored on the wrapper before the await so a later cancel can reach the
                 // running request.
-                queueItemWrapper.AsyncQueueItem = icasinobaccaratmanager.Instance.TableStatisticGetAllAsync(oldestTime, newestTime);
+                var queued = icasinobaccaratmanager.TableStatisticGetAllAsync(queueItemWrapper, oldestTime, newestTime);
 
-                return await queueItemWrapper.AsyncQueueItem;
+                return await queued;
 
             }, cancellationTokenSource.Token);
 

@@ -322,29 +322,6 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             return t.Task;
         }
 
-        /// <summary>
-        /// Game result log for one hand, returned in the paged result shape even though no paging
-        /// arguments are taken.
-        /// </summary>
-        public static Task<BaccaratQueryResults<GameResultLogViewItem>>
-            GameResultLogGetByHandIdAsync(this ICasinoBaccaratManager icasinobaccaratmanager,
-                Int32 baccaratTableId, Guid handId, CancellationToken? tokenarg)
-        {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
-            var queueItemWrapper = new QueueItemWrapper();
-
-            // Throws before queueing if the token is already cancelled.
-            cancellationTokenSource.Token.ThrowIfCancellationRequested();
-            var t = new TaskCompletionSource<BaccaratQueryResults<GameResultLogViewItem>>();
-
-            var _success = new Action<BaccaratQueryResults<GameResultLogViewItem>>(item => t.TrySetResult(item));
-            var _error = new Action<Exception>(ex => t.TrySetException(ex));
-
-            queueItemWrapper.QueueItem = icasinobaccaratmanager.GameResultLogGetByHandId(
-                baccaratTableId, handId, _success, _error);
-
-            return t.Task;
-        }
     }
 }
 

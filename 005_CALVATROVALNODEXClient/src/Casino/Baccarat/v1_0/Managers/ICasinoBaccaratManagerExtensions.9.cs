@@ -17,7 +17,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call LockLogGetAll on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task< System.Collections.Generic.ICollection<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogItem>> LockLogGetAllAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task< System.Collections.Generic.ICollection<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogItem>> LockLogGetAllAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // The cancellation token is checked only here, before the proxy call starts. If it is
             // already cancelled, an OperationCanceledException is thrown synchronously to the
@@ -55,7 +55,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call LockLogGetAllByTableId on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task< System.Collections.Generic.ICollection<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogItem>> LockLogGetAllByTableIdAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  int baccaratTableId,  DateTime oldestTime,  DateTime newestTime, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task< System.Collections.Generic.ICollection<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogItem>> LockLogGetAllByTableIdAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  int baccaratTableId,  DateTime oldestTime,  DateTime newestTime, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // Only the state of the token at entry matters. A null cancellationTokenSource throws
             // NullReferenceException here, before any proxy work starts.
@@ -87,7 +87,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call LockLogGetQueryParams on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.BaccaratQueryResults<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogItem>> LockLogGetQueryParamsAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime,  string[] queryParameters,  int? maxRecords,  int? page,  int? recordsPerPage,  string orderBy, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.BaccaratQueryResults<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogItem>> LockLogGetQueryParamsAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime,  string[] queryParameters,  int? maxRecords,  int? page,  int? recordsPerPage,  string orderBy, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // If the token is already cancelled, the exception is thrown to the caller, not stored
             // in a task, and the queue item is not replaced.
@@ -120,7 +120,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call LockLogSave on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogItem> LockLogSaveAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  int baccaratTableId,  DateTime dataTimeStamp,  bool locked, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogItem> LockLogSaveAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  int baccaratTableId,  DateTime dataTimeStamp,  bool locked, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // The save is not started when cancellation was requested before the call. After the
             // proxy call is issued, cancelling cannot undo or stop the save from here.
@@ -152,7 +152,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call LockLogViewGetQueryParams on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.BaccaratQueryResults<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogViewItem>> LockLogViewGetQueryParamsAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime,  string[] queryParameters,  int? maxRecords,  int? page,  int? recordsPerPage,  string orderBy, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.BaccaratQueryResults<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogViewItem>> LockLogViewGetQueryParamsAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime,  string[] queryParameters,  int? maxRecords,  int? page,  int? recordsPerPage,  string orderBy, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // If the token is already cancelled, the exception is thrown synchronously and the
             // view query is never issued.
@@ -184,7 +184,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call LockLogViewGetQueryParams2 on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.BaccaratQueryResults<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogViewItem>> LockLogViewGetQueryParams2Async( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime,  System.Guid? queryId,  string[] queryParameters,  int? maxRecords,  int? page,  int? recordsPerPage,  string orderBy, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.BaccaratQueryResults<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LockLogViewItem>> LockLogViewGetQueryParams2Async( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime,  System.Guid? queryId,  string[] queryParameters,  int? maxRecords,  int? page,  int? recordsPerPage,  string orderBy, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // If the token is already cancelled, the exception is thrown synchronously and
             // queueItemWrapper is left untouched.
@@ -217,7 +217,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call LogRecordCountGet on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LogRecordCountList> LogRecordCountGetAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime timeNewest,  DateTime timeOldest,  byte baccaratQueryType,  System.Collections.Generic.List<string> queryParameters,  uint minuteResolution, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.LogRecordCountList> LogRecordCountGetAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime timeNewest,  DateTime timeOldest,  byte baccaratQueryType,  System.Collections.Generic.List<string> queryParameters,  uint minuteResolution, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // The parameters here are timeNewest first and then timeOldest, the reverse of the
             // oldestTime/newestTime order used by every other method in this class. Both are
@@ -251,7 +251,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call ResetLogGetAll on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task< System.Collections.Generic.ICollection<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.ResetLogItem>> ResetLogGetAllAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task< System.Collections.Generic.ICollection<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.ResetLogItem>> ResetLogGetAllAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // If the token is already cancelled, the exception is thrown synchronously and the
             // proxy call is not made.
@@ -283,7 +283,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call ResetLogGetAllByTableId on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task< System.Collections.Generic.ICollection<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.ResetLogItem>> ResetLogGetAllByTableIdAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  int baccaratTableId,  DateTime oldestTime,  DateTime newestTime, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task< System.Collections.Generic.ICollection<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.ResetLogItem>> ResetLogGetAllByTableIdAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  int baccaratTableId,  DateTime oldestTime,  DateTime newestTime, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // If the token is already cancelled, the exception is thrown synchronously;
             // baccaratTableId is not checked here in any case.
@@ -315,7 +315,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call ResetLogGetQueryParams on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.BaccaratQueryResults<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.ResetLogItem>> ResetLogGetQueryParamsAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime,  string[] queryParameters,  int? maxRecords,  int? page,  int? recordsPerPage,  string orderBy, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.BaccaratQueryResults<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.ResetLogItem>> ResetLogGetQueryParamsAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime,  string[] queryParameters,  int? maxRecords,  int? page,  int? recordsPerPage,  string orderBy, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // If the token is already cancelled, the exception is thrown synchronously and no
             // query is sent.
@@ -346,7 +346,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call ResetLogSave on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.ResetLogItem> ResetLogSaveAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  int baccaratTableId,  DateTime dataTimeStamp, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.ResetLogItem> ResetLogSaveAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  int baccaratTableId,  DateTime dataTimeStamp, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // If the token is already cancelled, nothing is saved, the exception is thrown
             // synchronously, and the queue item is not replaced.
@@ -378,7 +378,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         /// Call ResetLogViewGetQueryParams on the proxy.
         /// </summary>
         /// <param name="queueItemWrapper">The queue item wrapper.</param>
-        public static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.BaccaratQueryResults<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.ResetLogViewItem>> ResetLogViewGetQueryParamsAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime,  string[] queryParameters,  int? maxRecords,  int? page,  int? recordsPerPage,  string orderBy, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
+        internal static Task<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.BaccaratQueryResults<CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems.ResetLogViewItem>> ResetLogViewGetQueryParamsAsync( this ICasinoBaccaratManager icasinobaccaratmanager,  DateTime oldestTime,  DateTime newestTime,  string[] queryParameters,  int? maxRecords,  int? page,  int? recordsPerPage,  string orderBy, Internal.QueueItemWrapper queueItemWrapper, CancellationTokenSource cancellationTokenSource )
         {
             // If the token is already cancelled, the exception is thrown synchronously and the
             // view query is not issued.

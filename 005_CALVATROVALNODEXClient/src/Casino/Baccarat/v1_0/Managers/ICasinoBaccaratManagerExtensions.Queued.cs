@@ -284,5 +284,61 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             queueItemWrapper.QueueItem = icasinobaccaratmanager.GameResultSummaryViewGetQueryParams2(oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy, item => t.TrySetResult(item), ex => t.TrySetException(ex));
             return t.Task;
         }
+
+        internal static Task<BaccaratQueryResults<ResetLogViewItem>> ResetLogViewGetQueryParams2Async(this ICasinoBaccaratManager icasinobaccaratmanager, QueueItemWrapper queueItemWrapper, System.DateTime oldestTime, System.DateTime newestTime, System.Guid? queryId, string[] queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy)
+        {
+            var t = new TaskCompletionSource<BaccaratQueryResults<ResetLogViewItem>>();
+            queueItemWrapper.QueueItem = icasinobaccaratmanager.ResetLogViewGetQueryParams2(oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy, item => t.TrySetResult(item), ex => t.TrySetException(ex));
+            return t.Task;
+        }
+
+        internal static Task<ICollection<StandByLogItem>> StandByLogGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager, QueueItemWrapper queueItemWrapper, System.DateTime oldestTime, System.DateTime newestTime)
+        {
+            var t = new TaskCompletionSource<ICollection<StandByLogItem>>();
+            queueItemWrapper.QueueItem = icasinobaccaratmanager.StandByLogGetAll(oldestTime, newestTime, item => t.TrySetResult(item), ex => t.TrySetException(ex));
+            return t.Task;
+        }
+
+        internal static Task<ICollection<StandByLogItem>> StandByLogGetAllByTableIdAsync(this ICasinoBaccaratManager icasinobaccaratmanager, QueueItemWrapper queueItemWrapper, int baccaratTableId, System.DateTime oldestTime, System.DateTime newestTime)
+        {
+            var t = new TaskCompletionSource<ICollection<StandByLogItem>>();
+            queueItemWrapper.QueueItem = icasinobaccaratmanager.StandByLogGetAllByTableId(baccaratTableId, oldestTime, newestTime, item => t.TrySetResult(item), ex => t.TrySetException(ex));
+            return t.Task;
+        }
+
+        internal static Task<BaccaratQueryResults<StandByLogItem>> StandByLogGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, QueueItemWrapper queueItemWrapper, System.DateTime oldestTime, System.DateTime newestTime, string[] queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy)
+        {
+            var t = new TaskCompletionSource<BaccaratQueryResults<StandByLogItem>>();
+            queueItemWrapper.QueueItem = icasinobaccaratmanager.StandByLogGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, item => t.TrySetResult(item), ex => t.TrySetException(ex));
+            return t.Task;
+        }
+
+        internal static Task<StandByLogItem> StandByLogSaveAsync(this ICasinoBaccaratManager icasinobaccaratmanager, QueueItemWrapper queueItemWrapper, int baccaratTableId, System.DateTime dataTimeStamp)
+        {
+            var t = new TaskCompletionSource<StandByLogItem>();
+            queueItemWrapper.QueueItem = icasinobaccaratmanager.StandByLogSave(baccaratTableId, dataTimeStamp, item => t.TrySetResult(item), ex => t.TrySetException(ex));
+            return t.Task;
+        }
+
+        internal static Task<BaccaratQueryResults<StandByLogViewItem>> StandByLogViewGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, QueueItemWrapper queueItemWrapper, System.DateTime oldestTime, System.DateTime newestTime, string[] queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy)
+        {
+            var t = new TaskCompletionSource<BaccaratQueryResults<StandByLogViewItem>>();
+            queueItemWrapper.QueueItem = icasinobaccaratmanager.StandByLogViewGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, item => t.TrySetResult(item), ex => t.TrySetException(ex));
+            return t.Task;
+        }
+
+        internal static Task<BaccaratQueryResults<StandByLogViewItem>> StandByLogViewGetQueryParams2Async(this ICasinoBaccaratManager icasinobaccaratmanager, QueueItemWrapper queueItemWrapper, System.DateTime oldestTime, System.DateTime newestTime, System.Guid? queryId, string[] queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy)
+        {
+            var t = new TaskCompletionSource<BaccaratQueryResults<StandByLogViewItem>>();
+            queueItemWrapper.QueueItem = icasinobaccaratmanager.StandByLogViewGetQueryParams2(oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy, item => t.TrySetResult(item), ex => t.TrySetException(ex));
+            return t.Task;
+        }
+
+        internal static Task<ICollection<TableStatisticItem>> TableStatisticGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager, QueueItemWrapper queueItemWrapper, System.DateTime oldestTime, System.DateTime newestTime)
+        {
+            var t = new TaskCompletionSource<ICollection<TableStatisticItem>>();
+            queueItemWrapper.QueueItem = icasinobaccaratmanager.TableStatisticGetAll(oldestTime, newestTime, item => t.TrySetResult(item), ex => t.TrySetException(ex));
+            return t.Task;
+        }
     }
 }
