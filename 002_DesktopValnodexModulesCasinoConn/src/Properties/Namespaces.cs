@@ -66,3 +66,7 @@ namespace Desktop.Valnodex.Controls.MessageBoxes.ConfirmOk { }
 namespace Desktop.Valnodex.Controls.Popups.PopupMessage { }
 namespace Desktop.Valnodex.Controls.StateLegendFilter { }
 namespace Desktop.Valnodex.Controls.Widgets.ViewModels { }
+// Declared empty in the client too, but an empty namespace of another assembly is not seen here.
+namespace CALVATRO.VALNODEX.ServiceExtensions.Types.Root.v1_0.Interfaces { }
+namespace CALVATRO.VALNODEX.NativeClient.Contracts.v1_0 { }
+namespace CALVATRO.VALNODEX.Client.Model.Cx { }
