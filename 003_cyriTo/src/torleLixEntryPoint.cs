@@ -319,7 +319,7 @@ namespace cyriTo
 
                 Logging.LogInfo(string.Format("Identifying all camera plugins."));
                 var allCameraPlugins = plugins.Where(
-                    x => x.GetPluginID() == PluginIDsEnum.Camera).ToList();
+                    x => x.GetPluginID() == PluginIDsEnum.WITNESS).ToList();
                 Logging.LogInfo(string.Format("Identifying all camera plugins complete: {0}", allCameraPlugins.Count()));
 
                 // The first camera plug-in that has a matching device wins and returns. A plug-in

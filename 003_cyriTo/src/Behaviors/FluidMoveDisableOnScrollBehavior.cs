@@ -4,6 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Interactivity;
 using System.Windows.Media;
 using Microsoft.Expression.Interactivity.Layout;
+using Desktop.Valnodex.Controls.Behaviors;
 using System.Threading.Tasks;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;

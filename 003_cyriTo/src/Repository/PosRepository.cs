@@ -57,19 +57,19 @@ namespace cyriTo.Repository
 
         public async Task<ICollection<DataEntityItem>> GetAllTerminalEntitiesAsync(Guid pluginInstalledId)
         {
-            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.Terminal);
+            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.TerminalID);
             return results;
         }
 
         public async Task<ICollection<DataEntityItem>> GetAllRevenueCenterEntitiesAsync(Guid pluginInstalledId)
         {
-            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.RevenueCenter);
+            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.RevenueCenterID);
             return results;
         }
 
         public async Task<ICollection<DataEntityItem>> GetAllEmployeeEntitiesAsync(Guid pluginInstalledId)
         {
-            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.Employee);
+            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.EmployeeID);
             return results;
         }
 

@@ -80,16 +80,16 @@ namespace cyriTo.Services
             IPluginInstanceManager pluginManager = null;
             switch (plugin.GetPluginID())
             {
-                case PluginIDsEnum.POSDataEvents:
+                case PluginIDsEnum.POINT_OF_SALE1:
                     pluginManager = await POSDataEventManager.GetManager(accountService.ServerAddress, accountService.ServerPort, plugin,accountService.SignedInUser.SessionID);
                     break;
-                case PluginIDsEnum.Casino_Baccarat:
+                case PluginIDsEnum.CASINOBACCARAT:
                    pluginManager = await CasinoBaccaratManager.GetManager(accountService.ServerAddress, accountService.ServerPort, plugin, accountService.SignedInUser.SessionID);
                     break;
-                case PluginIDsEnum.Casino_CasinoConnect:
+                case PluginIDsEnum.CASINOCONNECT:
                     pluginManager = await CasinoConnectManager.GetManager(accountService.ServerAddress, accountService.ServerPort, plugin, accountService.SignedInUser.SessionID); 
                     break;
-                case PluginIDsEnum.Casino_iTrak:
+                case PluginIDsEnum.ITRAK:
                     pluginManager = await iTrakManager.GetManager(accountService.ServerAddress, accountService.ServerPort, plugin, accountService.SignedInUser.SessionID);
                     break;
                 default:

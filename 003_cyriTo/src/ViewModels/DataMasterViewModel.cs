@@ -135,9 +135,9 @@ namespace cyriTo.ViewModels
                 // Only these three plugin kinds can produce view models. An association to any
                 // other plugin finds no match below and is skipped.
                 plugins = plugins.Where(x =>
-                    x.GetPluginID() == PluginIDsEnum.PointOfSaleEvents ||
-                    x.GetPluginID() == PluginIDsEnum.CasinoConnect ||
-                    x.GetPluginID() == PluginIDsEnum.BaccaratVideoPlugin).ToList();
+                    x.GetPluginID() == PluginIDsEnum.POINT_OF_SALE1 ||
+                    x.GetPluginID() == PluginIDsEnum.CASINOCONNECT ||
+                    x.GetPluginID() == PluginIDsEnum.CASINOBACCARAT).ToList();
 
                 List<ISequenceViewModelBase> viewModels = new List<ISequenceViewModelBase>();
 
@@ -156,7 +156,7 @@ namespace cyriTo.ViewModels
                             ISequenceViewModelBase vm = null;
                             switch (plugin.GetPluginID())
                             {
-                                case PluginIDsEnum.CasinoConnect:
+                                case PluginIDsEnum.CASINOCONNECT:
                                     var repository = _container.Resolve<ICasinoConnectRepository>();
                                     // Inside the foreach, "continue" moves on to the next
                                     // association, not to the next switch case.
@@ -179,14 +179,7 @@ namespace cyriTo.ViewModels
                                     {
                                         switch (capability)
                                         {
-                                            case CasinoModuleEnum.DynamicOverlay:
-                                                // Overlay and report capabilities add no view model.
-                                                continue;
-
-                                            case CasinoModuleEnum.AdvancedReports:
-                                                continue;
-
-                                            case CasinoModuleEnum.RatingStats:
+                                            case CasinoModuleEnum.Ratings:
 
                                                 vm = _container.Resolve<IRatingSequenceViewModel>();
                                                 vm.Associable = item;
@@ -195,7 +188,7 @@ namespace cyriTo.ViewModels
 
                                                 continue;
 
-                                            case CasinoModuleEnum.FootPatrolTable:
+                                            case CasinoModuleEnum.Slots:
 
                                                 vm = _container.Resolve<ISlotSequenceViewModel>();
                                                 vm.Associable = item;
@@ -211,7 +204,7 @@ namespace cyriTo.ViewModels
 
                                     continue;
 
-                                case PluginIDsEnum.PointOfSaleEvents:
+                                case PluginIDsEnum.POINT_OF_SALE1:
 
                                     var posRepository = _container.Resolve<IPosRepository>();
                                     if (posRepository == null) continue;
@@ -230,7 +223,7 @@ namespace cyriTo.ViewModels
 
                                     continue;
 
-                                case PluginIDsEnum.BaccaratVideoPlugin:
+                                case PluginIDsEnum.CASINOBACCARAT:
 
                                     var btrepository = _container.Resolve<IBaccaratTableRepository>();
                                     if (btrepository == null) continue;

@@ -59,10 +59,10 @@ namespace cyriTo.ViewModels.Sequences
             var entity = (Associable as DataEntityItem).GetEntityType();
             switch (entity)
             {
-                case EntityTypeIDEnum.Employee:
+                case EntityTypeIDEnum.EmployeeID:
                     DeviceFilter = string.Format("POSEmployeeID = {0}", (Associable as DataEntityItem).POSDataEntityID);
                     break;
-                case EntityTypeIDEnum.RevenueCenter:
+                case EntityTypeIDEnum.RevenueCenterID:
                     DeviceFilter = string.Format("POSRevenueCenterID = {0}", (Associable as DataEntityItem).POSDataEntityID);
                     break;
                 // Every entity type other than Employee and RevenueCenter filters by terminal ID.
