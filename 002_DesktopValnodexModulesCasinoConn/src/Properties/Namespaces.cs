@@ -14,10 +14,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services.Core { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Services.Widgets { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management.Reports { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management.Capabilities.Modules { }
-namespace Desktop.Valnodex.Modules.CasinoConnect.Common.Helpers { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Model.Reports.BaseClasses { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Reports.Listings { }
-namespace Desktop.Valnodex.Modules.CasinoConnect.Views.Common { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Ratings { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.CurrencyCounter { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Views.CurrencyCounter { }

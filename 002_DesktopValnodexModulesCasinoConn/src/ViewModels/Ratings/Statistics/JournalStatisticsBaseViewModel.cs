@@ -22,6 +22,7 @@ using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Unity;
+using RefreshEventArgs = Desktop.Valnodex.Common.Collections.RefreshEventArgs;
 
 #endregion
 

@@ -2,7 +2,6 @@ using Desktop.Valnodex.Attributes;
 using Desktop.Valnodex.Controls.GroupHierarchyControl.ViewModel;
 using Desktop.Valnodex.Controls.TrackerView.ViewModel;
 using Desktop.Valnodex.Common.Services;
-using Desktop.Valnodex.Modules.CasinoConnect.Common.Helpers;
 using Desktop.Valnodex.Modules.CasinoConnect.Entities.Converted;
 
 using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts.QueryList;

@@ -12,7 +12,6 @@ using Desktop.Valnodex.Modules.CasinoConnect.Model.Reports.BaseClasses;
 using Desktop.Valnodex.Modules.CasinoConnect.Properties;
 using Desktop.Valnodex.Modules.CasinoConnect.Reports.Listings;
 using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.BaseClasses;
-using Desktop.Valnodex.Modules.CasinoConnect.Views.Common;
 using Desktop.Valnodex.Modules.CasinoConnect.Views.JournalEvents.Charts;
 using Desktop.Valnodex.Modules.CasinoConnect.Views.JournalEvents.Charts.ResultSets;
 using Desktop.Valnodex.Reports.BaseClasses;
