@@ -1,6 +1,7 @@
 namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
     using System;
     using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems;
+    using CALVATRO.VALNODEX.Client.Globals.v1_0;
     using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
     
     

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
 using CALVATRO.VALNODEX.Client.Internal;
+using CALVATRO.VALNODEX.Client.HostServices.v1_0;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Interfaces;
 

@@ -3,6 +3,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
     using System.Collections.Generic;
 
     using CALVATRO.VALNODEX.Client.Internal;
+    using CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Clients;
     using CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers;
     using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
     using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems;

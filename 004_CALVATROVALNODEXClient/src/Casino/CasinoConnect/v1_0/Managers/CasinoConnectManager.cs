@@ -1,3 +1,5 @@
+using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Criteria;
+using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Services;
 using CALVATRO.VALNODEX.Client.Internal;
 using CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers;
 using CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers;

@@ -8,6 +8,7 @@ using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
 using CALVATRO.VALNODEX.Client.QuerySubscriptionServices.v1_0.Interfaces;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.ClientServices;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
 
 namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers

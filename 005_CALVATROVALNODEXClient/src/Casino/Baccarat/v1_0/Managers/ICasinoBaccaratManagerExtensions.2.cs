@@ -5,10 +5,13 @@ using System.Threading.Tasks;
 using System.Runtime.Remoting;
 using System.Collections.Generic;
 using CALVATRO.VALNODEX.ServiceTypes;
+using CALVATRO.VALNODEX.ServiceTypes.Arguments;
 using CALVATRO.VALNODEX.ServiceTypes.Types;
+using CALVATRO.VALNODEX.ServiceContracts;
 using CALVATRO.VALNODEX.Client;
 using CALVATRO.VALNODEX.Client.Internal;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.ManagerArguments;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems;
 namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 {

@@ -4,6 +4,8 @@ using System.Threading.Tasks;
 using System;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems;
 using CancellationTokenSource = System.Threading.CancellationTokenSource;
+using CALVATRO.VALNODEX.ServiceTypes.Managers;
+using CALVATRO.VALNODEX.Client.Managers;
 using CALVATRO.VALNODEX.Client.Internal;
 
 namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers

@@ -12,6 +12,7 @@ using CALVATRO.VALNODEX.ServiceTypes.Types;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems;
 
+using CALVATRO.VALNODEX.Client.Events;
 using CALVATRO.VALNODEX.Client.Internal;
 
 namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Threading;
+using CALVATRO.VALNODEX.ServiceProxies.Casino.Baccarat.v1_0;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems;
 using CALVATRO.VALNODEX.Client;
 
