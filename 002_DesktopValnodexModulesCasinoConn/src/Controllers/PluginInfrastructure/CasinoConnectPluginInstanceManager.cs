@@ -109,7 +109,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginInfrastructur
                 RegisterPluginInstance(plugin);
                 plugin.Run();
             }, ex => m_serviceDebug.SendMessage(string.Format("Error loading Casino Connect Plugin. Error: {0}", ex.Message),
-                                                DebugMessageTypeEnum.Error));
+                                                DebugMessageTypeEnum.Failure));
         }
 
         #endregion

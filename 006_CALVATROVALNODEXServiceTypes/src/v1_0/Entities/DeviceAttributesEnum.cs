@@ -66,5 +66,10 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
 		LiveFps = 25,
 		[StringValue("[PROXYSERVERID]")]
 		ProxyServerId = 26,
+		CameraNumber = 27,
+		StreamingServer = 28,
+		StreamingPort = 29,
+		ArchiveStreamingServer = 30,
+		ArchiveStreamingPort = 31,
 	}
 }

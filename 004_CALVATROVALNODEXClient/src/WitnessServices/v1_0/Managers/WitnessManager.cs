@@ -231,7 +231,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
             // The camera's IP address attribute is read as an export server ID: when it parses as
             // a Guid, the stream is routed through that export server, otherwise straight to the
             // VALNODEX host.
-            var ipAddressValue = deviceItem.DeviceAttributeGetString(DeviceAttributesEnum.DeviceIPAddress);
+            var ipAddressValue = deviceItem.DeviceAttributeGetString(DeviceAttributesEnum.IPAddress);
             Guid deviceAttributeGuid;
             var parseSuccessful = Guid.TryParse(ipAddressValue, out deviceAttributeGuid);
 

@@ -134,7 +134,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
             // the manager.
             PlayerSessionID = Guid.NewGuid();
             _videoLiveSourceUri = GetURI(GetLiveControlHost(), GetLiveControlPort(), "/ECFiles/Plugins/Witness/v1.0/VideoStreamer.Stream?PlayerSessionID="+ this.PlayerSessionID, this.GetHttpProtocol());
-            ServiceDebug.SendMessage("VideoLiveSourceUri: " + _videoLiveSourceUri, DebugMessageTypeEnum.Neutral);
+            ServiceDebug.SendMessage("VideoLiveSourceUri: " + _videoLiveSourceUri, DebugMessageTypeEnum.Information);
             return _videoLiveSourceUri;
         }
 
@@ -144,7 +144,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
             // the query string.
             PlayerSessionID = Guid.NewGuid();
             _videoArchiveSourceUri = GetURI(GetArchiveControlHost(), GetArchiveControlPort(), "/ECFiles/Plugins/Witness/v1.0/VideoStreamer.Stream?PlayerSessionID=" + this.PlayerSessionID, this.GetHttpProtocol());
-            ServiceDebug.SendMessage("VideoArchiveSourceURI: " + _videoArchiveSourceUri, DebugMessageTypeEnum.Neutral);
+            ServiceDebug.SendMessage("VideoArchiveSourceURI: " + _videoArchiveSourceUri, DebugMessageTypeEnum.Information);
             return _videoArchiveSourceUri;
         }
 
