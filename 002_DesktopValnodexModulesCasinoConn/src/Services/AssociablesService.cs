@@ -71,7 +71,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
                                                            // keeps later lookups in step with the save.
                                                            g.FamiliarName = item.FamiliarName;
                                                          }
-                                                       } );
+                                                       }, ex => { } );
       }
 
     }

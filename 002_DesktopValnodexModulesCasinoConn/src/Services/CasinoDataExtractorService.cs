@@ -61,7 +61,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
                         // are passed as newestTime, oldestTime. The trailing 0 and 10000 give one
                         // page of at most 10000 events, so a busier range returns only 10000.
                         var rq = await _dataEventManager.JournalRatingSubmitQuery2Async(newestTime, oldestTime, null, queries.ToArray(),
-                            null,0, 10000);
+                            null,0, 10000, null, false);
 
                         var item = GetMetaContainer("RATINGS", rq.JournalEvents);
                         if (item.MetaDataItems.Any())
@@ -73,7 +73,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
                                 idata_summary.UniqueId));
 
                             var rq = await _dataEventManager.JournalMessageEventViewSubmitQueryAsync(newestTime, oldestTime,
-                                null, queries.ToArray(), null, 0, 10000);
+                                null, queries.ToArray(), null, 0, 10000, null);
 
                         var item = GetMetaContainer("SLOTS", rq.QueryResults);
                         if (item.MetaDataItems.Any())
@@ -85,7 +85,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
                             idata_summary.UniqueId));
 
                         var rq = await _dataEventManager.LanmedorDrsSubmitQueryAsync(newestTime, oldestTime, null,
-                            queries.ToArray(), null, 0, 10000);
+                            queries.ToArray(), null, 0, 10000, null);
 
                         var item = GetMetaContainer("DRS", rq.LanmedorDrsEvents);
                         if (item.MetaDataItems.Any())
@@ -97,7 +97,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
                             idata_summary.UniqueId));
 
                         var rq = await _dataEventManager.CurrencySummaryViewSubmitQueryAsync(newestTime, oldestTime, null,
-                            queries.ToArray(), null, 0, 10000);
+                            queries.ToArray(), null, 0, 10000, null);
 
                         var item = GetMetaContainer("COUNTER", rq.QueryResults);
                         if (item.MetaDataItems.Any())
@@ -109,7 +109,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
                             idata_summary.UniqueId));
 
                         var rq = await _dataEventManager.CountdownMessageSubmitQueryAsync(newestTime, oldestTime, null,
-                            queries.ToArray(), null, 0, 10000);
+                            queries.ToArray(), null, 0, 10000, null);
 
                         var item = GetMetaContainer("BJ", rq.QueryResults);
                         if (item.MetaDataItems.Any())
@@ -121,7 +121,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
                             idata_summary.UniqueId));
 
                         var rq = await _dataEventManager.TitoRecordViewSubmitQueryAsync(newestTime, oldestTime, null,
-                            queries.ToArray(), null, 0, 10000);
+                            queries.ToArray(), null, 0, 10000, null);
 
                         var item = GetMetaContainer("TITO", rq.JournalEvents);
                         if (item.MetaDataItems.Any())

@@ -89,20 +89,20 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginInfrastructur
 
                 pluginContainer.RegisterType<IAssociableService, AssociablesService>();
                 pluginContainer.RegisterType<IPluginInstanceEventAggregator, PluginInstanceEventAggregator>(
-                    CreateLifeTimeManager());
+                    (ContainerControlledLifetimeManager)CreateLifeTimeManager());
 
                 pluginContainer.RegisterInstance<IPluginInstanceSettingsContainer>(
                     new PluginInstanceSettingsContainer(items),
-                    CreateLifeTimeManager());
+                    (ContainerControlledLifetimeManager)CreateLifeTimeManager());
 
                 var plugin = pluginContainer.Resolve<CasinoConnectPluginInstance>();
                 // PluginInstalled must be set before Run, which passes it to
                 // CasinoConnectManager.GetManager.
                 plugin.PluginInstalled = pluginItem;
 
-                pluginContainer.RegisterInstance<ICasinoConnectPluginInstance>(plugin, CreateLifeTimeManager());
+                pluginContainer.RegisterInstance<ICasinoConnectPluginInstance>(plugin, (ContainerControlledLifetimeManager)CreateLifeTimeManager());
                 pluginContainer.RegisterInstance<IPluginInstance>(plugin,
-                                                                  CreateLifeTimeManager());
+                                                                  (ContainerControlledLifetimeManager)CreateLifeTimeManager());
 
                 // The instance is registered with the base manager before Run, so it is known even
                 // while its own start is still in progress.

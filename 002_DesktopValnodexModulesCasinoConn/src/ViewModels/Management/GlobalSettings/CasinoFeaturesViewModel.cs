@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Desktop.Valnodex.Common.Containers;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Common.ViewModel;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Desktop.Valnodex.Common.ViewModel;
 using Desktop.Valnodex.Controls.Collections;
 using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers;
