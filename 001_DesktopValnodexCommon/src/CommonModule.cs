@@ -173,7 +173,7 @@ namespace Desktop.Valnodex.Common
             m_container.RegisterType<IIconicCapabilityViewModel, IconicCapabilityViewModel>();
 
             m_container.RegisterType<ViewModel.PosAlertSubscriptionManagement.IAlertSubscriptionManagerViewModel, ViewModel.AlertSubscriptionManagement.AlertSubscriptionManagerViewModel>();
-            m_container.RegisterType<View.AlertSubscriptionManagement.IAlertSubscriptionManagerView, View.AlertSubscriptionManagement.IAlertSubscriptionManagerView>();
+            m_container.RegisterType<View.AlertSubscriptionManagement.IAlertSubscriptionManagerView, View.AlertSubscriptionManagement.AlertSubscriptionMangagerView>();
             // These services are created here, once, and registered as instances so that every
             // resolve shares them.
             m_container.RegisterInstance<ITimeDisplayPreference>(m_container.Resolve<TimeDisplayPreference>());

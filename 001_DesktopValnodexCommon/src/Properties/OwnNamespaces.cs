@@ -15,3 +15,7 @@ namespace Desktop.Valnodex.Common.Utils.ConvertDateTime { }
 namespace CALVATRO.VALNODEX.ServiceExtensions { }
 namespace CALVATRO.SharedLibrary.Enumerations { }
 namespace CALVATRO.SharedLibrary.SerializationUtilities { }
+namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Enumerators { }
+namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Entities { }
+namespace CALVATRO.VALNODEX.Client.SystemServices.v1_0.Managers { }
+namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Arguments { }

@@ -5,7 +5,7 @@ namespace Desktop.Valnodex.Common.Services
     /// <summary>
     /// Interface for sychronizable view model.
     /// </summary>
-    public interface ISyncableViewModel : IAssociableViewModel
+    public interface ISyncableViewModel : IAssociableViewModel, IDisposable
     {
         /// <summary>
         /// Event to report the changing of time.

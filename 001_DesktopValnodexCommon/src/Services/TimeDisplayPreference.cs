@@ -29,7 +29,7 @@ namespace Desktop.Valnodex.Common.Services
             UserAttributeItem autoAdjustAttribute = currentUser.UserSession.UserItem.UserAttributes.Where(
                 x =>
                     x.SettingType == UserAttributeSettingTypesEnum.UserPreferences.ToString() &&
-                    x.SettingKey == UserSettingKeysEnum.Use24HourTime.ToString()
+                    x.SettingKey == UserSettingKeysEnum.TimeFormat.ToString()
             ).FirstOrDefault();
             // The preference is kept as a double; any value whose integer part is 0, such as 0.9,
             // means 12-hour time.

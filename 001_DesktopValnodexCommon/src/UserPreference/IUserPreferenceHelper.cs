@@ -26,6 +26,6 @@ namespace Desktop.Valnodex.Common.UserPreference
         /// <param name="doubleValue"></param>
         /// <param name="stringValue"></param>
         /// <returns></returns>
-        void SetSetting(string settingName, string stringValue, double doubleValue);
+        void SetSetting(string settingName, string stringValue, double doubleValue = 0);
     }
 }

@@ -35,14 +35,14 @@ namespace Desktop.Valnodex.Common.UserPreference
             var currentUser = _container.Resolve<ICurrentUser>();
             // Returns null when no user is resolved. GetSettingDouble returns 0 in that case.
             if (currentUser == null) return null;
-            return currentUser.UserSession.UserItem.UserAttributes.Where(x => x.SettingType == UserAttributeSettingTypesEnum.System.ToString() && x.SettingKey == Left(settingName, 50)).Select(x => x.StringValue).FirstOrDefault();
+            return currentUser.UserSession.UserItem.UserAttributes.Where(x => x.SettingType == UserAttributeSettingTypesEnum.SystemSettings.ToString() && x.SettingKey == Left(settingName, 50)).Select(x => x.StringValue).FirstOrDefault();
         }
 
         public double GetSettingDouble(string settingName)
         {
             var currentUser = _container.Resolve<ICurrentUser>();
             if (currentUser == null || currentUser.UserSession == null) return 0;
-            return currentUser.UserSession.UserItem.UserAttributes.Where(x => x.SettingType == UserAttributeSettingTypesEnum.System.ToString() && x.SettingKey == Left(settingName, 50)).Select(x => x.DoubleValue).FirstOrDefault();
+            return currentUser.UserSession.UserItem.UserAttributes.Where(x => x.SettingType == UserAttributeSettingTypesEnum.SystemSettings.ToString() && x.SettingKey == Left(settingName, 50)).Select(x => x.DoubleValue).FirstOrDefault();
         }
 
         public void SetSetting(string settingName, string stringValue, double doubleValue = 0)
@@ -58,7 +58,7 @@ namespace Desktop.Valnodex.Common.UserPreference
             var attr = new UserAttributeItem
             {
                 UserID = userItem.UserID,
-                SettingType = UserAttributeSettingTypesEnum.System.ToString(),
+                SettingType = UserAttributeSettingTypesEnum.SystemSettings.ToString(),
                 SettingKey = Left(settingName, 50),
                 StringValue = stringValue,
                 DoubleValue = doubleValue

@@ -600,13 +600,13 @@ namespace Desktop.Valnodex.Common.ViewModel
             var queryParam = string.Empty;
             var allAssociables = m_pluginContainerManager.GetService<IAssociableServiceManager>().QueryAllAssociables();
             
-            var videoAssociations = allAssociables.Where(x => x.PluginEntityItem.PluginType == PluginTypes.Capture ).ToList();
+            var videoAssociations = allAssociables.Where(x => x.PluginEntityItem.PluginType == (long)PluginAssociationTypeEnum.MultiMediaDevice ).ToList();
 
             var listOfItems = new List<AssociableQueryContainer>();
             foreach (var videoAssociation in videoAssociations)
             {
                 var icon = videoAssociation;
-                var pluginEntities = icon.PluginAssociations.Where(x => x.PluginType == PluginTypes.DataEvent).ToList();
+                var pluginEntities = icon.PluginAssociations.Where(x => x.PluginType == (long)PluginAssociationTypeEnum.DataEvent).ToList();
                 foreach (var pluginEntityItem in pluginEntities)
                 {
                     var foundAssociable = allAssociables.FirstOrDefault(x => x.PluginEntityItem.RemoteID == pluginEntityItem.RemoteID);
@@ -904,10 +904,10 @@ namespace Desktop.Valnodex.Common.ViewModel
                     aggregateType = AggregateTypeEnum.Average;
                     break;
                 case "min":
-                    aggregateType = AggregateTypeEnum.Minimum;
+                    aggregateType = AggregateTypeEnum.Min;
                     break;
                 case "max":
-                    aggregateType = AggregateTypeEnum.Maximum;
+                    aggregateType = AggregateTypeEnum.Max;
                     break;
             }
 

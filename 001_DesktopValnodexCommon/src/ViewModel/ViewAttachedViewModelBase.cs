@@ -1,3 +1,5 @@
+using System;
+using Desktop.Valnodex.Common.Helpers;
 using Desktop.Valnodex.Common.View;
 using Microsoft.Practices.Unity;
 
@@ -28,6 +30,14 @@ namespace Desktop.Valnodex.Common.ViewModel
                 value.SetViewModel(this);
                 View = value;
             }
+        }
+
+        /// <summary>
+        /// Runs func once, after the delay in milliseconds, on the Dispatcher of the calling thread.
+        /// </summary>
+        protected void SetTimeout(int milliseconds, Action func)
+        {
+            UiHelper.SetTimeout(milliseconds, func);
         }
     }
 }

@@ -90,8 +90,8 @@ namespace Desktop.Valnodex.Common.ViewModel.EventHistory
                 {
                     //The DataTimeStamp lets us know when the original event took place.
                     var results = await PluginManager.PluginEventStateQueryAsync(_pluginInstalledId, viewId: _viewId,
-                                                                                 startTimeLocal: _dataTimeStamp, maxrecords: 1000,
-                                                                                 sortOrder: "ReviewedAt Desc");
+                                                                                 dataTimeStamp: _dataTimeStamp, timeNewest: null, timeOldest: null, storedQueryID: null, queryParameters: null, maxRecords: 1000,
+                                                                                 page: null, recordsPerPage: null, orderBy: "ReviewedAt Desc");
                     // At most 1000 records are fetched, so older reviews past that limit are never
                     // shown.
                     EventHistory.AddRange(results.QueryResults);

@@ -14,7 +14,7 @@ using CALVATRO.VALNODEX.ServiceTypes.Types.IncidentTracker.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.Types.IncidentTracker.v1_0.Managers;
 using CALVATRO.VALNODEX.ServiceTypes.Types.MediaExport.v1_0.DataItems;
 using CALVATRO.SharedLibrary.Enumerations;
-using CALVATRO.SharedLibrary.SerializationUtilities;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Helpers;
 
 namespace Desktop.Valnodex.Common.ViewModel.IncidentPlayer
 {
@@ -103,7 +103,7 @@ namespace Desktop.Valnodex.Common.ViewModel.IncidentPlayer
             {
                 // If parsing fails nothing is assigned, so the previous time zone, metadata and
                 // start time remain together.
-                var newMetaData = SerializationHelper.DeserializeText<IncidentMetaDataItem>(stringData);
+                var newMetaData = SerializationHelper.Deserialize<IncidentMetaDataItem>(stringData);
                 //Set the time zone since we can use later
                 TimeZoneInfoString = newMetaData.TimeZoneInfoString;
                 MetaData = newMetaData.EventMetaData;

@@ -54,7 +54,7 @@ namespace Desktop.Valnodex.Common.ViewModel.Sequences
             // SequenceDataSort keeps the items newest-first.
             SequenceData = new SortableObservableCollection<ITimeStamped, IComparer<ITimeStamped>>(
                 new SequenceDataSort());
-            ViewerTimeSpan = TimeSpanEnum.Last1Day;
+            ViewerTimeSpan = TimeSpanEnum.Hour24;
 
             CommandGotoTime =
                 new DelegateCommand<DateTime?>(OnCommandGotoTime);
@@ -260,7 +260,7 @@ namespace Desktop.Valnodex.Common.ViewModel.Sequences
 
         private DateTime GetOldestTime()
         {
-            // The window start is CurrentTime minus ViewerTimeSpan; with Last1Day and CurrentTime
+            // The window start is CurrentTime minus ViewerTimeSpan; with Hour24 and CurrentTime
             // at 12:00, that is 12:00 the day before.
             var newTime = CurrentTime;
             var oldest = newTime.Subtract(ViewerTimeSpan.GetTimeSpan());

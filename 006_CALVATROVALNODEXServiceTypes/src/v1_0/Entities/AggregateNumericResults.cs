@@ -3,10 +3,12 @@ using System.Runtime.Serialization;
 namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
 {
     /// <summary>
-    /// Travels through the aggregate query services; the client reads none of its members.
+    /// The figures a numeric aggregate query returns.
     /// </summary>
     [DataContract]
     public class AggregateNumericResults
     {
+        [DataMember]
+        public AggregateNumericItem[] AggregateNumericItems { get; set; }
     }
 }
