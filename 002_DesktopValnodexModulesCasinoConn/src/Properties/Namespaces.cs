@@ -14,10 +14,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services.Core { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Services.Widgets { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management.Reports { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management.Capabilities.Modules { }
-namespace Desktop.Valnodex.Modules.CasinoConnect.Common.Helpers { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Model.Reports.BaseClasses { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Reports.Listings { }
-namespace Desktop.Valnodex.Modules.CasinoConnect.Views.Common { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Ratings { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.CurrencyCounter { }
 namespace Desktop.Valnodex.Modules.CasinoConnect.Views.CurrencyCounter { }
@@ -66,3 +64,7 @@ namespace Desktop.Valnodex.Controls.MessageBoxes.ConfirmOk { }
 namespace Desktop.Valnodex.Controls.Popups.PopupMessage { }
 namespace Desktop.Valnodex.Controls.StateLegendFilter { }
 namespace Desktop.Valnodex.Controls.Widgets.ViewModels { }
+// Declared empty in the client too, but an empty namespace of another assembly is not seen here.
+namespace CALVATRO.VALNODEX.ServiceExtensions.Types.Root.v1_0.Interfaces { }
+namespace CALVATRO.VALNODEX.NativeClient.Contracts.v1_0 { }
+namespace CALVATRO.VALNODEX.Client.Model.Cx { }
