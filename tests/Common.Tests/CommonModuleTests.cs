@@ -1,0 +1,38 @@
+using System;
+using Desktop.Valnodex.Common;
+using Desktop.Valnodex.Common.Events;
+using Desktop.Valnodex.Common.Services;
+using Microsoft.Practices.Prism.Events;
+using Unity;
+using Xunit;
+
+namespace Common.Tests
+{
+    public class CommonModuleTests
+    {
+        [Fact]
+        public void Server_host_change_points_the_service_uri_provider_at_the_new_server()
+        {
+            var container = new UnityContainer();
+            var events = new EventAggregator();
+            var module = new CommonModule(container, events);
+            var hostChanged = events.GetEvent<ServerHostChanged>();
+
+            hostChanged.Publish(new ServerHostChangedArgs("server:8080"));
+            var provider = container.Resolve<IServiceUriProvider>();
+            Assert.Equal("server", provider.Host);
+            Assert.Equal(8080, provider.Port);
+
+            // A port that does not parse is dropped; the host stays.
+            hostChanged.Publish(new ServerHostChangedArgs("other:abc"));
+            provider = container.Resolve<IServiceUriProvider>();
+            Assert.Equal("other", provider.Host);
+            Assert.Null(provider.Port);
+
+            // A blank host means this machine.
+            hostChanged.Publish(new ServerHostChangedArgs(" "));
+            Assert.Equal("localhost", container.Resolve<IServiceUriProvider>().Host);
+            GC.KeepAlive(module);
+        }
+    }
+}
