@@ -11,12 +11,12 @@ namespace ServiceTypes.Tests
         [Fact]
         public void GetCsvFromCollection_orders_columns_by_attribute_and_escapes_quotes()
         {
-            var item = new ErrorLogViewItem { FamiliarId = "T1", FriendlyName = "Table \"A\"", ErrorCode = 0, DataTimeStamp = new DateTime(2020, 1, 2, 3, 4, 5) };
+            var item = new LockLogViewItem { LockLogId = 42, FamiliarId = "T1", FriendlyName = "Table \"A\"", Locked = true, DataTimeStamp = new DateTime(2020, 1, 2, 3, 4, 5) };
 
-            string csv = CsvExporter.GetCsvFromCollection(new List<ErrorLogViewItem> { item });
+            string csv = CsvExporter.GetCsvFromCollection(new List<LockLogViewItem> { item });
 
-            string expected = "\"ID\",\"Name\",\"DateTime\",\"Error Message\"\n"
-                + "\"T1\",\"Table \"\"A\"\"\"," + item.DataTimeStampLocal.ToString() + ",\"" + item.GetError.ToString() + "\"\n";
+            string expected = "\"ID\",\"Name\",\"DateTime\",\"Locked\"\n"
+                + "\"T1\",\"Table \"\"A\"\"\"," + item.DataTimeStampLocal.ToString() + ",True\n";
             Assert.Equal(expected, csv);
         }
     }

@@ -22,7 +22,6 @@ namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems
         private bool     _locked;
         [DataMember]
         [LookupFieldHint (Ignore = true)]
-        [CsvExport ("Locked", 4)]
         public int LockLogId
         {
             get { return _lockLogId; }
@@ -55,6 +54,7 @@ namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems
             }
         }
         [DataMember]
+        [CsvExport ("Locked", 4)]
         public bool Locked
         {
             get { return _locked; }
