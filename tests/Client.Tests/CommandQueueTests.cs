@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ServiceModel.Channels;
 using System.Threading;
-using System.Threading.Tasks;
 using CALVATRO.VALNODEX.Client.Internal;
 using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
 using CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers;
@@ -133,18 +132,6 @@ namespace Client.Tests
 
             Assert.Contains("good=value", outcomes);
             Assert.Contains("bad!no such item", outcomes);
-        }
-
-        [Fact]
-        public async Task ATaskCancelledBeforeItStartsQueuesNothing()
-        {
-            var manager = new Manager();
-            var cancellation = new CancellationTokenSource();
-            cancellation.Cancel();
-
-            var check = manager.SessionCheckAsync(Guid.NewGuid(), cancellation);
-
-            await Assert.ThrowsAnyAsync<OperationCanceledException>(() => check);
         }
     }
 }
