@@ -210,11 +210,12 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         #region PluginEventState
 
         /// <summary>
-        /// The event's own time goes to the server as the record's data time stamp.
+        /// Positional, as the callers fill it: the third argument (the event's time, whatever its
+        /// name) is the record's data time stamp, the eighth the time of the review.
         /// </summary>
         public IQueueItem PluginEventStatusAdd(Guid pluginInstalledId, byte viewId, DateTime reviewDateTime, string comment, Byte currentStatus, int reviewDuration, string eventMessage, DateTime eventDateTime, Guid entityUniqueId, Action<int> success, Action<Exception> error)
         {
-            Action<object> command = completed => PluginServices().PluginEventStatusAddAsync(SessionId, pluginInstalledId, viewId, eventDateTime, comment, currentStatus, reviewDuration, eventMessage, reviewDateTime, entityUniqueId, completed);
+            Action<object> command = completed => PluginServices().PluginEventStatusAddAsync(SessionId, pluginInstalledId, viewId, reviewDateTime, comment, currentStatus, reviewDuration, eventMessage, eventDateTime, entityUniqueId, completed);
             return CommandBuilder<PluginEventStatusAddCompletedEventArgs, ServiceResponse<int>, int>(PluginServices(), command, success, error, CommandQueuePriority.Medium);
         }
 
