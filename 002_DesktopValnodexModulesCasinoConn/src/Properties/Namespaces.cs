@@ -64,18 +64,7 @@ namespace Desktop.Valnodex.Controls.MessageBoxes.ConfirmOk { }
 namespace Desktop.Valnodex.Controls.Popups.PopupMessage { }
 namespace Desktop.Valnodex.Controls.StateLegendFilter { }
 namespace Desktop.Valnodex.Controls.Widgets.ViewModels { }
-namespace Desktop.Valnodex.Common.CarouselHeaderMenuItems { }
-namespace Desktop.Valnodex.Common.Cultures { }
-namespace Desktop.Valnodex.Common.DataDependencies { }
-namespace Desktop.Valnodex.Common.DataVerification { }
-namespace Desktop.Valnodex.Common.Enums { }
-namespace Desktop.Valnodex.Common.Interaction.DeviceVideo.Enumerations { }
-namespace Desktop.Valnodex.Common.Interaction.DeviceVideo.Results { }
-namespace Desktop.Valnodex.Common.Interaction.Locations { }
-namespace Desktop.Valnodex.Common.Queries { }
-namespace Desktop.Valnodex.Common.ReferenceKeys { }
-namespace Desktop.Valnodex.Controls.Commands.ActionCommands { }
-namespace Desktop.Valnodex.Controls.Commands.CommandResult { }
-namespace Desktop.Valnodex.Controls.Extensions.AutoComplete { }
-namespace Desktop.Valnodex.Controls.MessageBoxes.ConfirmOk { }
-namespace Desktop.Valnodex.Controls.Popups.PopupMessage { }
+// Declared empty in the client too, but an empty namespace of another assembly is not seen here.
+namespace CALVATRO.VALNODEX.ServiceExtensions.Types.Root.v1_0.Interfaces { }
+namespace CALVATRO.VALNODEX.NativeClient.Contracts.v1_0 { }
+namespace CALVATRO.VALNODEX.Client.Model.Cx { }
