@@ -53,7 +53,6 @@ namespace Desktop.Valnodex.Common.Utility { }
 namespace Desktop.Valnodex.Common.ViewModel.Factories { }
 namespace Desktop.Valnodex.Controls.AutoCompleteSearch { }
 namespace Desktop.Valnodex.Controls.CasinoConnect.Sequences.ElementGrammar { }
-namespace Desktop.Valnodex.Controls.CasinoConnect.Sequences.SequenceMappings.Lookups { }
 namespace Desktop.Valnodex.Controls.Color { }
 namespace Desktop.Valnodex.Controls.Commands.ActionCommands { }
 namespace Desktop.Valnodex.Controls.Commands.CommandResult { }

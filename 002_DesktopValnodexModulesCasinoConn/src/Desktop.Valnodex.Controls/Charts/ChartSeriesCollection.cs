@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace Desktop.Valnodex.Controls.Charts
@@ -13,5 +14,11 @@ namespace Desktop.Valnodex.Controls.Charts
         public string ArgumentDataMember { get; set; }
 
         public string ValueDataMember { get; set; }
+
+        public void AddRange(IEnumerable<T> items)
+        {
+            foreach (var item in items)
+                Add(item);
+        }
     }
 }

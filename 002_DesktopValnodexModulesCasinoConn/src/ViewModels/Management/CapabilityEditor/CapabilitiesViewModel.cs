@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Linq;
+using System.Threading.Tasks;
 using Desktop.Valnodex.Common.Containers;
 using Desktop.Valnodex.Common.ViewModel.ConfirmDialog;
 using Desktop.Valnodex.Controls.Collections;

@@ -28,7 +28,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Slots.SlotResultSets
             _locations = locations;
 
             SetCasinoModule(CasinoModuleEnum.Slot);
-            ViewId = (int)View.SlotResultSets;
+            ViewId = (int)CasinoConnectViewEnum.SlotView;
         }
 
         protected override void QueryCall(DateTime oldestTime, DateTime newestTime, Guid? queryId,

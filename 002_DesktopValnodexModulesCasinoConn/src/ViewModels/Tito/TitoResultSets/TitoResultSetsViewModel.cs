@@ -23,7 +23,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Tito.TitoResultSets
         public TitoResultSetsViewModel()
         {
             SetCasinoModule(CasinoModuleEnum.Tito);
-            ViewId = (int)View.TitoResultSet;
+            ViewId = (int)CasinoConnectViewEnum.TitoView;
         }
 
         protected override void QueryCall(DateTime oldestTime, DateTime newestTime, Guid? queryId,
