@@ -1,5 +1,4 @@
 using System.Windows;
-using Desktop.Valnodex.Common.Properties;
 
 namespace Desktop.Valnodex.Shell
 {
@@ -14,7 +13,7 @@ namespace Desktop.Valnodex.Shell
         {
             _signIn = signIn;
             InitializeComponent();
-            ServerBox.Text = Settings.Default.VALNODEXConnectServer;
+            Loaded += (s, e) => ServerBox.Text = _signIn.CurrentServer;
         }
 
         private async void OnSignIn(object sender, RoutedEventArgs e)

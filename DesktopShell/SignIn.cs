@@ -23,18 +23,26 @@ namespace Desktop.Valnodex.Shell
             _eventAggregator = eventAggregator;
         }
 
+        /// <summary>The server that CommonModule's service URI provider holds, as "host" or "host:port".</summary>
+        public string CurrentServer
+        {
+            get
+            {
+                var uri = _container.Resolve<IServiceUriProvider>();
+                return uri.Port.HasValue ? uri.Host + ":" + uri.Port : uri.Host;
+            }
+        }
+
         /// <summary>The error of the last failed sign-in, or null.</summary>
         public string LastError { get; private set; }
 
         public async Task<bool> SignInAsync(string server, string userName, string password)
         {
-            var uri = _container.Resolve<IServiceUriProvider>();
-            var current = uri.Port.HasValue ? uri.Host + ":" + uri.Port : uri.Host;
-            if (!string.IsNullOrWhiteSpace(server) && !string.Equals(server, current, StringComparison.OrdinalIgnoreCase))
+            if (!string.IsNullOrWhiteSpace(server) && !string.Equals(server, CurrentServer, StringComparison.OrdinalIgnoreCase))
             {
                 _eventAggregator.GetEvent<ServerHostChanged>().Publish(new ServerHostChangedArgs(server));
-                uri = _container.Resolve<IServiceUriProvider>();
             }
+            var uri = _container.Resolve<IServiceUriProvider>();
             try
             {
                 var userManager = await UserManager.GetManager(uri.Host, uri.Port, Guid.Empty);
