@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
 using Desktop.Valnodex.Common;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Common.Services;
@@ -33,6 +35,32 @@ namespace Common.Tests
             hostChanged.Publish(new ServerHostChangedArgs(" "));
             Assert.Equal("localhost", container.Resolve<IServiceUriProvider>().Host);
             GC.KeepAlive(module);
+        }
+
+        [Fact]
+        public void Time_display_follows_the_users_24_hour_preference()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                var attribute = new UserAttributeItem { SettingType = "UserPreferences", SettingKey = "TimeFormat", DoubleValue = 1 };
+                var user = new CurrentUser(null);
+                user.UpdateUserSession(new UserSessionItem { UserItem = new UserItem { UserAttributes = new[] { attribute } } });
+                var container = new UnityContainer();
+                container.RegisterInstance<ICurrentUser>(user);
+                var display = new TimeDisplayPreference(container);
+                var time = new DateTime(2020, 1, 2, 15, 5, 9);
+
+                Assert.Equal("1/2/2020 15:05:09", display.ConvertTimeFormat(time));
+
+                attribute.DoubleValue = 0;
+                Assert.Equal(time.ToString(), display.ConvertTimeFormat(time));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }
