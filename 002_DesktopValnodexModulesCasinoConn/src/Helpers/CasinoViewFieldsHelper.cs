@@ -16,21 +16,21 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Helpers
             // Every view type reads its fields from the matching view-item class.
             switch (casinoView)
             {
-                case CasinoConnectViewEnum.LANMEDOR_DRS_EVENT:
+                case CasinoConnectViewEnum.LanmedorDrsView:
                     return QueryFieldHelper.GetFieldsForType(typeof(LanmedorDrsEventViewItem));
-                case CasinoConnectViewEnum.JOURNAL_RATING_EVENT:
+                case CasinoConnectViewEnum.RatingsView:
                     return QueryFieldHelper.GetFieldsForType(typeof(JournalRatingViewItem));
-                case CasinoConnectViewEnum.COUNTDOWN_MESSAGE:
+                case CasinoConnectViewEnum.CountDownMessagesView:
                     return QueryFieldHelper.GetFieldsForType(typeof(CountdownMessageViewItem));
-                case CasinoConnectViewEnum.COUNTDOWN_VALUE:
+                case CasinoConnectViewEnum.CountDownValuesView:
                     return QueryFieldHelper.GetFieldsForType(typeof(CountdownValueViewItem));
-                case CasinoConnectViewEnum.CURRENCY_SUMMARY:
+                case CasinoConnectViewEnum.CurrencySummaryView:
                     return QueryFieldHelper.GetFieldsForType(typeof(CurrencySummaryViewItem));
-                case CasinoConnectViewEnum.JOURNAL_MESSAGE:
+                case CasinoConnectViewEnum.SlotView:
                     return QueryFieldHelper.GetFieldsForType(typeof(JournalMessageEventViewItem));
-                case CasinoConnectViewEnum.TITO:
+                case CasinoConnectViewEnum.TitoView:
                     return QueryFieldHelper.GetFieldsForType(typeof(TitoRecordViewItem));
-                case CasinoConnectViewEnum.JOURNAL_EVENT:
+                case CasinoConnectViewEnum.JournalView:
                     return QueryFieldHelper.GetFieldsForType(typeof(JournalEventViewItem));
                 // A view with no mapping gets an empty, non-null list, so callers need no null
                 // check.

@@ -40,7 +40,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.BaseClasses
 		#region Local Helpers
 		protected void SetCasinoModule(CasinoModuleEnum module)
 		{
-			(this as DataResultSetViewModelBase<TView, TType, JournalQueryItem>).Capability = (int)module;
+			this.Capability = (int)module;
 		} 
 		#endregion
 
@@ -50,7 +50,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.BaseClasses
 			// pit type switches the filter to the pit id.
 			var whereClause = String.Format("(GamingDeviceUniqueId == Guid(\"{0}\"))", associable.PluginEntityItem.RemoteID);
 			
-			if (associable is CasinoConnectEntityItem sub && sub.CasinoEntityType == CasinoEntityTypeEnum.Pit)
+			if (associable is CasinoConnectEntityItem sub && sub.CasinoEntityType == CasinoEntityTypeEnum.Location)
 			{
 				whereClause = String.Format("(PitUniqueId == Guid(\"{0}\"))", associable.PluginEntityItem.RemoteID);
 			}

@@ -13,6 +13,7 @@ using Desktop.Valnodex.Modules.CasinoConnect.Views.Countdown.Trends;
 using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
+using Microsoft.Practices.Prism;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
 
@@ -295,16 +296,16 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Countdown.Trends
             };
 
             _casinoConnectManager.CountdownValueSubmitQuery(
-                endTimestamp: DateRequested.ToUniversalTime().AddDays(1.1),
-                startTimestamp: DateRequested.ToUniversalTime(),
-                deviceId: null,
-                queryItems: queryItems,
-                algorithm: null,
-                skip: 0,
-                take: Int32.MaxValue,
-                resultOrder: "DataTimeStamp",
-                onResponse: onResponse,
-                onError: OnRequestError);
+                timeNewest: DateRequested.ToUniversalTime().AddDays(1.1),
+                timeOldest: DateRequested.ToUniversalTime(),
+                storedQueryId: null,
+                queryStatements: queryItems,
+                maxRecords: null,
+                page: 0,
+                recordsPerPage: Int32.MaxValue,
+                sortStatement: "DataTimeStamp",
+                success: onResponse,
+                error: OnRequestError);
             // Set after the submit call, so IsBusy stays true if the response arrives during that
             // call.
             IsBusy = true;
@@ -332,7 +333,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Countdown.Trends
 
             if (HiLoSelected)
             {
-                var collectionHiLo = new CountdownDataHelperCollection(SelectedShoe, CardCountAlgorithmEnum.HiLoWonged);
+                var collectionHiLo = new CountdownDataHelperCollection(SelectedShoe, CardCountAlgorithmEnum.HiLo);
                 collectionHiLo.AddRange(SelectedRange.Items);
                 ChartData.Add(collectionHiLo);
             }

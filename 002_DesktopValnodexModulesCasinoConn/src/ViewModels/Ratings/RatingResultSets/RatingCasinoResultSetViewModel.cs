@@ -69,7 +69,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Ratings.RatingResult
 		{
 			_locations = locations;
 
-			SetCasinoModule(CasinoModuleEnum.Chip);
+			SetCasinoModule(CasinoModuleEnum.Ratings);
 			// These set the chip module, the view id and the default time column used before any
 			// user preference exists.
 			ViewId = 1;

@@ -21,7 +21,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Countdown.ResultSet.
 		public CountdownMessagesCasinoResultSetViewModel()
 		{
 			ViewId = TypeViewId;
-			SetCasinoModule(CasinoModuleEnum.Casino);
+			SetCasinoModule(CasinoModuleEnum.Countdown);
 		}
 
 		/// <summary>

@@ -18,12 +18,12 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts
     {
 		#region Constructors
 
-		public const byte TypeViewId = (byte)JournalEventViewTypes.CurrencySummaryView;
+		public const byte TypeViewId = (byte)CasinoConnectViewEnum.CurrencySummaryView;
 
         public CurrencyResultSetViewModel()
         {
             ViewId = TypeViewId;
-            SetCasinoModule(CasinoModuleEnum.CXP_PMS);
+            SetCasinoModule(CasinoModuleEnum.CurrencyCounter);
         }
 
         #endregion // Constructors

@@ -17,8 +17,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts
 	{
 		public LanmedorDrsResultSetViewModel()
 		{
-			SetCasinoModule(CasinoModuleEnum.CXP_LanmedorDRS);
-			ViewId = (byte)JournalEventViewTypes.ByEventType;
+			SetCasinoModule(CasinoModuleEnum.LanmedorDrs);
+			ViewId = (byte)CasinoConnectViewEnum.LanmedorDrsView;
 		}
 
 		protected override void QueryCall(DateTime oldestTime, DateTime newestTime, Guid? queryId, List<string> whereStatement, int maxQueryResults, int pageIndex, int pageSize, string orderBy, Action<ICollection<LanmedorDrsEventViewItem>, long> onQueryCompleted, Action<Exception> onQueryFailure)

@@ -33,9 +33,9 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts
     {
         public JournalResultSetViewModel()
         {
-            SetCasinoModule(CasinoModuleEnum.JOURNAL);
+            SetCasinoModule(CasinoModuleEnum.Journal);
 
-            ViewId = (byte) JournalViewTypeEnum.SearchResults;
+            ViewId = (byte) CasinoConnectViewEnum.JournalView;
         }
 
         protected override void QueryCall(DateTime oldestTime,
