@@ -67,12 +67,12 @@ namespace cyriTo.Repository
 
         public async Task<ICollection<CasinoConnectEntityItem>> GetAllDevices(Guid pluginInstalledId)
         {
-            return await this.GetAllEntities(pluginInstalledId, CasinoEntityTypeEnum.CasinoDevice);
+            return await this.GetAllEntities(pluginInstalledId, CasinoEntityTypeEnum.GamingDevice);
         }
 
         public async Task<ICollection<CasinoConnectEntityItem>> GetAllLocations(Guid pluginInstalledId)
         {
-            return await this.GetAllEntities(pluginInstalledId, CasinoEntityTypeEnum.CasinoLocation);
+            return await this.GetAllEntities(pluginInstalledId, CasinoEntityTypeEnum.Location);
         }
 
         /// <summary>
@@ -80,13 +80,13 @@ namespace cyriTo.Repository
         /// </summary>
         public async Task<CasinoConnectEntityItem> GetDeviceByUniqueId(Guid pluginInstalledId, Guid uniqueId)
         {
-            var results = await GetAllEntities(pluginInstalledId, CasinoEntityTypeEnum.CasinoDevice);
+            var results = await GetAllEntities(pluginInstalledId, CasinoEntityTypeEnum.GamingDevice);
             return results.FirstOrDefault(x => x.UniqueId == uniqueId);
         }
 
         public async Task<CasinoConnectEntityItem> GetLocationByUniqueId(Guid pluginInstalledId, Guid uniqueId)
         {
-            var results = await GetAllEntities(pluginInstalledId, CasinoEntityTypeEnum.CasinoLocation);
+            var results = await GetAllEntities(pluginInstalledId, CasinoEntityTypeEnum.Location);
             return results.FirstOrDefault(x => x.UniqueId == uniqueId);
         }
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using cyriTo.Helpers;
 using cyriTo.Services;
+using CALVATRO.VALNODEX.ServiceTypes.Interfaces.StoredData;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
 using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using cyriTo.Helpers;
 using cyriTo.Services;
+using CALVATRO.VALNODEX.ServiceTypes.Interfaces.StoredData;
 using CALVATRO.VALNODEX.ServiceTypes.Types.POSDataEvents.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers;

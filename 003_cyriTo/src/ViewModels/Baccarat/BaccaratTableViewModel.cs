@@ -13,6 +13,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text;
 using System.Windows.Threading;
+using Microsoft.Practices.Prism;
 
 namespace cyriTo.ViewModels.Baccarat
 {
@@ -80,22 +81,22 @@ namespace cyriTo.ViewModels.Baccarat
 
         #region Published
 
-        public IViewModel Panda8ViewModel
+        public Desktop.Valnodex.Common.ViewModel.IViewModel Panda8ViewModel
         {
             get { return _chartPanda8; }
         }
 
-        public IViewModel Dragon7ViewModel
+        public Desktop.Valnodex.Common.ViewModel.IViewModel Dragon7ViewModel
         {
             get { return _chartDragon7; }
         }
 
-        public IViewModel DragonBonusViewModel
+        public Desktop.Valnodex.Common.ViewModel.IViewModel DragonBonusViewModel
         {
             get { return _chartDragonBonus; }
         }
 
-        public IViewModel PairProbabilityViewModel
+        public Desktop.Valnodex.Common.ViewModel.IViewModel PairProbabilityViewModel
         {
             get { return _chartPairProbability; }
         }

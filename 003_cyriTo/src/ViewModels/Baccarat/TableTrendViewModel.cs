@@ -2,6 +2,8 @@ using Desktop.Valnodex.Controls.Charts;
 using cyriTo.BaseClasses;
 using cyriTo.Views.Baccarat;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.Enums;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.Results;
 using System.Collections.ObjectModel;
 using System.Resources;
 

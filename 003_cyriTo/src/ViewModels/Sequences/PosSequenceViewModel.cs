@@ -43,7 +43,7 @@ namespace cyriTo.ViewModels.Sequences
             var posManager = await _apiServices.GetPluginManager<IPOSDataEventManager>(Associable.PluginEntityItem.PluginInstalledID);
             // Yields null when the plugin has no POS manager. deviceFilter must not be null,
             // because the List constructor throws on null.
-            return posManager == null ? null : (await posManager.SubmitQueryAsync(newTime, oldTime, null, new List<string>(deviceFilter), null, 50, 0)).POSDataEvents;
+            return posManager == null ? null : (await posManager.SubmitQueryAsync(newTime, oldTime, null, new List<string>(deviceFilter), null, 50, 0, null, null)).POSDataEvents;
         }
 
         public override int CapabilityId { get { return 0; } }

@@ -185,7 +185,7 @@ namespace cyriTo.ViewModels.Sequences
                 // The upper bound is 50 ms before the newest record, so that record is not listed
                 // among its own previous ratings.
                 var results = await service.JournalRatingSubmitQuery2Async(NewestAssociatedData.DataTimeStamp.AddMilliseconds(-50), oldest, null, queryParams.ToArray(),
-                    int.MaxValue, orderBy: "DataTimeStamp Desc");
+                    int.MaxValue, null, null, "DataTimeStamp Desc", false);
 
                 foreach (var item in results.JournalEvents)
                     _associationData.Add(item);

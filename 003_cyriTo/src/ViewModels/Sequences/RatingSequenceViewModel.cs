@@ -13,6 +13,7 @@ using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Interfaces;
 using Microsoft.Practices.Prism.Commands;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems.Args;
 using log4net;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Modules.CasinoConnect.Events;
@@ -48,7 +49,7 @@ namespace cyriTo.ViewModels.Sequences
             _container = container;
             _apiServices = apiServices;
             IsClockMaster = false;
-            ViewerTimeSpan = TimeSpanEnum.OneDay;
+            ViewerTimeSpan = TimeSpanEnum.Hour24;
             SelectTime = new DelegateCommand<object>(OnSelectTime);
             MaxRecordsRequest = 300;
             MaxRecordsTotal = 300;
@@ -507,13 +508,13 @@ namespace cyriTo.ViewModels.Sequences
             {
                 switch (ccItem.CasinoEntityType)
                 {
-                    case CasinoEntityTypeEnum.Game:
+                    case CasinoEntityTypeEnum.GamingDevice:
                         // Only games and pits set a filter; other entity types leave DeviceFilter
                         // as it was.
                         DeviceFilter = "GamingDeviceId = " + ccItem.CasinoConnectEntityId;
                         break;
 
-                    case CasinoEntityTypeEnum.Pit:
+                    case CasinoEntityTypeEnum.Location:
                         DeviceFilter = "PitId = " + ccItem.CasinoConnectEntityId;
                         break;
                 }

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
+using System.Diagnostics;
 using DevExpress.Xpf.Mvvm;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Cameras.v1_0.Interfaces;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Interfaces;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using log4net;
@@ -49,7 +51,7 @@ namespace cyriTo.ViewModels.Sequences
         protected SequenceViewModelBase()
         {
             SequenceData = new SortableObservableCollection<ITimeStamped, IComparer<ITimeStamped>>(Sort: new SequenceDataSort());
-            ViewerTimeSpan = TimeSpanEnum.ThirtySeconds;
+            ViewerTimeSpan = TimeSpanEnum.Minute30;
             CommandGotoTime = new DelegateCommand<DateTime>(OnCommandGotoTime);
         }
 
