@@ -28,7 +28,7 @@ namespace ValnodexServer
         public ValnodexServerHost(Uri baseAddress, ServerData data)
         {
             BaseAddress = baseAddress;
-            ResolveServiceLocations(data);
+            Prepare(data);
 
             _service = new ValnodexService(data);
             _binding = new BasicHttpBinding(BasicHttpSecurityMode.None)
@@ -79,7 +79,7 @@ namespace ValnodexServer
         /// Each service location of the data file gives a path; the client wants the whole address,
         /// on this server.
         /// </summary>
-        void ResolveServiceLocations(ServerData data)
+        void Prepare(ServerData data)
         {
             foreach (var plugin in data.Plugins)
             {
@@ -89,6 +89,17 @@ namespace ValnodexServer
                     location.ServiceURILocation = BaseAddress.GetLeftPart(UriPartial.Authority);
                     location.ResolvedURI = At(location.ServiceURIPath).ToString();
                 }
+                // Each entity a plug-in serves names that plug-in, which the client's views use to
+                // find the manager that queries its events.
+                var id = plugin.Installed.PluginInstalledID;
+                foreach (var device in plugin.Devices)
+                    device.PluginEntityItem = device.PluginEntityItem ?? new PluginEntityItem { PluginInstalledID = id, RemoteID = device.DeviceID };
+                foreach (var entity in plugin.DataEntities)
+                    entity.PluginEntityItem = entity.PluginEntityItem ?? new PluginEntityItem { PluginInstalledID = id, RemoteID = entity.UniqueID };
+                foreach (var table in plugin.BaccaratTables)
+                    table.PluginEntityItem = table.PluginEntityItem ?? new PluginEntityItem { PluginInstalledID = id, RemoteID = table.UniqueId };
+                foreach (var entity in plugin.CasinoEntities)
+                    entity.PluginEntityItem = entity.PluginEntityItem ?? new PluginEntityItem { PluginInstalledID = id, RemoteID = entity.UniqueId };
             }
         }
 

@@ -1,0 +1,36 @@
+using System;
+using System.IO;
+using ValnodexServer;
+
+namespace Server.Tests
+{
+    /// <summary>
+    /// Starts the server stand-in in this process with its shipped data file. The client takes
+    /// the server's port from the address only where a caller gives one, and the plug-in never
+    /// does, so the stand-in listens on the default HTTP port of a loopback address picked at
+    /// random, which keeps parallel runs apart.
+    /// </summary>
+    public sealed class ServerFixture : IDisposable
+    {
+        readonly ValnodexServerHost _host;
+
+        public ServerFixture()
+        {
+            var random = new Random();
+            Address = string.Format("127.{0}.{1}.{2}", random.Next(1, 255), random.Next(0, 256), random.Next(2, 255));
+            var dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "valnodex-data.json");
+            _host = new ValnodexServerHost(new Uri("http://" + Address + "/"), ServerData.Load(dataFile));
+            _host.Open();
+        }
+
+        /// <summary>
+        /// The server address as a user types it into the plug-in.
+        /// </summary>
+        public string Address { get; private set; }
+
+        public void Dispose()
+        {
+            _host.Dispose();
+        }
+    }
+}
