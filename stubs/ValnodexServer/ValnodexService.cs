@@ -21,7 +21,7 @@ namespace ValnodexServer
     /// sessions in memory, and answers each plug-in's queries from that plug-in's records. A call
     /// that cannot be served answers Failed with the reason, as the client expects.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, UseSynchronizationContext = false)]
     public class ValnodexService : IUserServices, IPluginServices, IDeviceServices, IDeviceGroupServices,
         IPOSDataServices, ICasinoBaccaratServices, ICasinoConnectServices
     {
