@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using cyriTo.Helpers;
 using cyriTo.Services;
+using CALVATRO.VALNODEX.ServiceTypes.Interfaces.StoredData;
 using CALVATRO.VALNODEX.ServiceTypes.Types.POSDataEvents.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers;
@@ -57,19 +58,19 @@ namespace cyriTo.Repository
 
         public async Task<ICollection<DataEntityItem>> GetAllTerminalEntitiesAsync(Guid pluginInstalledId)
         {
-            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.Terminal);
+            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.TerminalID);
             return results;
         }
 
         public async Task<ICollection<DataEntityItem>> GetAllRevenueCenterEntitiesAsync(Guid pluginInstalledId)
         {
-            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.RevenueCenter);
+            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.RevenueCenterID);
             return results;
         }
 
         public async Task<ICollection<DataEntityItem>> GetAllEmployeeEntitiesAsync(Guid pluginInstalledId)
         {
-            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.Employee);
+            var results = await GetAllEntities(pluginInstalledId, EntityTypeIDEnum.EmployeeID);
             return results;
         }
 

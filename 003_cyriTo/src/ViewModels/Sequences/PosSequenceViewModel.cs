@@ -43,7 +43,7 @@ namespace cyriTo.ViewModels.Sequences
             var posManager = await _apiServices.GetPluginManager<IPOSDataEventManager>(Associable.PluginEntityItem.PluginInstalledID);
             // Yields null when the plugin has no POS manager. deviceFilter must not be null,
             // because the List constructor throws on null.
-            return posManager == null ? null : (await posManager.SubmitQueryAsync(newTime, oldTime, null, new List<string>(deviceFilter), null, 50, 0)).POSDataEvents;
+            return posManager == null ? null : (await posManager.SubmitQueryAsync(newTime, oldTime, null, new List<string>(deviceFilter), null, 50, 0, null, null)).POSDataEvents;
         }
 
         public override int CapabilityId { get { return 0; } }
@@ -59,10 +59,10 @@ namespace cyriTo.ViewModels.Sequences
             var entity = (Associable as DataEntityItem).GetEntityType();
             switch (entity)
             {
-                case EntityTypeIDEnum.Employee:
+                case EntityTypeIDEnum.EmployeeID:
                     DeviceFilter = string.Format("POSEmployeeID = {0}", (Associable as DataEntityItem).POSDataEntityID);
                     break;
-                case EntityTypeIDEnum.RevenueCenter:
+                case EntityTypeIDEnum.RevenueCenterID:
                     DeviceFilter = string.Format("POSRevenueCenterID = {0}", (Associable as DataEntityItem).POSDataEntityID);
                     break;
                 // Every entity type other than Employee and RevenueCenter filters by terminal ID.

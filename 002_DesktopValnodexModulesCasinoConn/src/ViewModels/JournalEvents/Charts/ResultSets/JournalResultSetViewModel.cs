@@ -12,7 +12,6 @@ using Desktop.Valnodex.Modules.CasinoConnect.Model.Reports.BaseClasses;
 using Desktop.Valnodex.Modules.CasinoConnect.Properties;
 using Desktop.Valnodex.Modules.CasinoConnect.Reports.Listings;
 using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.BaseClasses;
-using Desktop.Valnodex.Modules.CasinoConnect.Views.Common;
 using Desktop.Valnodex.Modules.CasinoConnect.Views.JournalEvents.Charts;
 using Desktop.Valnodex.Modules.CasinoConnect.Views.JournalEvents.Charts.ResultSets;
 using Desktop.Valnodex.Reports.BaseClasses;
@@ -34,9 +33,9 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts
     {
         public JournalResultSetViewModel()
         {
-            SetCasinoModule(CasinoModuleEnum.JOURNAL);
+            SetCasinoModule(CasinoModuleEnum.Journal);
 
-            ViewId = (byte) JournalViewTypeEnum.SearchResults;
+            ViewId = (byte) CasinoConnectViewEnum.JournalView;
         }
 
         protected override void QueryCall(DateTime oldestTime,

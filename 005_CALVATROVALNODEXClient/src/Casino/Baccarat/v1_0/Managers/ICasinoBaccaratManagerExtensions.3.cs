@@ -4,6 +4,8 @@ using System.Threading.Tasks;
 using System;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems;
 using CancellationTokenSource = System.Threading.CancellationTokenSource;
+using CALVATRO.VALNODEX.ServiceTypes.Managers;
+using CALVATRO.VALNODEX.Client.Managers;
 using CALVATRO.VALNODEX.Client.Internal;
 
 namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
@@ -253,7 +255,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<ICollection<HandWagerLogItem>> HandWagerLogGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime)
         {
             var cancellationTokenSource = new CancellationTokenSource();
-            return HandWagerLogGetAllAsync(icasinobaccaratmanager, oldestTime, newestTime, cancellationTokenSource);
+            return HandWagerLogGetAllAsync(icasinobaccaratmanager, oldestTime, newestTime, cancellationTokenSource.Token);
         }
 	}
 }
