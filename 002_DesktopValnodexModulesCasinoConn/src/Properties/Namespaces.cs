@@ -50,6 +50,8 @@ namespace Desktop.Valnodex.Common.ReferenceKeys { }
 namespace Desktop.Valnodex.Common.Services.Mason { }
 namespace Desktop.Valnodex.Common.Sorting { }
 namespace Desktop.Valnodex.Common.Utility { }
+namespace Desktop.Valnodex.Common.Util.Localization { }
+namespace Desktop.Valnodex.Controls.Buttons { }
 namespace Desktop.Valnodex.Common.ViewModel.Factories { }
 namespace Desktop.Valnodex.Controls.AutoCompleteSearch { }
 namespace Desktop.Valnodex.Controls.CasinoConnect.Sequences.ElementGrammar { }
