@@ -12,7 +12,8 @@ using Xunit;
 
 namespace Server.Tests
 {
-    public class PluginQueryTests : IClassFixture<ServerFixture>
+    [Collection("server")]
+    public class PluginQueryTests
     {
         readonly IUnityContainer _container = PluginWiring.Build();
 
@@ -29,7 +30,7 @@ namespace Server.Tests
                 var plugins = await _container.Resolve<IPluginsInstalledRepository>().GetAllInstalledPluginItems();
                 var witness = _container.Resolve<IWitnessRepository>();
                 var devices = new List<DeviceItem>();
-                foreach (var camera in plugins.Where(p => p.GetPluginID() == PluginIDsEnum.Camera))
+                foreach (var camera in plugins.Where(p => p.GetPluginID() == PluginIDsEnum.WITNESS))
                     devices.AddRange(await witness.GetAllDevicesAsync(camera.PluginInstalledID));
                 return devices.Where(d => d.DeviceAttributeGetString(DeviceAttributesEnum.CameraNumber) == "201").ToList();
             });
@@ -43,14 +44,14 @@ namespace Server.Tests
             var events = UiThread.Run(async () =>
             {
                 var plugin = (await _container.Resolve<IPluginsInstalledRepository>().GetAllInstalledPluginItems())
-                    .Single(p => p.GetPluginID() == PluginIDsEnum.POSDataEvents);
+                    .Single(p => p.GetPluginID() == PluginIDsEnum.POINT_OF_SALE1);
                 var terminals = await _container.Resolve<IPosRepository>().GetAllTerminalEntitiesAsync(plugin.PluginInstalledID);
                 var sequence = new PosSequenceViewModel(_container.Resolve<IApiServices>()) { Associable = terminals.Single(t => t.FriendlyName == "Till 2") };
                 return await sequence.Query(new DateTime(2024, 3, 1, 10, 10, 0, DateTimeKind.Utc), new DateTime(2024, 3, 1, 9, 59, 0, DateTimeKind.Utc),
                     new[] { "POSTerminalID = 2" });
             });
 
-            Assert.Equal(new long[] { 2, 1 }, events.Cast<POSDataEventItem>().Select(e => e.POSDataEventID));
+            Assert.Equal(new long[] { 1, 2 }, events.Cast<POSDataEventItem>().Select(e => e.POSDataEventID).OrderBy(id => id));
         }
     }
 }

@@ -34,3 +34,14 @@ namespace Server.Tests
         }
     }
 }
+
+namespace Server.Tests
+{
+    /// <summary>
+    /// One stand-in for every test of this assembly.
+    /// </summary>
+    [Xunit.CollectionDefinition("server")]
+    public class ServerCollection : Xunit.ICollectionFixture<ServerFixture>
+    {
+    }
+}

@@ -1,13 +1,13 @@
 using System;
-using System.Threading.Tasks;
-using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
 using cyriTo.Helpers;
 using cyriTo.Services;
+using Unity;
 using Xunit;
 
 namespace Server.Tests
 {
-    public class SignInTests : IClassFixture<ServerFixture>
+    [Collection("server")]
+    public class SignInTests
     {
         readonly ServerFixture _server;
 
@@ -19,10 +19,9 @@ namespace Server.Tests
         [Fact]
         public void AccountService_signs_in_rejects_a_wrong_password_and_signs_in_again_from_its_cached_session()
         {
-            // CacheService is internal to the plug-in; its entry point keys it with this machine's address.
-            var cache = (ICacheService)Activator.CreateInstance(typeof(ICacheService).Assembly.GetType("cyriTo.Helpers.CacheService"), "127.0.0.1");
-            var account = new AccountService(new UserManagers(), cache);
-            var again = new AccountService(new UserManagers(), cache);
+            var container = PluginWiring.Build();
+            var account = container.Resolve<IAccountService>();
+            var again = new AccountService(new ApiServices(container), container.Resolve<ICacheService>());
 
             // One pump for all the steps, as the host's UI thread runs on: the cache writes that
             // sign-in leaves running finish while the next step awaits.
@@ -39,23 +38,6 @@ namespace Server.Tests
                 Assert.Equal(account.SignedInUser.SessionID, again.SignedInUser.SessionID);
                 return true;
             });
-        }
-
-        /// <summary>
-        /// The user manager as the plug-in's ApiServices gets it (ApiServices itself is not in the
-        /// build yet); no plug-in managers.
-        /// </summary>
-        class UserManagers : IApiServices
-        {
-            public Task<IUserManager> GetUserManager(string serverAddress, int? port)
-            {
-                return UserManager.GetManager(serverAddress, port, Guid.Empty);
-            }
-
-            public Task<TManagerType> GetPluginManager<TManagerType>(Guid pluginInstalledId) where TManagerType : IPluginServiceManager
-            {
-                throw new NotSupportedException();
-            }
         }
     }
 }
