@@ -127,7 +127,7 @@ namespace cyriTo.Helpers
             var refAdded = false;
             _mmDataAccessor.SafeMemoryMappedViewHandle.DangerousAddRef(ref refAdded);
             _dataStreamMemRefAdded = refAdded;
-            _dataStreamPosition = _mmDataAccessor.SafeMemoryMappedViewHandle.DangerousGetHandle() + ViewDataOffset;
+            _dataStreamPosition = _mmDataAccessor.SafeMemoryMappedViewHandle.DangerousGetHandle() + (int)_mmDataAccessor.PointerOffset;
         }
 
 
@@ -172,7 +172,7 @@ namespace cyriTo.Helpers
                 if (!fileHeader.IsExpired())
                 {
                     //file data position is it's location plus the header and the view start.
-                    var fileDataPosition = cacheCount + _headerLength + ViewDataOffset;
+                    var fileDataPosition = cacheCount + _headerLength + _mmDataAccessor.PointerOffset;
 
                     var data = new byte[fileHeader.DataLength];
                     _mmDataAccessor.SafeMemoryMappedViewHandle.ReadArray((ulong)fileDataPosition, data, 0, fileHeader.DataLength);
