@@ -34,7 +34,14 @@ namespace CALVATRO.VALNODEX.ServiceTypes
                                                              MutexRights.FullControl, AccessControlType.Allow);
             MutexSecurity securitySettings = new MutexSecurity();
             securitySettings.AddAccessRule(allowEveryoneRule);
-            _mutex.SetAccessControl(securitySettings);
+            try
+            {
+                _mutex.SetAccessControl(securitySettings);
+            }
+            catch (PlatformNotSupportedException)
+            {
+                // Mono keeps no access rules on mutexes; the named mutex still serialises the key.
+            }
         }
 
         #endregion

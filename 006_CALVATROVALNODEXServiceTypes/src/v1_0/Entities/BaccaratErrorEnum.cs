@@ -17,6 +17,7 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
         LidAlarm = 8,
         CardPulledAfterCardCut = 9,
         CardPulledToFast = 10,
-        AlertCleared = 11
+        AlertCleared = 11,
+        ErrorTableInDisconnectedState = 12
     }
 }

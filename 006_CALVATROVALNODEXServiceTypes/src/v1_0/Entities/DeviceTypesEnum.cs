@@ -34,5 +34,6 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
         Verint = 23,
         DvTel = 24,
         Milestone = 25,
+        Pelco_D = 26,
     }
 }

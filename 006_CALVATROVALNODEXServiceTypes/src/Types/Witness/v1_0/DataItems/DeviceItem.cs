@@ -40,6 +40,9 @@ namespace CALVATRO.VALNODEX.ServiceTypes.Types.Witness.v1_0.DataItems
         [DataMember]
         public int[] Capabilities { get; set; }
 
+        [DataMember]
+        public string DeviceType { get; set; }
+
         public TimeZoneInfo TimeZoneInfoObject
         {
             get
