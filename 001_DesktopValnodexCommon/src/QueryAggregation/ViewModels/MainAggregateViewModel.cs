@@ -79,11 +79,11 @@ namespace Desktop.Valnodex.Common.QueryAggregation.ViewModels
 
 
         /// <summary>
-        /// The new count is not read from the argument; ParseAndSetData uses ShownRecords, so that
-        /// property must already hold the new value when this event fires.
+        /// The slider's new count becomes ShownRecords, which ParseAndSetData reads.
         /// </summary>
         void m_internalView_OnShownRecordsChanged(int val)
         {
+            ShownRecords = val;
             ParseAndSetData(DataParseMode);
         }
 
