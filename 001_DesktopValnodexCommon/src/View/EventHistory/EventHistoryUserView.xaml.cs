@@ -1,4 +1,6 @@
+using System;
 using System.Windows.Controls;
+using Desktop.Valnodex.Common.Events;
 
 namespace Desktop.Valnodex.Common.View.EventHistory
 {
@@ -7,8 +9,12 @@ namespace Desktop.Valnodex.Common.View.EventHistory
     /// </summary>
     public partial class EventHistoryUserView : UserControl, IEventHistoryUserView
     {
-        public EventHistoryUserView()
+        private readonly IPluginInstanceEventAggregator _pluginInstanceEventAggregator;
+        private bool _isActive;
+
+        public EventHistoryUserView(IPluginInstanceEventAggregator pluginInstanceEventAggregator)
         {
+            _pluginInstanceEventAggregator = pluginInstanceEventAggregator;
             InitializeComponent();
         }
 
@@ -16,5 +22,25 @@ namespace Desktop.Valnodex.Common.View.EventHistory
         {
             DataContext = viewModel;
         }
+
+        /// <summary>
+        /// A change is published through the plug-in event aggregator with the view model, as the
+        /// view model waits for activation before it loads.
+        /// </summary>
+        public bool IsActive
+        {
+            get { return _isActive; }
+            set
+            {
+                if (_isActive == value)
+                    return;
+                _isActive = value;
+                var handler = IsActiveChanged;
+                if (handler != null) handler(this, EventArgs.Empty);
+                _pluginInstanceEventAggregator.GetEvent<ViewActivateChanged>().Publish(new ViewActivateChangedArgs(this, DataContext));
+            }
+        }
+
+        public event EventHandler IsActiveChanged;
     }
 }
