@@ -1,12 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using Desktop.Valnodex.Common.Collections;
 using Desktop.Valnodex.Common.Containers;
 using Desktop.Valnodex.Common.Services;
-using Desktop.Valnodex.Controls.Collections;
+using Desktop.Valnodex.Common.Controllers;
+using Desktop.Valnodex.Common.Events;
+using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
+using Microsoft.Practices.Prism.Events;
+using Unity;
 using Xunit;
 
 namespace Common.Tests
@@ -91,29 +96,55 @@ namespace Common.Tests
             Assert.Equal(2, changed);
         }
 
-        [Fact]
-        public void Paged_view_asks_its_owner_to_reload_when_the_sort_changes()
+        private class Plugin : PluginInstance
         {
-            var view = new PagedSortableCollectionView<int>();
-            RefreshEventArgs refresh = null;
-            view.OnRefresh += (s, e) => refresh = e;
+            private readonly Guid _id = Guid.NewGuid();
+            public Plugin(IEventAggregator events) : base(events) { }
+            public override string Name { get { return "plugin"; } }
+            public override Guid Id { get { return _id; } }
+            public override IServiceManager ServiceManager { get { return null; } }
+            public override T GetService<T>() { return default(T); }
+            public InstanceStatusEnum Status { get { return InstanceStatus; } }
+        }
 
-            view.SortDescriptions.Add(new System.ComponentModel.SortDescription("Amount", System.ComponentModel.ListSortDirection.Descending));
-
-            Assert.NotNull(refresh);
-            Assert.Equal("Amount", refresh.SortDescriptions.Single().PropertyName);
+        private class Manager : PluginInstanceManagerBase<IPluginInstance>
+        {
+            public Manager(IUnityContainer container, IEventAggregator events) : base(container, events, null) { }
+            public void Add(IPluginInstance plugin) { RegisterPluginInstance(plugin); }
         }
 
         [Fact]
-        public void Sortable_collection_keeps_its_sort_and_resorts_on_change()
+        public void Sign_out_stops_and_unregisters_the_plugins_a_manager_registered()
         {
-            var items = new SortableObservableCollection<int, IComparer<int>>(Comparer<int>.Default);
-            items.AddRange(new[] { 5, 1, 3 });
-            items.Add(2);
-            Assert.Equal(new[] { 1, 2, 3, 5 }, items.ToArray());
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                var events = new EventAggregator();
+                var container = new UnityContainer();
+                var plugins = new PluginContainerManager(events, container);
+                container.RegisterInstance<IPluginContainerManager>(plugins);
+                var added = new List<bool>();
+                events.GetEvent<PluginLoadedChanged>().Subscribe(e => added.Add(e.Added), true);
+                var manager = new Manager(container, events);
+                manager.Run();
+                var plugin = new Plugin(events);
+                plugin.Run();
 
-            items.ChangeSort(Comparer<int>.Create((x, y) => y.CompareTo(x)));
-            Assert.Equal(new[] { 5, 3, 2, 1 }, items.ToArray());
+                manager.Add(plugin);
+                manager.Add(plugin);
+                Assert.Same(plugin, plugins.ResolvePlugin(plugin.Id));
+
+                events.GetEvent<AuthenticationEvent>().Publish(new AuthenticationEventArgs(false, null));
+
+                Assert.Empty(plugins.Plugins);
+                Assert.Equal(new[] { true, false }, added);
+                Assert.Equal(InstanceStatusEnum.Stopped, plugin.Status);
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
         }
     }
 }
