@@ -12,5 +12,10 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Containers
         /// A device that reports currency counts.
         /// </summary>
         public const int CurrencyUpdate = (int)CasinoModuleEnum.CurrencyCounter;
+
+        /// <summary>
+        /// The quick preview of a journal transaction row, as the journal result sets ask for it.
+        /// </summary>
+        public const int QuickTransactionRequest = (int)CasinoModuleEnum.Journal;
     }
 }

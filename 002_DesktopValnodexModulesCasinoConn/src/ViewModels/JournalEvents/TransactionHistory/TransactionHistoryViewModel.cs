@@ -8,6 +8,7 @@ using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Common.Services;
 using Desktop.Valnodex.Common.ViewModel;
 using Desktop.Valnodex.Common.ViewModel.DataGridHelper;
+using Desktop.Valnodex.Modules.CasinoConnect.Containers;
 using Desktop.Valnodex.Modules.CasinoConnect.Services;
 using Desktop.Valnodex.Modules.CasinoConnect.Views.JournalEvents.TransactionHistory;
 using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers;
@@ -16,6 +17,7 @@ using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.Interfaces;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Witness.v1_0.DataItems;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
+using Microsoft.Practices.Unity;
 
 namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.TransactionHistory
 {
@@ -84,6 +86,12 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Transa
         }
         
         public ICommand RequestBreakdown { get; set; }
+
+        /// <summary>
+        /// The container each row hands to its quick preview.
+        /// </summary>
+        [Dependency]
+        public IUnityContainer GlobalContainer { get; set; }
 
         #endregion
 
