@@ -57,7 +57,7 @@ namespace Desktop.Valnodex.Controls.CasinoConnect.Sequences.SequenceMappings.Loo
 namespace Desktop.Valnodex.Controls.Color { }
 namespace Desktop.Valnodex.Controls.Commands.ActionCommands { }
 namespace Desktop.Valnodex.Controls.Commands.CommandResult { }
-namespace Desktop.Valnodex.Controls.Dialog.WindowState { }
+namespace Desktop.Valnodex.Common.Managers { }
 namespace Desktop.Valnodex.Controls.ErrorControl.ViewModels { }
 namespace Desktop.Valnodex.Controls.Extensions.AutoComplete { }
 namespace Desktop.Valnodex.Controls.MessageBoxes.ConfirmOk { }

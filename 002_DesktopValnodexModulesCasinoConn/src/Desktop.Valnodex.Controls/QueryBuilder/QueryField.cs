@@ -6,6 +6,7 @@ namespace Desktop.Valnodex.Controls.QueryBuilder
     /// A record field a user can filter on: its property name and type, and the key of the lookup
     /// list that offers its values (null when it has none).
     /// </summary>
+    [Serializable]
     public class QueryField
     {
         public QueryField(string name, Type fieldType, string lookupHint)

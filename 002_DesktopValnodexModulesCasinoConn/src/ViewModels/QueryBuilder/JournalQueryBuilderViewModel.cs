@@ -20,6 +20,7 @@ using Desktop.Valnodex.Modules.CasinoConnect.Views.QueryBuilder;
 using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Helpers;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Unity;
 using Expression = Desktop.Valnodex.Controls.QueryBuilder.Expression;
@@ -153,8 +154,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.QueryBuilder
                 // This is a hack special case. Observations root off the Journal view which means that 
                 // journal must be in this list.
                 //
-                viewList.Add((byte) CasinoConnectViewEnum.Journal,
-                    $"{CasinoConnectViewEnum.Journal}");
+                viewList.Add((byte) CasinoConnectViewEnum.JournalView,
+                    $"{CasinoConnectViewEnum.JournalView}");
             }
 
             if((int) _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.WaveAlert.ToString()) == 1)
@@ -171,11 +172,11 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.QueryBuilder
                 SelectedView = item;
             }
 
-            if((int) _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.TicketInTicketOut.ToString())
+            if((int) _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.Tito.ToString())
                 == 1)
             {
-                var item = new KeyValuePair<byte, string>((byte) CasinoConnectViewEnum.TicketInTicketOut,
-                    $"{CasinoConnectViewEnum.TicketInTicketOut}");
+                var item = new KeyValuePair<byte, string>((byte) CasinoConnectViewEnum.TitoView,
+                    $"{CasinoConnectViewEnum.TitoView}");
                 viewList.Add(item.Key, item.Value);
                 SelectedView = item;
             }
@@ -189,11 +190,11 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.QueryBuilder
                 SelectedView = item;
             }
 
-            if((int) _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.SlotPerformance.ToString())
+            if((int) _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.Slots.ToString())
                 == 1)
             {
-                var item = new KeyValuePair<byte, string>((byte) CasinoConnectViewEnum.SlotPerformance,
-                    $"{CasinoConnectViewEnum.SlotPerformance}");
+                var item = new KeyValuePair<byte, string>((byte) CasinoConnectViewEnum.SlotView,
+                    $"{CasinoConnectViewEnum.SlotView}");
                 viewList.Add(item.Key, item.Value);
                 SelectedView = item;
             }
@@ -255,7 +256,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.QueryBuilder
 
             foreach(var item in items)
             {
-                if(item.QueryTypeId != (byte) QueryTypeEnum.Filter)
+                if(item.QueryTypeId != (byte) POSBIQueryTypeID.UserEditorQuery)
                 {
                     continue;
                 }
@@ -315,7 +316,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.QueryBuilder
                 QueryName = queryName,
                 QueryData = Expression.ToString(),
                 IsPrivate = IsSaveQueryPrivate,
-                QueryTypeId = (byte) QueryTypeEnum.Filter,
+                QueryTypeId = (byte) POSBIQueryTypeID.UserEditorQuery,
                 QueryEditorData =
                     Convert.ToBase64String(SerializationHelper.BinarySerializeObject(Expression)),
                 ViewId = SelectedView.Key

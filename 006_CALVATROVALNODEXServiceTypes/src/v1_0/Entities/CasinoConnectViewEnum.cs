@@ -14,5 +14,10 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
         CurrencySummaryView = 6,
         SlotView = 7,
         TitoView = 8,
+        JournalSummary = 9,
+        Observation = 10,
+        WaveAlertResponse = 11,
+        WaveAlert = 12,
+        EventMonitor = 13,
     }
 }

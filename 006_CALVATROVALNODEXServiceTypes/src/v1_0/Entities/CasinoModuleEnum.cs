@@ -15,6 +15,9 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
         CurrencyCounter = 7,
         Slots = 8,
         Tito = 9,
-        Journal = 10
+        Journal = 10,
+        Observation = 11,
+        WaveAlert = 12,
+        EventMonitor = 13
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization.Json;
 using System.Text;
 
@@ -142,6 +143,29 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Helpers
                 var serializer = new DataContractJsonSerializer(messageType);
                 var data = serializer.ReadObject(stream);
                 return data;
+            }
+        }
+
+        /// <summary>
+        /// Writes a [Serializable] object in the binary formatter's form.
+        /// </summary>
+        public static byte[] BinarySerializeObject(object data)
+        {
+            using (var stream = new MemoryStream())
+            {
+                new BinaryFormatter().Serialize(stream, data);
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// Reads back an object that BinarySerializeObject wrote.
+        /// </summary>
+        public static object BinaryDeserializeText(byte[] data)
+        {
+            using (var stream = new MemoryStream(data))
+            {
+                return new BinaryFormatter().Deserialize(stream);
             }
         }
     }
