@@ -50,13 +50,15 @@ namespace Desktop.Valnodex.Common.ReferenceKeys { }
 namespace Desktop.Valnodex.Common.Services.Mason { }
 namespace Desktop.Valnodex.Common.Sorting { }
 namespace Desktop.Valnodex.Common.Utility { }
+namespace Desktop.Valnodex.Common.Util.Localization { }
+namespace Desktop.Valnodex.Controls.Buttons { }
 namespace Desktop.Valnodex.Common.ViewModel.Factories { }
 namespace Desktop.Valnodex.Controls.AutoCompleteSearch { }
 namespace Desktop.Valnodex.Controls.CasinoConnect.Sequences.ElementGrammar { }
 namespace Desktop.Valnodex.Controls.Color { }
 namespace Desktop.Valnodex.Controls.Commands.ActionCommands { }
 namespace Desktop.Valnodex.Controls.Commands.CommandResult { }
-namespace Desktop.Valnodex.Controls.Dialog.WindowState { }
+namespace Desktop.Valnodex.Common.Managers { }
 namespace Desktop.Valnodex.Controls.ErrorControl.ViewModels { }
 namespace Desktop.Valnodex.Controls.Extensions.AutoComplete { }
 namespace Desktop.Valnodex.Controls.MessageBoxes.ConfirmOk { }
