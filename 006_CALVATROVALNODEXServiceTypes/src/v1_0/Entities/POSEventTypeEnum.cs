@@ -517,6 +517,22 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
         [POSEventTypeExclude(PosBrandTypeEnum.PlanetBingo)]
         EmployeeDetail = 92,
         /// <summary>
+        /// The chip and currency handling events that the plug-in's POS journal colours.
+        /// </summary>
+        DenominationDetected = 93,
+        DenominationDetectedFake = 94,
+        CheckoutCash = 95,
+        CheckoutCurrency = 96,
+        StockChipDestruction = 97,
+        ChipsetRecognized = 98,
+        ChipsetExc = 99,
+        ChipsetExt = 100,
+        EndOfShiftForPos = 101,
+        PrintReplenishmentSlipForStock = 102,
+        PrintReplenishmentSlipForStockFail = 103,
+        TransactionIsIdle = 104,
+        StockChipTransferredToTray = 105,
+        /// <summary>
         /// Alert has no exclusion attribute, so no brand is marked as lacking it. Numbering jumps
         /// from 92 to 1000, so values 93 to 999 are free for new event kinds without colliding with
         /// this group.
