@@ -1,6 +1,7 @@
 using Desktop.Valnodex.Common;
 using Desktop.Valnodex.Common.Controls;
 using Desktop.Valnodex.Common.Regions;
+using Desktop.Valnodex.Controls.Layout.DragDockPanel.DragDockPanel;
 using Desktop.Valnodex.Modules.CasinoConnect;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;
@@ -30,6 +31,8 @@ namespace Desktop.Valnodex.Shell
         {
             var mappings = RegionAdapterMappings.Current;
             mappings.RegisterMapping(typeof(AnimatedContentControl), new AnimatedContentControlRegionAdapter(null));
+            mappings.RegisterMapping(typeof(DragDockPanelHost), new DragDockPanelHostRegionAdapter(null));
+            mappings.RegisterMapping(typeof(System.Windows.Controls.Panel), new PanelHostRegionAdapter(null));
         }
 
         public static void LoadModules(IUnityContainer container)

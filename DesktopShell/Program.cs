@@ -15,6 +15,7 @@ namespace Desktop.Valnodex.Shell
             DesktopStart.RegisterRegionAdapters();
             var window = new ShellWindow(new SignIn(container, container.Resolve<IEventAggregator>()));
             RegionManager.SetRegionManager(window, container.Resolve<IRegionManager>());
+            container.RegisterInstance<Desktop.Valnodex.Common.Services.IGlobalDialogService>(new GlobalDialogService(window));
             DesktopStart.LoadModules(container);
             app.Run(window);
         }
