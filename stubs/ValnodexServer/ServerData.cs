@@ -58,8 +58,26 @@ namespace ValnodexServer
 
         public List<CasinoConnectEntityItem> CasinoEntities { get; set; } = new List<CasinoConnectEntityItem>();
 
-        public List<JournalRatingViewItem> JournalRatings { get; set; } = new List<JournalRatingViewItem>();
+        public List<JournalRatingRecord> JournalRatings { get; set; } = new List<JournalRatingRecord>();
 
         public List<JournalMessageEventViewItem> JournalMessageEvents { get; set; } = new List<JournalMessageEventViewItem>();
+    }
+
+    /// <summary>
+    /// A rating as the server keeps it: besides what the client is sent, the casino entity ids of
+    /// its game and pit, on which the clients filter ("GamingDeviceId = 1", "PitId = 3").
+    /// </summary>
+    public class JournalRatingRecord : JournalRatingViewItem
+    {
+        [JsonProperty]
+        public int GamingDeviceId { get; set; }
+
+        [JsonProperty]
+        public int PitId { get; set; }
+
+        public JournalRatingViewItem ToViewItem()
+        {
+            return JsonConvert.DeserializeObject<JournalRatingViewItem>(JsonConvert.SerializeObject(this));
+        }
     }
 }

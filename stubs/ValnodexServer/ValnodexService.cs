@@ -233,7 +233,7 @@ namespace ValnodexServer
                 var matching = Query.Sort(Query.Where(Query.InTimeRange(plugin.JournalRatings, timeNewest, timeOldest), queryParameters), orderBy).ToList();
                 return new JournalRatingQueryResults
                 {
-                    JournalEvents = Query.Page(matching, maxRecords, page, recordsPerPage).ToArray(),
+                    JournalEvents = Query.Page(matching, maxRecords, page, recordsPerPage).Select(r => r.ToViewItem()).ToArray(),
                     TotalRecordCount = matching.Count,
                     CurrentPage = page ?? 0,
                     RecordsPerPage = recordsPerPage ?? 0,

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Witness.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.Types.POSDataEvents.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
@@ -52,6 +53,25 @@ namespace Server.Tests
             });
 
             Assert.Equal(new long[] { 1, 2 }, events.Cast<POSDataEventItem>().Select(e => e.POSDataEventID).OrderBy(id => id));
+        }
+
+        [Fact]
+        public void A_rating_query_for_a_game_lists_that_game_s_ratings_in_the_time_range()
+        {
+            var sequence = UiThread.Run(async () =>
+            {
+                var plugin = (await _container.Resolve<IPluginsInstalledRepository>().GetAllInstalledPluginItems())
+                    .Single(p => p.GetPluginID() == PluginIDsEnum.CASINOCONNECT);
+                var games = await _container.Resolve<CasinoConnectRepository>().GetAllDevices(plugin.PluginInstalledID);
+                var ratings = new RatingSequenceViewModel(_container, _container.Resolve<IApiServices>()) { Associable = games.Single(g => g.FamiliarId == "S-0101") };
+                ratings.Query(new DateTime(2024, 3, 1, 10, 25, 0, DateTimeKind.Utc), DateTime.MinValue, new[] { "GamingDeviceId = 1" });
+                for (var i = 0; i < 100 && ratings.ClosedRatings.Count == 0; i++)
+                    await Task.Delay(50);
+                return ratings;
+            });
+
+            Assert.Equal(new[] { "R-1" }, sequence.ClosedRatings.Select(r => r.RatingId));
+            Assert.Empty(sequence.OpenRatings);
         }
     }
 }
