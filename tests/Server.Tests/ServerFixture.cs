@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Net.Sockets;
+using System.ServiceModel;
+using System.Threading;
 using ValnodexServer;
 
 namespace Server.Tests
@@ -8,19 +11,32 @@ namespace Server.Tests
     /// Starts the server stand-in in this process with its shipped data file. The client takes
     /// the server's port from the address only where a caller gives one, and the plug-in never
     /// does, so the stand-in listens on the default HTTP port of a loopback address picked at
-    /// random, which keeps parallel runs apart.
+    /// random. Mono listens on that port of every address, so while another run holds it the
+    /// fixture waits and tries again.
     /// </summary>
     public sealed class ServerFixture : IDisposable
     {
-        readonly ValnodexServerHost _host;
+        ValnodexServerHost _host;
 
         public ServerFixture()
         {
             var random = new Random();
-            Address = string.Format("127.{0}.{1}.{2}", random.Next(1, 255), random.Next(0, 256), random.Next(2, 255));
             var dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "valnodex-data.json");
-            _host = new ValnodexServerHost(new Uri("http://" + Address + "/"), ServerData.Load(dataFile));
-            _host.Open();
+            for (var attempt = 1; ; attempt++)
+            {
+                Address = string.Format("127.{0}.{1}.{2}", random.Next(1, 255), random.Next(0, 256), random.Next(2, 255));
+                _host = new ValnodexServerHost(new Uri("http://" + Address + "/"), ServerData.Load(dataFile));
+                try
+                {
+                    _host.Open();
+                    return;
+                }
+                catch (Exception e) when (attempt < 60 && (e is SocketException || e is AddressAlreadyInUseException))
+                {
+                    _host.Dispose();
+                    Thread.Sleep(1000);
+                }
+            }
         }
 
         /// <summary>
