@@ -411,7 +411,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect
             m_container.RegisterType<IEntityCompareController, EntityCompareController>();
 
             // Setup
-            m_container.RegisterType<IPluginConfigurationViewModel, CasinoConnectPluginSetupViewModel>(PluginIDsEnum.CasinoConnect.ToString());
+            m_container.RegisterType<IPluginConfigurationViewModel, CasinoConnectPluginSetupViewModel>(PluginIDsEnum.CASINOCONNECT.ToString());
             // The setup view uses the default unnamed mapping. Only the view model above is keyed
             // by plug-in ID.
             m_container.RegisterType<ICasinoConnectPluginSetupView, CasinoConnectPluginSetupView>();

@@ -7,6 +7,7 @@ namespace Desktop.Valnodex.Common.Controllers
     {
         NotLoaded,
         Loaded,
-        Stopped
+        Stopped,
+        Initializing
     }
 }

@@ -47,13 +47,13 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Containers
                 EntityAttributes =  new []{
                 new CasinoConnectEntityAttributeItem()
                 {
-                    SettingKey = CasinoModuleEnum.COM_Port.ToString(),
+                    SettingKey = "COM_Port",
                     ValueNumeric = 1
                 }},
                 FamiliarId = "DEVICE ID",
                 FamiliarName = "FRIENDLY NAME",
                 IsDisabled = true,
-                CasinoEntityTypeId = (short)CasinoEntityTypeEnum.BuyInKiosk
+                CasinoEntityTypeId = (short)CasinoEntityTypeEnum.GamingDevice
                 
                 
             };

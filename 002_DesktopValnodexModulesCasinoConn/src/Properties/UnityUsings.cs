@@ -3,5 +3,6 @@
 global using Unity;
 global using Unity.Lifetime;
 global using Unity.Injection;
+global using Unity.Resolution;
 
 namespace Microsoft.Practices.Unity { }

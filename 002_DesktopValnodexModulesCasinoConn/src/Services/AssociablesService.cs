@@ -108,43 +108,43 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
 
         // The output follows this fixed capability order, not the order in Capabilities. Duplicate
         // entries still give one view per capability because only Contains is checked.
-        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Gaming ) )
+        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.CurrencyCounter ) )
         {
           // Every capability gets its own view model that shares the same entity, told apart only
           // by ChangeCapability.
           var viewModel = m_container.Resolve<ITableIconicViewModel>();
           viewModel.EntityItem = associable;
           
-          viewModel.ChangeCapability( CasinoModuleEnum.Gaming );
+          viewModel.ChangeCapability( CasinoModuleEnum.CurrencyCounter );
           // If the resolved view model does not implement TAssociableViewModel, the cast adds a
           // null entry.
           vms.Add( viewModel as TAssociableViewModel );
         }
 
-        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Currency ) )
+        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Ratings ) )
         {
           var viewModel = m_container.Resolve<ITableIconicViewModel>();
           viewModel.EntityItem = associable;
 
-          viewModel.ChangeCapability( CasinoModuleEnum.Currency );
+          viewModel.ChangeCapability( CasinoModuleEnum.Ratings );
           vms.Add( viewModel as TAssociableViewModel );
         }
         
-        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.MessageDisplay ) )
+        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Countdown ) )
         {
           var viewModel = m_container.Resolve<ITableIconicViewModel>();
           viewModel.EntityItem = associable;
 
-          viewModel.ChangeCapability( CasinoModuleEnum.MessageDisplay );
+          viewModel.ChangeCapability( CasinoModuleEnum.Countdown );
           vms.Add( viewModel as TAssociableViewModel );
         }
 
-        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Print ) )
+        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Journal ) )
         {
           var viewModel = m_container.Resolve<ITableIconicViewModel>();
           viewModel.EntityItem = associable;
 
-          viewModel.ChangeCapability( CasinoModuleEnum.Print );
+          viewModel.ChangeCapability( CasinoModuleEnum.Journal );
           vms.Add( viewModel as TAssociableViewModel );
         }
   
@@ -157,12 +157,12 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
           vms.Add( viewModel as TAssociableViewModel );
         }
         
-        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.TITO ) )
+        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Tito ) )
         {
           var viewModel = m_container.Resolve<ITableIconicViewModel>();
           viewModel.EntityItem = associable;
 
-          viewModel.ChangeCapability( CasinoModuleEnum.TITO );
+          viewModel.ChangeCapability( CasinoModuleEnum.Tito );
           vms.Add( viewModel as TAssociableViewModel  );
         }
 
@@ -175,7 +175,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
         var vms = new List<TAssociableViewModel>();
 
         // Each capability maps to one sequence view model; the entity is set before it is added.
-        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Gaming ) )
+        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.CurrencyCounter ) )
         {
           var viewModel = m_container.Resolve<ICurrencySequenceViewModel>();
           viewModel.EntityItem = associable;
@@ -183,7 +183,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
           vms.Add(viewModel as TAssociableViewModel);
         }
 
-        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Currency ) )
+        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Ratings ) )
         {
           var viewModel = m_container.Resolve<IRatingSequenceViewModel>();
           viewModel.EntityItem = associable;
@@ -191,7 +191,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
           vms.Add(viewModel as TAssociableViewModel);
         }
 
-        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.MessageDisplay ) )
+        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Countdown ) )
         {
           var viewModel = m_container.Resolve<ICountdownSequenceViewModel>();
           viewModel.EntityItem = associable;
@@ -199,7 +199,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
           vms.Add(viewModel as TAssociableViewModel);
         }
 
-        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Print ) )
+        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Journal ) )
         {
           var viewModel = m_container.Resolve<ISequenceJournalViewModel>();
           viewModel.EntityItem = associable;
@@ -215,7 +215,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
           vms.Add(viewModel as TAssociableViewModel);
         }
 
-        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.TITO ) )
+        if ( associable.Capabilities.Contains( (int)CasinoModuleEnum.Tito ) )
         {
           var viewModel = m_container.Resolve<ITitoSequenceViewModel>();
           viewModel.EntityItem = associable;

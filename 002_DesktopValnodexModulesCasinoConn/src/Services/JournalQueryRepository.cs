@@ -158,42 +158,42 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
 
 					// A setting counts as on only when its numeric value casts to exactly 1. Any
 					// other value leaves that module's views out.
-					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.StatistCost.ToString()) == 1)
+					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Ratings.ToString()) == 1)
 					{
 						enabledModules.Add((byte)1);
 						enabledModules.Add((byte)0);
 					}
 
-					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.TktInIntegrityValidation.ToString()) == 1)
+					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Slots.ToString()) == 1)
 					{
 						enabledModules.Add((byte)7);
 						enabledModules.Add((byte)0);
 					}
 
-					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Bills.ToString()) == 1)
+					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.LanmedorDrs.ToString()) == 1)
 					{
 						enabledModules.Add((byte)2);
 						enabledModules.Add((byte)0);
 					}
 
-					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Panic.ToString()) == 1)
+					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Countdown.ToString()) == 1)
 					{
 						enabledModules.Add((byte)5);
 						enabledModules.Add((byte)4);
 					}
 
-					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Handpay.ToString()) == 1)
+					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.CurrencyCounter.ToString()) == 1)
 					{
 						enabledModules.Add((byte)6);
 					}
 					
-					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.SystemEvents.ToString()) == 1)
+					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Tito.ToString()) == 1)
 					{
 						enabledModules.Add((byte)8);
 						enabledModules.Add((byte)0);
 					}
 
-					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Critical.ToString()) == 1)
+					if ((int)_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Journal.ToString()) == 1)
 					{
 						enabledModules.Add((byte)0);
 					}

@@ -136,7 +136,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginCore
             _journalQueryBuilderController.Run();
 
             //Only start events if the modules are loaded
-            if (_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Events.ToString()) == 1)
+            if (_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Journal.ToString()) == 1)
             {
                 // Events and Player share one journal event controller. The null check makes sure
                 // it is created and run only once when both settings are 1.
@@ -150,7 +150,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginCore
                 _entityCompareController.Run();
             }
 
-            if (_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Player.ToString()) == 1)
+            if (_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Ratings.ToString()) == 1)
             {
                 // If Events already created the journal event controller, this block does nothing.
                 if (_journalEventController == null)

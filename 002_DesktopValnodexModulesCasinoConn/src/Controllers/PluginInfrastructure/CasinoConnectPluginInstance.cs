@@ -163,7 +163,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginInfrastructur
 
             // Available is set only after the whole sequence completes; Stop relies on it to
             // decide whether region and widget references were set up.
-            InstanceStatus = InstanceStatusEnum.Available;
+            InstanceStatus = InstanceStatusEnum.Loaded;
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginInfrastructur
 
             // The widget area and region managers are detached only after a full start, since only
             // then is the plugin marked Available.
-            if (InstanceStatus == InstanceStatusEnum.Available)
+            if (InstanceStatus == InstanceStatusEnum.Loaded)
             {
                 _container.Resolve<WidgetRegistrationService>().WidgetArea1 = null;
 

@@ -55,7 +55,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginInfrastructur
                 return;
 
             // Only CasinoConnect items are set up; every match gets its own instance.
-            foreach (var pluginItem in args.Plugins.Where(item => item.GetPluginID() == PluginIDsEnum.VALNODEXCasinoConnect))
+            foreach (var pluginItem in args.Plugins.Where(item => item.GetPluginID() == PluginIDsEnum.CASINOCONNECT))
             {
                 SetupPlugin(pluginItem);
             }

@@ -36,7 +36,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences
                     // the previous filter in place.
                     if(_mEntityItem.CasinoEntityType == CasinoEntityTypeEnum.GamingDevice)
                         DeviceFilter = string.Format("GamingDeviceUniqueId == Guid(\"{0}\")", value.UniqueId);
-                    else if(_mEntityItem.CasinoEntityType == CasinoEntityTypeEnum.AssetLocation)
+                    else if(_mEntityItem.CasinoEntityType == CasinoEntityTypeEnum.Location)
                         DeviceFilter = string.Format("AssetLocationUniqueId == Guid(\"{0}\")", value.UniqueId);
                 }
             }

@@ -75,7 +75,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences
             IsClockMaster = false;
             // Groups are kept newest first by SequenceDataSort.
             SequenceData = new SortableObservableCollection<ICasinoConnectSequenceData, IComparer<ICasinoConnectSequenceData>>(new SequenceDataSort());
-            ViewerTimeSpan = TimeSpanEnum.Max30Minutes;
+            ViewerTimeSpan = TimeSpanEnum.Minute30;
             MaxRecordsRequest = 300;
             MaxRecordsTotal = 300;
             SelectTime = new DelegateCommand<object>(OnSelectTime);
@@ -156,14 +156,14 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences
                             // with no matching group is ignored.
                             switch (je.TransactionTypeEnum)
                             {
-                                case CasinoConnectJournalTransactionType.New:
-                                case CasinoConnectJournalTransactionType.Route:
+                                case CasinoConnectJournalTransactionType.TableRating:
+                                case CasinoConnectJournalTransactionType.SlotRating:
                                     d = _container.Resolve<IRatingViewModel>();
                                     d.UserRequest += CasinoConnectSequenceDataOnUserRequest;
                                     d.JournalItems.Add(je);
                                     SequenceData.Add(d);
                                     break;
-                                case CasinoConnectJournalTransactionType.Remote:
+                                case CasinoConnectJournalTransactionType.LanmedorDrs:
                                     d = _container.Resolve<ILanmedorDrsEventViewModel>();
                                     d.UserRequest += CasinoConnectSequenceDataOnUserRequest;
                                     d.JournalItems.Add(je);

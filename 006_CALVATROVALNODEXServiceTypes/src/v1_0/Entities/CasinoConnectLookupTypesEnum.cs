@@ -53,6 +53,17 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
         IsOpenItem = 123,
         TransactionCode = 124,
 
+        // Rating history attributes
+        START_TIME = 130,
+        PLAY_TIME = 131,
+        LOCATION = 132,
+        COMMENT = 133,
+        SESSION_START_TIME = 134,
+        SESSION_PLAY_TIME = 135,
+        SESSION_LOCATION = 136,
+        SESSION_COMMENT = 137,
+        CALCULATION_MODEL = 138,
+
         //Bingo attributes
         BingoSession = 500,
         BingoGameId = 501,
@@ -130,5 +141,13 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
         TitoPurchaseTicket = 850,
         TitoSuspectOut = 851,
         TitoSuspectTicket = 852,
+
+        //TiTo ticket states
+        PrintTicket = 860,
+        AcceptManualCreditEntry = 861,
+        RejectManualCreditEntry = 862,
+        EndExtTicketResult = 863,
+        OutOfServiceTicket = 864,
+        OutOfServiceTicketLc = 865,
     }
 }

@@ -19,6 +19,12 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
         Hour12,
 
         [TimeSpanAttribute(24 * 60)]
-        Hour24
+        Hour24,
+
+        [TimeSpanAttribute(1)]
+        Minute1,
+
+        [TimeSpanAttribute(5)]
+        Minute5
     }
 }

@@ -24,7 +24,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Slots.SlotResultSet
         /// </summary>
         public SlotResultSetsController(ISlotResultSetsViewModel resultSetViewModel)
         {
-            ViewId = (int)CasinoConnectViewEnum.Slots;
+            ViewId = (int)CasinoConnectViewEnum.SlotView;
             JournalQueryResult = resultSetViewModel;            
         }
     }
@@ -67,7 +67,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Slots.SlotResultSet
         /// </summary>
         protected override void NewQuery(DataResultSetQueryArgs<JournalQueryItem> newQuery)
         {
-            if (newQuery.ViewType != (int)CasinoConnectViewEnum.Slots)
+            if (newQuery.ViewType != (int)CasinoConnectViewEnum.SlotView)
             {
                 return;
             }
@@ -101,7 +101,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Slots.SlotResultSet
         #region overrides
         public override void Run()
         {
-            ViewTypeId = CasinoConnectViewEnum.Slots;
+            ViewTypeId = CasinoConnectViewEnum.SlotView;
 
             _pluginInstanceEventAggregator.GetEvent<DataResultSetQueryEvent<JournalQueryItem>>().Subscribe(NewQuery);            
             _pluginInstanceEventAggregator.GetEvent<DataResultSetCloseEvent<JournalQueryItem>>().Subscribe(QueryClose);

@@ -24,7 +24,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Tito.TitoResultsSet
         /// </summary>
         public TitoResultSetsController(ITitoResultSetsViewModel resultSetViewModel)
         {
-            ViewId = (int)CasinoConnectViewEnum.Tito;
+            ViewId = (int)CasinoConnectViewEnum.TitoView;
             JournalQueryResult = resultSetViewModel;            
         }
     }
@@ -67,7 +67,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Tito.TitoResultsSet
         /// </summary>
         protected override void NewQuery(DataResultSetQueryArgs<JournalQueryItem> newQuery)
         {
-            if (newQuery.ViewType != (int)CasinoConnectViewEnum.Tito)
+            if (newQuery.ViewType != (int)CasinoConnectViewEnum.TitoView)
             {
                 return;
             }
@@ -101,7 +101,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Tito.TitoResultsSet
         #region overrides
         public override void Run()
         {
-            ViewTypeId = CasinoConnectViewEnum.Tito;
+            ViewTypeId = CasinoConnectViewEnum.TitoView;
 
             _pluginInstanceEventAggregator.GetEvent<DataResultSetQueryEvent<JournalQueryItem>>().Subscribe(NewQuery);            
             _pluginInstanceEventAggregator.GetEvent<DataResultSetCloseEvent<JournalQueryItem>>().Subscribe(QueryClose);

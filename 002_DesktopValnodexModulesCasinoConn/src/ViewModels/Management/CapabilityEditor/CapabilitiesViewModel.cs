@@ -156,7 +156,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Capabilit
 					}
 					break;
 
-				case CasinoEntityTypeEnum.GamingLocation:
+				case CasinoEntityTypeEnum.Location:
 					foreach (CasinoConnectEntityItem item in _locationRepository)
 					{
 						var cap = _container.Resolve<IEntityCapabilitiesViewModel>();
@@ -300,7 +300,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Capabilit
 					{
 						await _gamingDevices.SaveEntity(cci);
 					}
-					else if (cci.CasinoEntityType == CasinoEntityTypeEnum.GamingLocation)
+					else if (cci.CasinoEntityType == CasinoEntityTypeEnum.Location)
 					{
 						await _locationRepository.SaveEntity(cci);
 					}

@@ -319,11 +319,11 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Capabilit
 				// an empty list.
 				switch (_module)
 				{
-					case CasinoModuleEnum.ElectronicShoe:
+					case CasinoModuleEnum.Countdown:
 						_moduleAttributes.Add(GetItemByKey("ElectronicShoeAddress"));
 						_moduleAttributes.Add(GetItemByKey("ElectronicShoeType"));
 						break;
-					case CasinoModuleEnum.EgmMachine:
+					case CasinoModuleEnum.Slots:
 						_moduleAttributes.Add(GetItemByKey("RemoteAddress"));
 						break;
 				}

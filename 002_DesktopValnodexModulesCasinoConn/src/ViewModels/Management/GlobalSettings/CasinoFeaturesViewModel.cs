@@ -286,8 +286,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.GlobalSet
 
             CasinoSystemTypes.Add(casinoType);
 
-            casinoType = new CasinoManagementTypeViewModel(CasinoModuleEnum.Drs, "Lanmedor Drs Module");
-            casinoType.Settings.Add(GetSetting(CasinoModuleEnum.Drs.ToString(), "To Enable Lanmedor Drs, enter 1", true));
+            casinoType = new CasinoManagementTypeViewModel(CasinoModuleEnum.LanmedorDrs, "Lanmedor Drs Module");
+            casinoType.Settings.Add(GetSetting(CasinoModuleEnum.LanmedorDrs.ToString(), "To Enable Lanmedor Drs, enter 1", true));
             casinoType.Settings.Add(GetSetting("LanmedorConnectionTcpAddress", "If Drs data will be collected via a TCP connection, enter the remote address: IE: 127.0.0.1:6050", false));
             casinoType.Settings.Add(GetSetting("LanmedorSerialDetails", "If Drs data will be collected via a serial connection, enter the port information: IE: COM4;9600;8;One;None", false));
             casinoType.Settings.Add(GetSetting("LanmedorDistressMonitors", 

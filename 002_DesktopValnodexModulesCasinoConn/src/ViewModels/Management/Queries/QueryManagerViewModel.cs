@@ -65,7 +65,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Queries
         private Dictionary<byte, string> _availableViews;
 
         // Creation of new query item
-        private POSBIQueryTypeID _selectedNewQueryTypeId = POSBIQueryTypeID.Simple;
+        private POSBIQueryTypeID _selectedNewQueryTypeId = POSBIQueryTypeID.UserEditorQuery;
 
         private IJournalQueryResultSet _previewModel;
 
@@ -272,7 +272,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Queries
                 //---We must have an item
                 if (SelectedQueryItem == null) return false;
                 //---We cannot allow editing hard-coded queries
-                if (SelectedQueryItem.QueryTypeId == (short) POSBIQueryTypeID.SQL) return false;
+                if (SelectedQueryItem.QueryTypeId == (short) POSBIQueryTypeID.UserManualQuery) return false;
 
                 // Super users skip every permission and ownership check below.
                 var canEditAny = _currentUser.UserSession.UserItem.IsSuperUser;
@@ -376,25 +376,25 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Queries
 
             switch (SelectedQueryItem.CasinoConnectView)
             {
-                case CasinoConnectViewEnum.Events:
+                case CasinoConnectViewEnum.JournalView:
                     result = _container.Resolve<IJournalResultSetViewModel>();
                     break;
-                case CasinoConnectViewEnum.Ratings:
+                case CasinoConnectViewEnum.RatingsView:
                     result = _container.Resolve<IRatingResultSetViewModel>();
                     break;
-                case CasinoConnectViewEnum.LanmedorDrs:
+                case CasinoConnectViewEnum.LanmedorDrsView:
                     result = _container.Resolve<ILanmedorDrsResultSetViewModel>();
                     break;
-                case CasinoConnectViewEnum.Slot:
+                case CasinoConnectViewEnum.SlotView:
                     result = _container.Resolve<ISlotResultSetsViewModel>();
                     break;
-                case CasinoConnectViewEnum.TableCountdownValue:
+                case CasinoConnectViewEnum.CountDownValuesView:
                     result = _container.Resolve<ICountdownValuesResultSetViewModel>();
                     break;
-                case CasinoConnectViewEnum.TableCountdownMessage:
+                case CasinoConnectViewEnum.CountDownMessagesView:
                     result = _container.Resolve<ICountdownMessagesResultSetViewModel>();
                     break;
-                case CasinoConnectViewEnum.Currency:
+                case CasinoConnectViewEnum.CurrencySummaryView:
                     result = _container.Resolve<ICurrencyResultSetViewModel>();
                     break;
             }
@@ -445,13 +445,13 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Queries
             var items = new SortedDictionary<byte, string>();
 
             //LANMEDOR DRS
-            var moduleLanmedorDrs = _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.LanmedorDrsViewEnabled.ToString());
+            var moduleLanmedorDrs = _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.LanmedorDrs.ToString());
             // A module counts as enabled only when the setting is exactly 1. Any other value
             // leaves its views out.
             if (moduleLanmedorDrs == 1)
             {
-                var item = new KeyValuePair<byte, string>((byte) CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.LanmedorDrs,
-                    string.Format("{0}", CasinoConnectViewEnum.LanmedorDrs));
+                var item = new KeyValuePair<byte, string>((byte) CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.LanmedorDrsView,
+                    string.Format("{0}", CasinoConnectViewEnum.LanmedorDrsView));
                 // Each key is added once, so SortedDictionary.Add, which throws on a duplicate
                 // key, cannot fail here.
                 items.Add(item.Key, item.Value);
@@ -462,54 +462,54 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Queries
             }
 
             // RATINGS
-            var moduleRatings = _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.RatingViewEnabled.ToString());
+            var moduleRatings = _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.Ratings.ToString());
             if (moduleRatings == 1)
             {
-                var item = new KeyValuePair<byte, string>((byte) CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.Ratings,
-                    string.Format("{0}", CasinoConnectViewEnum.Ratings));
+                var item = new KeyValuePair<byte, string>((byte) CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.RatingsView,
+                    string.Format("{0}", CasinoConnectViewEnum.RatingsView));
                 items.Add(item.Key, item.Value);
 
                 SelectedView = item;
 
                 // Events is offered only when the Ratings module is enabled, and it is never the
                 // default view.
-                items.Add((byte) CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.Events,
-                    string.Format("{0}", CasinoConnectViewEnum.Events));
+                items.Add((byte) CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.JournalView,
+                    string.Format("{0}", CasinoConnectViewEnum.JournalView));
             }
 
             //---Countdown
-            var moduleCountdown = _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.TableCountdownEnabled.ToString());
+            var moduleCountdown = _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.Countdown.ToString());
             if (moduleCountdown == 1)
             {
-                var item = new KeyValuePair<byte, string>((byte) CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.TableCountdownMessage,
-                    string.Format("{0}", CasinoConnectViewEnum.TableCountdownMessage));
+                var item = new KeyValuePair<byte, string>((byte) CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.CountDownMessagesView,
+                    string.Format("{0}", CasinoConnectViewEnum.CountDownMessagesView));
                 items.Add(item.Key, item.Value);
 
                 SelectedView = item;
 
                 // TableCountdownValue comes with the countdown module but is not selected by
                 // default; TableCountdownMessage is.
-                items.Add((byte)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.TableCountdownValue,
-                    string.Format("{0}", CasinoConnectViewEnum.TableCountdownValue));
+                items.Add((byte)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.CountDownValuesView,
+                    string.Format("{0}", CasinoConnectViewEnum.CountDownValuesView));
             }
 
             // SLOTS
-            var moduleSlots = _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.LanmedorSlotEnabled.ToString());
+            var moduleSlots = _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.Slots.ToString());
             if (moduleSlots == 1)
             {
-                var item = new KeyValuePair<byte, string>((byte)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.Slot,
-                    string.Format("{0}", CasinoConnectViewEnum.Slot));
+                var item = new KeyValuePair<byte, string>((byte)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.SlotView,
+                    string.Format("{0}", CasinoConnectViewEnum.SlotView));
                 items.Add(item.Key, item.Value);
 
                 SelectedView = item;
             }
 
             // CURRENCY
-            var moduleCurrency = _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.CurrencyEnabled.ToString());
+            var moduleCurrency = _pluginInstanceSettings.GetNumeric(CasinoModuleEnum.CurrencyCounter.ToString());
             if (moduleCurrency == 1)
             {
-                var item = new KeyValuePair<byte, string>((byte)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.Currency,
-                    string.Format("{0}", CasinoConnectViewEnum.Currency));
+                var item = new KeyValuePair<byte, string>((byte)CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.CasinoConnectViewEnum.CurrencySummaryView,
+                    string.Format("{0}", CasinoConnectViewEnum.CurrencySummaryView));
                 items.Add(item.Key, item.Value);
 
                 SelectedView = item;
@@ -545,26 +545,26 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Queries
             };
             // Starter text exists only for Ratings, Events, LanmedorDrs and Alert. Other views, and
             // query types other than Linq or Simple, keep "//Query here".
-            if (SelectedNewQueryTypeId == POSBIQueryTypeID.Linq)
+            if (SelectedNewQueryTypeId == POSBIQueryTypeID.LinqQuery)
             {
                 switch (SelectedView.Key)
                 {
-                    case (byte)CasinoConnectViewEnum.Ratings:
+                    case (byte)CasinoConnectViewEnum.RatingsView:
                         insert.QueryData =
                             "// Linq Query starter example" + Environment.NewLine +
                             "from item in context.JournalRatingsView where (item.CasinoWin > 100000 && item.Seat == 1) select item";
                         break;      
-                    case (byte)CasinoConnectViewEnum.Events:
+                    case (byte)CasinoConnectViewEnum.JournalView:
                         insert.QueryData =
                             "// Linq Query starter example" + Environment.NewLine +
                             "from item in context.JournalEventsView where (item.LookupTypeId == 50 && item.ValueNumeric == 111) select item";
                         break;
-                    case (byte)CasinoConnectViewEnum.LanmedorDrs:
+                    case (byte)CasinoConnectViewEnum.LanmedorDrsView:
                         insert.QueryData =
                             "// Linq Query starter example" + Environment.NewLine +
                             "from item in context.LanmedorDrsEventsView where (item.EventType == 98 && item.TableType == 9) select item";
                         break;
-                    case (byte)CasinoConnectViewEnum.Alert:
+                    case (byte)CasinoConnectViewEnum.AlertsView:
                         insert.QueryData =
                             "// Linq Query starter example" + Environment.NewLine +
                             "from item in context.JournalAlertsView where (item.AlertMessage.Contains(\"drop\")) select item";
@@ -573,20 +573,20 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Queries
             }
             // Simple queries hold only the condition; Linq starters hold a whole from/where/select
             // expression over the context.
-            if (SelectedNewQueryTypeId == POSBIQueryTypeID.Simple)
+            if (SelectedNewQueryTypeId == POSBIQueryTypeID.UserEditorQuery)
             {
                 switch (SelectedView.Key)
                 {
-                    case (byte)CasinoConnectViewEnum.Ratings:
+                    case (byte)CasinoConnectViewEnum.RatingsView:
                         insert.QueryData = "(CasinoWin > 100000 && SeatNumber == 1)";
                         break;
-                    case (byte)CasinoConnectViewEnum.Events:
+                    case (byte)CasinoConnectViewEnum.JournalView:
                         insert.QueryData = "(LookupTypeId == 50 && ValueNumeric == 111)";
                         break;
-                    case (byte)CasinoConnectViewEnum.LanmedorDrs:
+                    case (byte)CasinoConnectViewEnum.LanmedorDrsView:
                         insert.QueryData = "(EventType == 98 && TableType == 9)";
                         break;
-                    case (byte)CasinoConnectViewEnum.Alert:
+                    case (byte)CasinoConnectViewEnum.AlertsView:
                         insert.QueryData = "AlertMessage.Contains(\"drop\"))";
                         break;
                 }

@@ -45,8 +45,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
             string cardType = String.Empty;
             // A missing suit or rank gives the single face-down image "ec.png", whatever the other
             // part holds.
-            if (suit == CardSuitEnum.NoneAvailable 
-                || cardNumber == CardNumberEnum.NoneAvailable)
+            if (suit == CardSuitEnum.None 
+                || cardNumber == CardNumberEnum.None)
             {
                 cardSuit = "e";
                 cardType = "c";
@@ -57,7 +57,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
                 {
                     // This case and the suit's NoneAvailable case below cannot be reached, since
                     // the check above already handles both.
-                    case CardNumberEnum.NoneAvailable:
+                    case CardNumberEnum.None:
                         cardType = "c";
                         break;
                     // Ace maps to "1", not "a", and face cards use lower-case letters to match the
@@ -65,31 +65,31 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
                     case CardNumberEnum.Ace:
                         cardType = "1";
                         break;
-                    case CardNumberEnum.Two:
+                    case CardNumberEnum.c2:
                         cardType = "2";
                         break;
-                    case CardNumberEnum.Three:
+                    case CardNumberEnum.c3:
                         cardType = "3";
                         break;
-                    case CardNumberEnum.Four:
+                    case CardNumberEnum.c4:
                         cardType = "4";
                         break;
-                    case CardNumberEnum.Five:
+                    case CardNumberEnum.c5:
                         cardType = "5";
                         break;
-                    case CardNumberEnum.Six:
+                    case CardNumberEnum.c6:
                         cardType = "6";
                         break;
-                    case CardNumberEnum.Seven:
+                    case CardNumberEnum.c7:
                         cardType = "7";
                         break;
-                    case CardNumberEnum.Eight:
+                    case CardNumberEnum.c8:
                         cardType = "8";
                         break;
-                    case CardNumberEnum.Nine:
+                    case CardNumberEnum.c9:
                         cardType = "9";
                         break;
-                    case CardNumberEnum.Ten:
+                    case CardNumberEnum.c10:
                         cardType = "10";
                         break;
                     case CardNumberEnum.Jack:
@@ -109,13 +109,13 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
 
                 switch (suit)
                 {
-                    case CardSuitEnum.NoneAvailable:
+                    case CardSuitEnum.None:
                         cardSuit = "e";
                         break;
-                    case CardSuitEnum.Diamonds:
+                    case CardSuitEnum.Diamond:
                         cardSuit = "d";
                         break;
-                    case CardSuitEnum.Club:
+                    case CardSuitEnum.Clubs:
                         cardSuit = "c";
                         break;
                     case CardSuitEnum.Spade:

@@ -30,7 +30,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
             // newest and Last oldest.
             SequenceData = new Controls.Collections.SortableObservableCollection<ITimeStamped, IComparer<ITimeStamped>>(new SequenceDataSort());
 
-            ViewerTimeSpan = TimeSpanEnum.MostRecentFiveMinutes;
+            ViewerTimeSpan = TimeSpanEnum.Minute5;
 
             SelectTime = new DelegateCommand<object>(OnSelectTime);
             CommandViewData = new DelegateCommand<SeriesPointSelected>(OnCommandViewData);
@@ -278,7 +278,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
 
                 // Chart series is updated on the UI thread at background priority; the background
                 // fetch may not touch it directly.
-                Dispatcher.BeginInvoke(new Action(() =>
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                     {
                         try
                         {

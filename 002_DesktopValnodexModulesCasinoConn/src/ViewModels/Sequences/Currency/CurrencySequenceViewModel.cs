@@ -130,7 +130,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Currency
             _casinoConnectManager = casinoConnectManager;
             IsClockMaster = false;
             SequenceData = new SortableObservableCollection<ITimeStamped, IComparer<ITimeStamped>>(new SequenceDataSort());
-            ViewerTimeSpan = TimeSpanEnum.Minute;
+            ViewerTimeSpan = TimeSpanEnum.Minute1;
             CommandGotoTime = new DelegateCommand<DateTime?>(OnCommandGotoTime);
         }
 

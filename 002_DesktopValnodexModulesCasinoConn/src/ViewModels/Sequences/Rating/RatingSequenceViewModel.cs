@@ -57,7 +57,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
 
             _timeDisplayPreference = timeDisplayPreference;
 
-            this.ViewerTimeSpan = TimeSpanEnum.OneMinute;
+            this.ViewerTimeSpan = TimeSpanEnum.Minute1;
 
             MaxRecordsRequest = 300;
             MaxRecordsTotal = 300;
@@ -103,9 +103,9 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                         // A casino zone filters by CasinoConnectEntityId. A pit filters by PitId
                         // and marks this view as a location. For any other entity type the
                         // previous filter is kept.
-                        if (value.CasinoEntityType == CasinoEntityTypeEnum.CasinoZone)
+                        if (value.CasinoEntityType == CasinoEntityTypeEnum.GamingDevice)
                             this._queryString = new List<string>() { string.Format("CasinoConnectEntityId == {0}", value.CasinoConnectEntityId) };
-                        if (value.CasinoEntityType == CasinoEntityTypeEnum.UICPit)
+                        if (value.CasinoEntityType == CasinoEntityTypeEnum.Location)
                         {
                             // IsLocation is only ever set to true here. Changing the entity to a
                             // zone does not set it back.
@@ -283,24 +283,24 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                 // accumulates in _queryString across calls.
                 var queryString = new List<String>(_queryString);
 
-                var results = await _casinoConnectManager.JournalRatingSubmitQuery2Async(queryStartDate: newTime,
-                    queryEndDate: newTime.AddDays(-.5),
-                    queryFilter: queryString.ToArray(),
-                    maximumRecords: 1000,
-                    startIndex: 0,
-                    maximumTotalRecord: int.MaxValue,
-                    sortClause: @"DataTimeStamp Desc");
+                var results = await _casinoConnectManager.JournalRatingSubmitQuery2Async(timeNewest: newTime,
+                    timeOldest: newTime.AddDays(-.5), storedQueryId: null,
+                    queryStatements: queryString.ToArray(),
+                    maxRecords: 1000,
+                    page: 0,
+                    recordsPerPage: int.MaxValue,
+                    sortStatement: @"DataTimeStamp Desc", includeStaleRecords: true);
                 // The second query adds a clause that keeps only closed ratings that started
                 // before newTime and ended after it.
                 queryString.Add(string.Format(@"(RatingStarted < DateTime.Parse(""{0}"") && RatingEnded > DateTime.Parse(""{0}"") && IsOpenItem == false)", newTime));
-                var closedItems = await _casinoConnectManager.JournalRatingSubmitQuery2Async(queryStartDate: newTime.AddDays(.5),
-                               queryEndDate: newTime,
-                               queryFilter: queryString.ToArray(),
-                               maximumRecords: 1000,
-                               startIndex: 0,
-                               maximumTotalRecord: int.MaxValue,
-                               sortClause: @"DataTimeStamp Desc",
-                              defaultToCurrentTime: false);
+                var closedItems = await _casinoConnectManager.JournalRatingSubmitQuery2Async(timeNewest: newTime.AddDays(.5),
+                               timeOldest: newTime, storedQueryId: null,
+                               queryStatements: queryString.ToArray(),
+                               maxRecords: 1000,
+                               page: 0,
+                               recordsPerPage: int.MaxValue,
+                               sortStatement: @"DataTimeStamp Desc",
+                              includeStaleRecords: false);
 
                 var latestOpen = results;
                 var latestClosed = closedItems;
@@ -512,11 +512,11 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
             // The employee number is matched both as the acting employee and as the authorising
             // employee.
             var employeeArgs = new DataResultSetQueryArgs<JournalQueryItem>(dateRange: range,
-                                                                            thingFilters: new List<string>
+                                                                            queryParams: new List<string>
                                                                                 {
                                                                                     string.Format("(EmployeeNumber == \"{0}\")", item.EmployeeNumber),
                                                                                     string.Format("(AuthEmployeeNumber == \"{0}\")", item.EmployeeNumber)
-                                                                                });
+                                                                                }, viewType: (int)CasinoConnectViewEnum.RatingsView);
 
             _pluginInstanceEventAggregator.GetEvent<DataResultSetQueryEvent<JournalQueryItem>>().Publish(employeeArgs);
         }
@@ -531,10 +531,10 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
             var range = new DateRange { LowDate = item.DataTimeStamp.ToUniversalTime().AddDays(-1), HighDate = item.DataTimeStamp.ToUniversalTime().AddDays(1) };
 
             var patronArgs = new DataResultSetQueryArgs<JournalQueryItem>(dateRange: range,
-                                                                          thingFilters: new List<string>
+                                                                          queryParams: new List<string>
                                                                               {
                                                                                   string.Format("(PatronNumber == \"{0}\")", item.PatronNumber),
-                                                                              });
+                                                                              }, viewType: (int)CasinoConnectViewEnum.RatingsView);
 
             _pluginInstanceEventAggregator.GetEvent<DataResultSetQueryEvent<JournalQueryItem>>().Publish(patronArgs);
         }
@@ -552,10 +552,10 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
             // Transaction drill-down uses the rating-specific args type but publishes on the same
             // journal query event as the other drill-downs.
             var transactionArgs = new RatingDataResultSetQueryArgs<JournalQueryItem>(dateRange: range,
-                                                                          thingFilters: new List<string>
+                                                                          queryParams: new List<string>
                                                                               {
                                                                                   string.Format("(OriginalTransactionId == \"{0}\")", item.OriginalTransactionId),
-                                                                              });
+                                                                              }, viewType: (int)CasinoConnectViewEnum.RatingsView, includeStale: false);
 
             _pluginInstanceEventAggregator.GetEvent<DataResultSetQueryEvent<JournalQueryItem>>().Publish(transactionArgs);
         }

@@ -400,14 +400,14 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
 
                     // The rating counts as void only when the most recent RatingState event has
                     // value 1. With no RatingState events the value is 0, so IsVoid is false.
-                    IsVoid = JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingState)
+                    IsVoid = JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingVoided)
                         .OrderBy(x => x.DataTimeStamp)
                         .Select(x => x.ValueNumeric).LastOrDefault() == 1;
 
                     #region Employee
 
                     var empEntity =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.Employee)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.EmployeeEntityId)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
@@ -436,7 +436,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                     #region Auth Employee
 
                     var auEmpEntity =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingAuthorizingEmployeeAction)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.AuthorizingEmployeeEntityId)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
@@ -459,7 +459,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                     #region Patron
 
                     var patEntity =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.PatronEntityIdAction)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.PatronEntityId)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
@@ -486,13 +486,13 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                     // no such events it is 0.
                     SeatNumber =
                         (int)
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingSeatNumber)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.Seat)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
 
                     var started =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingStart)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingStarted)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
@@ -504,7 +504,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                         DateTime.SpecifyKind(DateTime.Parse("1/1/1970").AddSeconds((double)started),
                                              DateTimeKind.Utc);
 
-                    var ended = JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingEnd)
+                    var ended = JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingEnded)
                         .OrderBy(x => x.DataTimeStamp)
                         .Select(x => x.ValueNumeric)
                         .LastOrDefault();
@@ -515,7 +515,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                     RatingEnded =
                         DateTime.SpecifyKind(DateTime.Parse("1/1/1970").AddSeconds((double)ended), DateTimeKind.Utc);
 
-                    var bet = JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingBet)
+                    var bet = JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.Bet)
                         .OrderBy(x => x.DataTimeStamp)
                         .Select(x => x.ValueNumeric)
                         .LastOrDefault();
@@ -535,50 +535,50 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                     // This field and the drop-card values below each take the newest event of
                     // their own lookup type. A type with no events sets its field to 0.
                     PlayCount =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.TotalPlayCreditsFRN)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.Plays)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
 
                     WalkedWith =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingWalkedWithFRN)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.WalkedWith)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
                     CasinoWin =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.WinFRN)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.CasinoWin)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
                     PaidOut =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.PayoutFRN)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.PaidOut)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
                     CashBuyIn =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.ActualCashBuyIn)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.CashBuyIn)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
                     CreditBuyIn =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.ActualCreditBuyIn)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.CreditBuyIn)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
                     ChipBuyIn =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.ActualChipBuyIn)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.ChipBuyIn)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
 
                     PromoBuyIn =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.ActualPromoBuyIn)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.PromoBuyIn)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
 
                     ECreditBuyIn =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.ActualECreditBuyIn)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.ECreditBuyIn)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
@@ -586,7 +586,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                     // The result is the comparison of the newest RatingClosed value with 1, as
                     // written. With no such events the value is 0, so the comparison yields true.
                     IsRatingClosed =
-                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingClosed)
+                        JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.IsOpenItem)
                             .OrderBy(x => x.DataTimeStamp)
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault() != 1;

@@ -23,7 +23,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Tito
             // Returns at most the first page of 50 records, newest first. Note the manager takes
             // the newest time before the oldest, matching this method's own parameter order.
             TitoRecordViewQueryResults result =
-                await _manager.TitoRecordViewSubmitQueryAsync(newTime, oldTime, deviceFilter: deviceFilter, pageIndex: 0, pageSize: 50, orderBy: "DataTimeStamp Desc");
+                await _manager.TitoRecordViewSubmitQueryAsync(newTime, oldTime, null, deviceFilter, null, 0, 50, "DataTimeStamp Desc");
 
             return result.JournalEvents;
         }

@@ -27,7 +27,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Slots.SlotResultSets
         {
             _locations = locations;
 
-            SetCasinoModule(CasinoModuleEnum.Slot);
+            SetCasinoModule(CasinoModuleEnum.Slots);
             ViewId = (int)CasinoConnectViewEnum.SlotView;
         }
 
