@@ -16,8 +16,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.EntityCompare
 {
     /// <summary>
     /// Compares casino entities side by side: for every selected entity and selected journal query
-    /// it counts the journal records in each of IntervalCount intervals ending at EndTime, one row
-    /// per entity and query.
+    /// it counts the journal records in each of IntervalCount intervals ending at EndTime, and shows
+    /// the counts in the view's aggregate report.
     /// </summary>
     public class EntityCompareViewModel : ViewAttachedViewModelBase<IEntityCompareView>, IEntityCompareViewModel
     {
@@ -29,6 +29,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.EntityCompare
         private double _intervalCount;
         private TimeSpan _selectedTimeInterval;
         private bool _isBusy;
+        private AggregateReportItem _report;
 
         public EntityCompareViewModel(ICasinoConnectManager casinoConnectManager, ICasinoGamingDeviceRepository gamingDeviceRepository,
             IJournalQueryRepository journalQueryRepository)
@@ -45,7 +46,6 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.EntityCompare
 
             Entities = new ObservableCollection<ValueSelectionViewModel<CasinoConnectEntityItem>>();
             Queries = new ObservableCollection<QueryValueSelectionViewModel>();
-            Rows = new ObservableCollection<string[]>();
 
             CommandRefresh = new DelegateCommand(OnCommandRefresh);
             CommandRun = new DelegateCommand(OnCommandRun, () => !IsBusy);
@@ -70,10 +70,18 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.EntityCompare
         public List<TimeSpan> AvailableTimeIntervals { get; private set; }
 
         /// <summary>
-        /// One row per entity and query: the entity name, the query name, then one count per
-        /// interval, oldest first.
+        /// Counts of the last run: one group per interval, oldest first, holding one count per
+        /// selected entity and query.
         /// </summary>
-        public ObservableCollection<string[]> Rows { get; private set; }
+        public AggregateReportItem Report
+        {
+            get { return _report; }
+            private set
+            {
+                _report = value;
+                OnPropertyChanged(() => Report);
+            }
+        }
 
         public DateTime EndTime
         {
@@ -137,33 +145,49 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.EntityCompare
         private async void OnCommandRun()
         {
             IsBusy = true;
-            Rows.Clear();
             try
             {
                 var intervals = (int)IntervalCount;
                 var newest = EndTime.ToUniversalTime();
                 var oldest = newest.Subtract(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * intervals));
+                var queries = Queries.Where(x => x.IsSelected).Select(x => x.Value).ToList();
+                var report = new AggregateReportItem
+                {
+                    Iterations = intervals,
+                    ColumnQueries = queries.Select((q, i) => new AggregateReportColumnQueryItem { ColumnQueryId = i, ColumnName = q.QueryName }).ToArray(),
+                    AggregateReportGroupItems = Enumerable.Range(0, intervals).Select(i => new AggregateReportGroupItem
+                    {
+                        Iteration = i,
+                        StartingTime = oldest.Add(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * i)).ToLocalTime(),
+                        EndingTime = oldest.Add(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * (i + 1))).ToLocalTime(),
+                        Entities = new List<AggregateReportGroupEntityItem>()
+                    }).ToList()
+                };
                 foreach (var entity in Entities.Where(x => x.IsSelected).Select(x => x.Value))
                 {
                     var filter = new[] { string.Format("GamingDeviceUniqueId == Guid(\"{0}\")", entity.UniqueId) };
-                    foreach (var query in Queries.Where(x => x.IsSelected).Select(x => x.Value))
+                    var counts = new List<AggregateReportEventItem>[intervals];
+                    for (int i = 0; i < intervals; i++)
+                        counts[i] = new List<AggregateReportEventItem>();
+                    for (int q = 0; q < queries.Count; q++)
                     {
-                        var counts = await _casinoConnectManager.JournalEventCountQueryAsync(newest, oldest, query.QueryId, filter,
-                            (uint)SelectedTimeInterval.TotalMinutes, query.ViewId);
-                        var row = new string[intervals + 2];
-                        row[0] = entity.Name;
-                        row[1] = query.QueryName;
+                        var result = await _casinoConnectManager.JournalEventCountQueryAsync(newest, oldest, queries[q].QueryId, filter,
+                            (uint)SelectedTimeInterval.TotalMinutes, queries[q].ViewId);
                         for (int i = 0; i < intervals; i++)
                         {
                             var start = oldest.Add(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * i));
                             var end = start.Add(SelectedTimeInterval);
-                            row[i + 2] = counts == null ? "0" : counts.RecordCountList
-                                .Where(x => x.TimeOldest >= start && x.TimeOldest < end)
-                                .Sum(x => x.RecordCount).ToString();
+                            counts[i].Add(new AggregateReportEventItem
+                            {
+                                ColumnQueryId = q,
+                                Count = result == null ? 0 : result.RecordCountList.Where(x => x.TimeOldest >= start && x.TimeOldest < end).Sum(x => x.RecordCount)
+                            });
                         }
-                        Rows.Add(row);
                     }
+                    for (int i = 0; i < intervals; i++)
+                        report.AggregateReportGroupItems[i].Entities.Add(new AggregateReportGroupEntityItem { Name = entity.Name, EventItems = counts[i] });
                 }
+                Report = report;
             }
             finally
             {
