@@ -138,21 +138,21 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginCore
             //Only start events if the modules are loaded
             if (_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Journal.ToString()) == 1)
             {
-                // Events and Player share one journal event controller. The null check makes sure
+                // Journal and Ratings share one journal event controller. The null check makes sure
                 // it is created and run only once when both settings are 1.
                 if (_journalEventController == null)
                 {
                     _journalEventController = m_container.Resolve<IJournalEventController>();
                     _journalEventController.Run();
                 }
-                // Entity compare depends only on the Events setting, not on the Player setting.
+                // Entity compare depends only on the Journal setting, not on the Ratings setting.
                 _entityCompareController = m_container.Resolve<IEntityCompareController>();
                 _entityCompareController.Run();
             }
 
             if (_pluginInstanceSettingsContainer.GetNumeric(CasinoModuleEnum.Ratings.ToString()) == 1)
             {
-                // If Events already created the journal event controller, this block does nothing.
+                // If Journal already created the journal event controller, this block does nothing.
                 if (_journalEventController == null)
                 {
                     _journalEventController = m_container.Resolve<IJournalEventController>();

@@ -161,7 +161,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginInfrastructur
                 new QuerySubscriptionContainer(Name, _casinoConnectManager, _journalQueryRepository.ActiveQueryItems,
                                                _casinoGamingDeviceRepository.GetSubscriptionQueryables())));
 
-            // Available is set only after the whole sequence completes; Stop relies on it to
+            // Loaded is set only after the whole sequence completes; Stop relies on it to
             // decide whether region and widget references were set up.
             InstanceStatus = InstanceStatusEnum.Loaded;
         }
@@ -216,7 +216,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginInfrastructur
             }
 
             // The widget area and region managers are detached only after a full start, since only
-            // then is the plugin marked Available.
+            // then is the plugin marked Loaded.
             if (InstanceStatus == InstanceStatusEnum.Loaded)
             {
                 _container.Resolve<WidgetRegistrationService>().WidgetArea1 = null;
