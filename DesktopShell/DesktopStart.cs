@@ -1,6 +1,7 @@
 using Desktop.Valnodex.Common;
 using Desktop.Valnodex.Common.Controls;
 using Desktop.Valnodex.Common.Regions;
+using Desktop.Valnodex.Common.Services;
 using Desktop.Valnodex.Controls.Layout.DragDockPanel.DragDockPanel;
 using Desktop.Valnodex.Modules.CasinoConnect;
 using Microsoft.Practices.Prism.Events;
@@ -20,6 +21,7 @@ namespace Desktop.Valnodex.Shell
             container.RegisterInstance<IUnityContainer>(container);
             container.RegisterInstance<IEventAggregator>(new EventAggregator());
             container.RegisterInstance<IRegionManager>(new RegionManager());
+            container.RegisterType<IWidgetContainerService, WidgetContainerService>(new ContainerControlledLifetimeManager());
             return container;
         }
 
