@@ -7,6 +7,7 @@ using CALVATRO.VALNODEX.ServiceTypes.Types.POSDataEvents.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using cyriTo.Repository;
 using cyriTo.Services;
+using cyriTo.Tests;
 using cyriTo.ViewModels.Sequences;
 using Unity;
 using Xunit;

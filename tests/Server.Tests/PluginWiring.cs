@@ -1,4 +1,3 @@
-using System;
 using cyriTo.Helpers;
 using cyriTo.Repository;
 using cyriTo.Services;
@@ -14,9 +13,8 @@ namespace Server.Tests
         public static IUnityContainer Build()
         {
             var container = new UnityContainer();
-            // CacheService is internal to the plug-in; the entry point keys it with this machine's address.
-            var cacheType = typeof(ICacheService).Assembly.GetType("cyriTo.Helpers.CacheService");
-            container.RegisterInstance<ICacheService>((ICacheService)Activator.CreateInstance(cacheType, "127.0.0.1"));
+            // The entry point keys it with this machine's address.
+            container.RegisterInstance<ICacheService>(new CacheService("127.0.0.1"));
             container.RegisterInstance<IApiServices>(container.Resolve<ApiServices>());
             container.RegisterInstance<IAccountService>(container.Resolve<AccountService>());
             container.RegisterType<IPosRepository, PosRepository>();

@@ -1,6 +1,7 @@
 using System;
 using cyriTo.Helpers;
 using cyriTo.Services;
+using cyriTo.Tests;
 using Unity;
 using Xunit;
 
