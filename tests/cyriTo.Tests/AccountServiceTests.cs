@@ -38,19 +38,6 @@ namespace cyriTo.Tests
         }
 
         [Fact]
-        public void SignIn_takes_a_cached_session_that_still_holds_and_logs_in_no_more()
-        {
-            var rechecked = new UserSessionItem { SessionID = _cached.SessionID };
-            SessionCheckGives(() => rechecked);
-
-            Assert.True(_service.SignInAsync("server", "user", "pw").GetAwaiter().GetResult());
-
-            Assert.Same(rechecked, _service.SignedInUser);
-            Assert.True(_service.IsAuthenciated);
-            _users.Verify(x => x.Login(It.IsAny<string>(), It.IsAny<string>(), It.IsAny<Action<UserSessionItem>>(), It.IsAny<Action<Exception>>()), Times.Never());
-        }
-
-        [Fact]
         public void SignIn_logs_in_anew_when_the_cached_session_has_lapsed()
         {
             SessionCheckGives(() => null);

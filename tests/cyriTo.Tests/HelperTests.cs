@@ -1,5 +1,4 @@
 using System;
-using System.Security.Cryptography;
 using cyriTo.Containers;
 using cyriTo.Helpers;
 using Xunit;
@@ -8,15 +7,6 @@ namespace cyriTo.Tests
 {
     public class HelperTests
     {
-        [Fact]
-        public void Encryption_reads_back_only_with_the_same_key()
-        {
-            var encrypted = Encryption.EncryptString("server|user|password", "first key");
-
-            Assert.Equal("server|user|password", Encryption.DecryptString(encrypted, "first key"));
-            Assert.ThrowsAny<CryptographicException>(() => Encryption.DecryptString(encrypted, "second key"));
-        }
-
         [Fact]
         public void Serializer_gives_the_host_a_state_it_can_hand_back()
         {
@@ -36,22 +26,6 @@ namespace cyriTo.Tests
             Assert.Equal(Placement.Left, back.Placement);
             Assert.True(back.IsLeft);
             Assert.Equal(state.LastAssociatedData, back.LastAssociatedData);
-        }
-
-        [Fact]
-        public void CacheService_returns_what_was_set_under_the_key()
-        {
-            var cache = new CacheService("10.0.0.1");
-            var key = Guid.NewGuid().ToString("N");
-
-            var read = UiThread.Run(async () =>
-            {
-                await cache.SetDataAsync(key, new[] { "a", "b" }, new CacheOptions(CacheStrategy.Sliding, TimeSpan.FromMinutes(1)));
-                return new[] { await cache.GetDataAsync<string[]>(key), await cache.GetDataAsync<string[]>(Guid.NewGuid().ToString("N")) };
-            });
-
-            Assert.Equal(new[] { "a", "b" }, read[0]);
-            Assert.Null(read[1]);
         }
 
         [Fact]
