@@ -3,6 +3,7 @@ using Desktop.Valnodex.Common;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Common.Services;
 using Desktop.Valnodex.Shell;
+using cyriTo.Tests;
 using Microsoft.Practices.Prism.Events;
 using Unity;
 using Xunit;
