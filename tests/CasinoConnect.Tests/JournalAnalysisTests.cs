@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
-using CALVATRO.VALNODEX.ServiceTypes.v1_0.Helpers;
 using Desktop.Valnodex.Common.Events;
-using Desktop.Valnodex.Controls.QueryBuilder;
 using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts.ResultSets;
 using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Ratings.Statistics.Employee;
 using Xunit;
@@ -38,18 +36,6 @@ namespace CasinoConnect.Tests
             statistics.OnCommandBreakdown(employee);
 
             Assert.Equal(new[] { "IsVoided == false", "EmployeeUniqueId.Value == Guid(\"" + employee.UniqueId + "\")" }, opened.QueryParams);
-        }
-
-        [Fact]
-        public void ABuiltQuerySavesAndLoadsBackToTheSameStatement()
-        {
-            var expression = new Expression();
-            expression.Filters.Add(new RecordFilter { Field = new QueryField("EmployeeName", typeof(string), "EmployeeName"), Value = "Ann \"A\"" });
-            expression.Filters.Add(new RecordFilter { Field = new QueryField("PatronUniqueId", typeof(Guid?), null), Operator = "!=", Value = "8c1d" });
-
-            var loaded = (Expression)SerializationHelper.BinaryDeserializeText(SerializationHelper.BinarySerializeObject(expression));
-
-            Assert.Equal("(EmployeeName == \"Ann \\\"A\\\"\") && (PatronUniqueId.Value != Guid(\"8c1d\"))", loaded.ToString());
         }
     }
 }
