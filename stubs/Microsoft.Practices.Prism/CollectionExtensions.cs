@@ -1,3 +1,4 @@
+// Stand-in for Prism 4 (Microsoft.Practices.Prism): the collection extension the parts call.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 

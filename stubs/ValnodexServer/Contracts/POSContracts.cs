@@ -1,3 +1,5 @@
+// Stand-in for the product's server (see README.md, stubs/ValnodexServer): it answers the client
+// library's WCF calls in memory from its data file; the real server is not rebuilt.
 using System;
 using System.ServiceModel;
 using CALVATRO.VALNODEX.ServiceTypes.Types.POSDataEvents.v1_0.DataItems;
