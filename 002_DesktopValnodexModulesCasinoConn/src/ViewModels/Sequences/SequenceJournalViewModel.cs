@@ -327,7 +327,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences
 
         public int CapabilityId
         {
-            get { return 0; }
+            get { return (int)CasinoModuleEnum.Journal; }
         }
 
         #endregion

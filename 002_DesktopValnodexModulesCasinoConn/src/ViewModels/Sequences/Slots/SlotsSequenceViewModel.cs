@@ -26,7 +26,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Slots
         }
 
         /// <summary>
-        /// Capability id reported for this sequence; the journal panel reports 0.
+        /// Capability id reported for this sequence: the Slots module's number, as each casino sequence reports its own.
         /// </summary>
         public override int CapabilityId
         {
