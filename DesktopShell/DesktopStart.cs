@@ -17,8 +17,9 @@ namespace Desktop.Valnodex.Shell
     {
         public static IUnityContainer CreateContainer()
         {
+            // Unity hands each container itself as IUnityContainer, so a plug-in instance built in a
+            // child container registers and resolves its services there.
             var container = new UnityContainer();
-            container.RegisterInstance<IUnityContainer>(container);
             container.RegisterInstance<IEventAggregator>(new EventAggregator());
             container.RegisterInstance<IRegionManager>(new RegionManager());
             container.RegisterType<IWidgetContainerService, WidgetContainerService>(new ContainerControlledLifetimeManager());

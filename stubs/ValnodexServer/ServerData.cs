@@ -42,7 +42,7 @@ namespace ValnodexServer
     /// One installed plug-in and its records. The paths of its service locations are relative to
     /// the server's own address, which the server puts in front of them as it answers.
     /// </summary>
-    public class PluginRecord
+    public partial class PluginRecord
     {
         public PluginInstalledItem Installed { get; set; }
 

@@ -13,8 +13,9 @@ namespace ValnodexServer
 {
     /// <summary>
     /// Hosts the stand-in's service contracts under one address, at the paths the client's managers
-    /// reach: the portal services at their fixed paths, the Witness services at theirs, and the
-    /// plug-in services at the MAIN path of each installed plug-in.
+    /// reach: the portal services at their fixed paths, the Witness services at theirs, the
+    /// plug-in services at the MAIN path of each installed plug-in, and the plug-in instance
+    /// services at each INSTANCESERVICES path.
     /// </summary>
     public class ValnodexServerHost : IDisposable
     {
@@ -42,15 +43,24 @@ namespace ValnodexServer
             Host(UserServicesPath, typeof(IUserServices));
             Host(PluginServicesPath, typeof(IPluginServices));
             Host(WitnessServicesPath, typeof(IDeviceServices), typeof(IDeviceGroupServices));
-            var pluginPaths = data.Plugins.SelectMany(p => p.Installed.PluginServiceLocations ?? new PluginServiceLocationItem[0])
-                .Where(l => string.Equals(l.ServiceURIKey, "MAIN", StringComparison.OrdinalIgnoreCase))
-                .Select(l => l.ServiceURIPath).Where(p => p != WitnessServicesPath).Distinct();
-            foreach (var path in pluginPaths)
-                Host(path, typeof(IPOSDataServices), typeof(ICasinoBaccaratServices), typeof(ICasinoConnectServices));
+            foreach (var path in LocationPaths(data, "MAIN").Where(p => p != WitnessServicesPath))
+                Host(path, typeof(IPOSDataServices), typeof(ICasinoBaccaratServices), typeof(ICasinoConnectServices), typeof(IDbSetupServices));
+            foreach (var path in LocationPaths(data, "INSTANCESERVICES"))
+                Host(path, typeof(IPluginInstanceServices));
 
             // The client probes GeneralServices with a GET before its first call; the service
             // description answers it there.
             _hosts[0].Description.Behaviors.Add(new ServiceMetadataBehavior { HttpGetEnabled = true, HttpGetUrl = At(GeneralServicesPath) });
+        }
+
+        /// <summary>
+        /// The paths of the plug-ins' service locations of one key, each once.
+        /// </summary>
+        static IEnumerable<string> LocationPaths(ServerData data, string key)
+        {
+            return data.Plugins.SelectMany(p => p.Installed.PluginServiceLocations ?? new PluginServiceLocationItem[0])
+                .Where(l => string.Equals(l.ServiceURIKey, key, StringComparison.OrdinalIgnoreCase))
+                .Select(l => l.ServiceURIPath).Distinct();
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace ValnodexServer
     /// that cannot be served answers Failed with the reason, as the client expects.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, UseSynchronizationContext = false)]
-    public class ValnodexService : IUserServices, IPluginServices, IDeviceServices, IDeviceGroupServices,
+    public partial class ValnodexService : IUserServices, IPluginServices, IDeviceServices, IDeviceGroupServices,
         IPOSDataServices, ICasinoBaccaratServices, ICasinoConnectServices
     {
         readonly ServerData _data;

@@ -25,7 +25,7 @@ namespace ValnodexServer.Contracts
     /// Server side of the client's Casino.CasinoConnect.v1_0.ICasinoConnectServices.
     /// </summary>
     [ServiceContract(Namespace = "http://www.casinovideo.example/schemas/VALNODEX/Casino/CasinoConnect/v1.0/CasinoConnectServices")]
-    public interface ICasinoConnectServices
+    public partial interface ICasinoConnectServices
     {
         [OperationContract(Action = "http://www.casinovideo.example/schemas/VALNODEX/Casino/CasinoConnect/v1.0/CasinoConnectServices/ICasinoConnectServices/CasinoConnectEntityGetAllQuery", ReplyAction = "http://www.casinovideo.example/schemas/VALNODEX/Casino/CasinoConnect/v1.0/CasinoConnectServices/ICasinoConnectServices/CasinoConnectEntityGetAllQueryResponse")]
         CasinoConnectEntityQueryResponse CasinoConnectEntityGetAllQuery(PluginServicePacket packet, short casinoEntityTypeId, int? page, int? recordsPerPage, string[] queryStatements, string sortStatement);
