@@ -241,8 +241,8 @@ namespace cyriTo
             }
         }
         /// <summary>
-        /// CameraNumber is only updated when a queued lookup runs, so the saved camera is the last
-        /// one looked up.
+        /// CameraNumber is only updated when a queued lookup runs or a state is restored, so the
+        /// saved camera is the last one looked up or restored.
         /// </summary>
         public string GetPluginState()
         {
@@ -292,8 +292,10 @@ namespace cyriTo
         {
             Logging.LogInfo(string.Format("QueueCamera: {0} : {1}", cameraNumber, time));
 
-            // The data time moves at once, even though the device lookup waits for logon.
+            // The data time moves at once, even though the device lookup waits for logon; the state
+            // keeps it for GetPluginState.
             _time.DataTime = time;
+            _currentState.Time = time;
             // The lookup does not run here. It is handed to MainController as PostLogonAction. As
             // an async Action, callers cannot await it or catch its exceptions.
             Action afterLogon = async () =>
@@ -377,7 +379,8 @@ namespace cyriTo
             MainController.DeviceRemoved();
         }
         /// <summary>
-        /// On a deserialization failure the current state is kept and no camera is queued.
+        /// On a deserialization failure the current state is kept and no camera is queued. The saved
+        /// state is restored into the one PluginControl holds, and the overlay docks as it was.
         /// </summary>
         public void SetPluginState(string pluginState)
         {
@@ -385,7 +388,11 @@ namespace cyriTo
             try
             {
                 Logging.LogInfo(string.Format("Attempting to deserialize state"));
-                _currentState = Serializer.Deserialize<PluginState>(pluginState);
+                _currentState.Restore(Serializer.Deserialize<PluginState>(pluginState));
+                if (_currentState.IsFullScreen)
+                    _pluginControl.FullScreen();
+                else
+                    _pluginControl.DockBySavedPreference();
                 Logging.LogInfo(string.Format("QueueCamera from set state"));
                 QueueCamera(_currentState.CameraNumber, _currentState.Time);
                 Logging.LogInfo(string.Format("QueueCamera from set state complete"));

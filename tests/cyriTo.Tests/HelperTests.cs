@@ -8,24 +8,28 @@ namespace cyriTo.Tests
     public class HelperTests
     {
         [Fact]
-        public void Serializer_gives_the_host_a_state_it_can_hand_back()
+        public void A_restored_state_is_the_one_in_use_and_saves_what_changed_after_the_restore_ahead_of_UTC()
         {
-            var state = new PluginState
+            Assert.True(TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow) > TimeSpan.Zero, "the test runs ahead of UTC");
+            var saved = Serializer.Serialize(new PluginState
             {
-                CameraNumber = "17",
+                CameraNumber = "201",
                 Time = new DateTime(2020, 5, 6, 7, 8, 9, DateTimeKind.Utc),
-                Placement = Placement.Left,
                 IsLeft = true,
                 LastAssociatedData = Guid.NewGuid()
-            };
+            });
+            var inUse = new PluginState { Placement = Placement.InFront };
 
-            var back = Serializer.Deserialize<PluginState>(Serializer.Serialize(state));
+            inUse.Restore(Serializer.Deserialize<PluginState>(saved));
+            inUse.IsLeft = false;
+            inUse.LastAssociatedData = Guid.NewGuid();
+            var back = Serializer.Deserialize<PluginState>(Serializer.Serialize(inUse));
 
-            Assert.Equal(state.CameraNumber, back.CameraNumber);
-            Assert.Equal(state.Time, back.Time.ToUniversalTime());
-            Assert.Equal(Placement.Left, back.Placement);
-            Assert.True(back.IsLeft);
-            Assert.Equal(state.LastAssociatedData, back.LastAssociatedData);
+            Assert.Equal("201", back.CameraNumber);
+            Assert.Equal(new DateTime(2020, 5, 6, 7, 8, 9, DateTimeKind.Utc), back.Time.ToUniversalTime());
+            Assert.Equal(Placement.InFront, back.Placement);
+            Assert.False(back.IsLeft);
+            Assert.Equal(inUse.LastAssociatedData, back.LastAssociatedData);
         }
 
         [Fact]

@@ -27,5 +27,18 @@ namespace cyriTo.Containers
 
         [DataMember]
         public Guid LastAssociatedData { get; set; }
+
+        /// <summary>
+        /// Takes on a saved state in place, as the plug-in's parts hold this object. Placement stays:
+        /// it is where the host has the overlay now, and docking by the restored preference sets it.
+        /// </summary>
+        public void Restore(PluginState saved)
+        {
+            CameraNumber = saved.CameraNumber;
+            Time = saved.Time;
+            IsLeft = saved.IsLeft;
+            IsFullScreen = saved.IsFullScreen;
+            LastAssociatedData = saved.LastAssociatedData;
+        }
     }
 }
