@@ -36,6 +36,12 @@ namespace cyriTo.Tests
         }
 
         [Fact]
+        public void A_sequence_shows_the_last_thirty_seconds_of_events_by_default()
+        {
+            Assert.Equal(TimeSpan.FromSeconds(30), new PosSequenceViewModel(Mock.Of<IApiServices>()).ViewerTimeSpan.GetTimeSpan());
+        }
+
+        [Fact]
         public void Camera_lookup_reads_plugins_and_devices_from_the_signed_in_session_cache()
         {
             var witness = new PluginInstalledItem { PluginInstalledID = Guid.NewGuid(), PluginID = PluginIDsEnum.WITNESS.ToString() };

@@ -51,7 +51,7 @@ namespace cyriTo.ViewModels.Sequences
         protected SequenceViewModelBase()
         {
             SequenceData = new SortableObservableCollection<ITimeStamped, IComparer<ITimeStamped>>(Sort: new SequenceDataSort());
-            ViewerTimeSpan = TimeSpanEnum.Minute30;
+            ViewerTimeSpan = TimeSpanEnum.ThirtySeconds;
             CommandGotoTime = new DelegateCommand<DateTime>(OnCommandGotoTime);
         }
 

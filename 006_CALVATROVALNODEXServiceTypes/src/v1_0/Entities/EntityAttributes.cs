@@ -111,6 +111,14 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
         }
 
         /// <summary>
+        /// A span of minutes and seconds, for spans that are not whole minutes.
+        /// </summary>
+        public TimeSpanAttribute(int minutes, int seconds)
+        {
+            TimeSpan = new TimeSpan(0, 0, minutes, seconds);
+        }
+
+        /// <summary>
         /// TimeSpan representation of minutes
         /// </summary>
         public TimeSpan TimeSpan { get; set; }

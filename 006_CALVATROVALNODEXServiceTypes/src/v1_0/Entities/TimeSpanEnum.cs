@@ -1,8 +1,8 @@
 namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
 {
     /// <summary>
-    /// The attribute value is in minutes, for example Hour6 gives 6 * 60 = 360; the members have
-    /// implicit values, so order matters.
+    /// The attribute value is in minutes, for example Hour6 gives 6 * 60 = 360, and a second
+    /// value, where given, in seconds; the members have implicit values, so order matters.
     /// </summary>
     public enum TimeSpanEnum
     {
@@ -25,6 +25,9 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities
         Minute1,
 
         [TimeSpanAttribute(5)]
-        Minute5
+        Minute5,
+
+        [TimeSpanAttribute(0, 30)]
+        ThirtySeconds
     }
 }
