@@ -10,6 +10,7 @@ namespace HostExample
     public class ExampleHost : IHost, IOCCHost1, IOCCHostOverlay, IOCCHostSetVideoPosition
     {
         private readonly string _credentialsFile;
+        private TimeSpan _videoOffset;
 
         public ExampleHost(string credentialsFile)
         {
@@ -21,6 +22,15 @@ namespace HostExample
         public string StoredCredentials
         {
             get { return File.Exists(_credentialsFile) ? File.ReadAllText(_credentialsFile) : null; }
+        }
+
+        /// <summary>
+        /// The time of the video shown: the wall clock until the plug-in moves the video, then the
+        /// position it moved to, running on from there.
+        /// </summary>
+        public DateTime VideoTime
+        {
+            get { return DateTime.UtcNow + _videoOffset; }
         }
 
         public object GetService(Type serviceType)
@@ -58,6 +68,7 @@ namespace HostExample
         public void SetVideoPosition(DateTime utcTime)
         {
             Console.WriteLine("host: the plug-in moves the video to {0:u}", utcTime);
+            _videoOffset = utcTime - DateTime.UtcNow;
         }
     }
 }

@@ -9,43 +9,49 @@ namespace HostExample
     /// <summary>
     /// Does the host's part: creates the plug-in, shows its control, passes back the credentials it
     /// stored earlier, reports a camera and the video time, saves and restores its state, and logs
-    /// it out when the window closes. Arguments: [camera number] (default 1).
+    /// it out when the window closes. Arguments: [camera number] (default 201).
     /// </summary>
     public static class Program
     {
         [STAThread]
         public static void Main(string[] args)
         {
-            var camera = args.Length > 0 ? args[0] : "1";
+            var camera = args.Length > 0 ? args[0] : "201";
             var app = new Application();
-            var host = new ExampleHost("stored-credentials.txt");
-            var plugin = new torleLixEntryPoint(host);
-            var window = new Window { Title = plugin.Name + " " + plugin.Version, Width = 480, Height = 640 };
-            host.CloseRequested += (s, e) => window.Close();
-            window.Content = plugin.CreateControl();
-
-            var credentials = host.StoredCredentials;
-            if (credentials != null)
+            // The plug-in is called once the application runs, on its dispatcher, as a host calls it:
+            // it keeps that thread's synchronization context for its continuations and GotoTime.
+            app.Startup += (sender, started) =>
             {
-                plugin.Login(credentials);
-            }
-            if (File.Exists("plugin-state.txt"))
-            {
-                plugin.SetPluginState(File.ReadAllText("plugin-state.txt"));
-            }
-            plugin.OnVideoPlayPause(camera, camera, false, true, DateTime.UtcNow);
+                var host = new ExampleHost("stored-credentials.txt");
+                var plugin = new torleLixEntryPoint(host);
+                var window = new Window { Title = plugin.Name + " " + plugin.Version, Width = 480, Height = 640 };
+                host.CloseRequested += (s, e) => window.Close();
+                window.Content = plugin.CreateControl();
 
-            var timer = new DispatcherTimer { Interval = TimeSpan.FromSeconds(1) };
-            timer.Tick += (s, e) => plugin.OnVideoTimer(DateTime.UtcNow);
-            timer.Start();
+                var credentials = host.StoredCredentials;
+                if (credentials != null)
+                {
+                    plugin.Login(credentials);
+                }
+                if (File.Exists("plugin-state.txt"))
+                {
+                    plugin.SetPluginState(File.ReadAllText("plugin-state.txt"));
+                }
+                plugin.OnVideoPlayPause(camera, camera, false, true, host.VideoTime);
 
-            window.Closed += (s, e) =>
-            {
-                timer.Stop();
-                File.WriteAllText("plugin-state.txt", plugin.GetPluginState());
-                plugin.Logout();
+                var timer = new DispatcherTimer { Interval = TimeSpan.FromSeconds(1) };
+                timer.Tick += (s, e) => plugin.OnVideoTimer(host.VideoTime);
+                timer.Start();
+
+                window.Closed += (s, e) =>
+                {
+                    timer.Stop();
+                    File.WriteAllText("plugin-state.txt", plugin.GetPluginState());
+                    plugin.Logout();
+                };
+                window.Show();
             };
-            app.Run(window);
+            app.Run();
         }
     }
 }
