@@ -9,8 +9,9 @@ namespace Desktop.Valnodex.Shell
 {
     /// <summary>
     /// Signs in through the client library's user manager at the server that CommonModule's
-    /// service URI provider holds, sets the current user's session and publishes
-    /// AuthenticationEvent. A changed server is published first as ServerHostChanged.
+    /// service URI provider holds, sets the current user's session, registers the signed-in user
+    /// manager as IUserManager and publishes AuthenticationEvent. A changed server is published
+    /// first as ServerHostChanged.
     /// </summary>
     public class SignIn
     {
@@ -53,6 +54,7 @@ namespace Desktop.Valnodex.Shell
                     return false;
                 }
                 _container.Resolve<ICurrentUser>().UpdateUserSession(session);
+                _container.RegisterInstance<IUserManager>(userManager);
                 LastError = null;
                 _eventAggregator.GetEvent<AuthenticationEvent>().Publish(new AuthenticationEventArgs(true, session));
                 return true;

@@ -3,6 +3,7 @@ using Desktop.Valnodex.Common;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Common.Services;
 using Desktop.Valnodex.Shell;
+using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
 using cyriTo.Tests;
 using Microsoft.Practices.Prism.Events;
 using Unity;
@@ -40,6 +41,7 @@ namespace Server.Tests
                 Assert.False(await signIn.SignInAsync(_server.Address, "operator", "wrong"));
                 Assert.NotNull(signIn.LastError);
                 Assert.Empty(signIns);
+                Assert.False(container.IsRegistered<IUserManager>());
                 Assert.Equal(new[] { _server.Address }, hosts);
                 Assert.Equal(_server.Address, container.Resolve<IServiceUriProvider>().Host);
 
@@ -48,6 +50,7 @@ namespace Server.Tests
                 var signedIn = Assert.Single(signIns);
                 Assert.True(signedIn.IsAuthenticated);
                 Assert.Equal(signedIn.UserSession.SessionID, container.Resolve<ICurrentUser>().UserSession.SessionID);
+                Assert.Equal(signedIn.UserSession.SessionID, Assert.IsType<UserManager>(container.Resolve<IUserManager>()).SessionId);
                 return true;
             });
         }

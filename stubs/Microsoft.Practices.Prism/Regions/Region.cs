@@ -88,8 +88,8 @@ namespace Microsoft.Practices.Prism.Regions
         }
 
         /// <summary>
-        /// Adds the view; with createRegionManagerScope the view gets a region manager of its own,
-        /// which is returned (otherwise the region's own manager is returned).
+        /// Adds the view and gives it the region manager that the regions inside it join: with
+        /// createRegionManagerScope one of its own, otherwise the region's; that manager is returned.
         /// </summary>
         public virtual IRegionManager Add(object view, string viewName, bool createRegionManagerScope)
         {
@@ -106,11 +106,11 @@ namespace Microsoft.Practices.Prism.Regions
             if (createRegionManagerScope)
             {
                 manager = RegionManager != null ? RegionManager.CreateRegionManager() : new RegionManager();
-                var dependencyObject = view as DependencyObject;
-                if (dependencyObject != null)
-                {
-                    Regions.RegionManager.SetRegionManager(dependencyObject, manager);
-                }
+            }
+            var dependencyObject = view as DependencyObject;
+            if (dependencyObject != null)
+            {
+                Regions.RegionManager.SetRegionManager(dependencyObject, manager);
             }
 
             _views.Add(view);
@@ -128,8 +128,7 @@ namespace Microsoft.Practices.Prism.Regions
             _viewNames.Remove(view);
             _views.Remove(view);
             var dependencyObject = view as DependencyObject;
-            if (dependencyObject != null && Regions.RegionManager.GetRegionManager(dependencyObject) != null
-                && Regions.RegionManager.GetRegionManager(dependencyObject) != RegionManager)
+            if (dependencyObject != null && Regions.RegionManager.GetRegionManager(dependencyObject) != null)
             {
                 dependencyObject.ClearValue(Regions.RegionManager.RegionManagerProperty);
             }

@@ -1,6 +1,8 @@
 // Stand-in for Prism 4 (Microsoft.Practices.Prism.Regions): makes the region that XAML names with
-// RegionManager.RegionName once the control is loaded, and adds it to the nearest region manager up
-// the element tree. The adapter is the one RegionAdapterMappings holds for the control's type.
+// RegionManager.RegionName once the control is loaded, or sooner when a region is looked up, and adds
+// it to the nearest region manager up the element tree. The adapter is the one RegionAdapterMappings
+// holds for the control's type.
+using System;
 using System.Windows;
 using System.Windows.Media;
 
@@ -15,11 +17,15 @@ namespace Microsoft.Practices.Prism.Regions
             if (!TryCreate(element, regionName))
             {
                 RoutedEventHandler onLoaded = null;
+                Action onUpdating = () => { if (element.CheckAccess()) onLoaded(element, null); };
                 onLoaded = (s, e) =>
                 {
-                    if (TryCreate(element, regionName)) element.Loaded -= onLoaded;
+                    if (!TryCreate(element, regionName)) return;
+                    element.Loaded -= onLoaded;
+                    RegionManager.UpdatingRegions -= onUpdating;
                 };
                 element.Loaded += onLoaded;
+                RegionManager.UpdatingRegions += onUpdating;
             }
         }
 

@@ -1,5 +1,6 @@
 // Stand-in for Prism 4 (Microsoft.Practices.Prism.Regions): holds named regions; the attached
 // properties RegionName and RegionManager let XAML name a region and scope a manager to a view.
+// Looking a region up first lets the regions still waiting for their control to load be made.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,6 +20,9 @@ namespace Microsoft.Practices.Prism.Regions
             DependencyProperty.RegisterAttached("RegionManager", typeof(IRegionManager), typeof(RegionManager), null);
 
         private readonly RegionCollection _regions;
+
+        /// <summary>Raised before a region is looked up; each region still waiting to be made tries again.</summary>
+        internal static event Action UpdatingRegions;
 
         public RegionManager()
         {
@@ -80,6 +84,7 @@ namespace Microsoft.Practices.Prism.Regions
             {
                 get
                 {
+                    UpdatingRegions?.Invoke();
                     var region = GetRegionByName(regionName);
                     if (region == null)
                         throw new KeyNotFoundException(string.Format(CultureInfo.CurrentCulture, "The region manager does not contain the {0} region.", regionName));

@@ -108,9 +108,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.PluginSetup
 
 		private void OnUpdateDbFailed(Exception ex)
 		{
-            // The error text is appended to the resource string rather than formatted into it, so
-            // a placeholder in that resource stays literal.
-            DbUpdateMessage = String.Format(Resources.ServerUpdateFailedError + ex.Message );
+            DbUpdateMessage = String.Format(Resources.ServerUpdateFailedError, ex.Message );
 		}
     }
 }
