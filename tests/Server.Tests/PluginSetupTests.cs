@@ -34,7 +34,7 @@ namespace Server.Tests
             });
             var container = new UnityContainer();
             container.RegisterInstance<IServiceUriProvider>(new ServiceUriProvider(_server.Address, null));
-            // The update cannot succeed: this session was never signed in (and the stand-in does not serve it).
+            // The update cannot succeed: this session was never signed in.
             container.RegisterInstance<ICurrentUser>(new CurrentUser(new UserSessionItem()));
             var setup = new CasinoConnectPluginSetupViewModel(container) { PluginInstalled = casino };
 
