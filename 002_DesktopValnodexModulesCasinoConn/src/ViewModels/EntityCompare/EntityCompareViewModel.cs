@@ -4,8 +4,10 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using Desktop.Valnodex.Common.Services;
 using Desktop.Valnodex.Common.ViewModel;
 using Desktop.Valnodex.Modules.CasinoConnect.Services;
+using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts.VisualComparison;
 using Desktop.Valnodex.Modules.CasinoConnect.Views.EnityCompare;
 using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
@@ -24,6 +26,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.EntityCompare
         private readonly ICasinoConnectManager _casinoConnectManager;
         private readonly ICasinoGamingDeviceRepository _gamingDeviceRepository;
         private readonly IJournalQueryRepository _journalQueryRepository;
+        private readonly ITimeZoneHelper _timeZoneHelper;
         private object _headerInfo;
         private DateTime _endTime;
         private double _intervalCount;
@@ -32,11 +35,12 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.EntityCompare
         private AggregateReportItem _report;
 
         public EntityCompareViewModel(ICasinoConnectManager casinoConnectManager, ICasinoGamingDeviceRepository gamingDeviceRepository,
-            IJournalQueryRepository journalQueryRepository)
+            IJournalQueryRepository journalQueryRepository, ITimeZoneHelper timeZoneHelper)
         {
             _casinoConnectManager = casinoConnectManager;
             _gamingDeviceRepository = gamingDeviceRepository;
             _journalQueryRepository = journalQueryRepository;
+            _timeZoneHelper = timeZoneHelper;
 
             HeaderInfo = "Entity Compare";
             EndTime = DateTime.Now;
@@ -148,8 +152,9 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.EntityCompare
             try
             {
                 var intervals = (int)IntervalCount;
-                var newest = EndTime.ToUniversalTime();
-                var oldest = newest.Subtract(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * intervals));
+                var length = TimeSpan.FromTicks(SelectedTimeInterval.Ticks * intervals);
+                var oldestLocal = EndTime.Subtract(length);
+                var oldest = _timeZoneHelper.GetCorrectedUtcTimeFromLocal(oldestLocal);
                 var queries = Queries.Where(x => x.IsSelected).Select(x => x.Value).ToList();
                 var report = new AggregateReportItem
                 {
@@ -158,21 +163,24 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.EntityCompare
                     AggregateReportGroupItems = Enumerable.Range(0, intervals).Select(i => new AggregateReportGroupItem
                     {
                         Iteration = i,
-                        StartingTime = oldest.Add(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * i)).ToLocalTime(),
-                        EndingTime = oldest.Add(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * (i + 1))).ToLocalTime(),
+                        StartingTime = oldestLocal.Add(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * i)),
+                        EndingTime = oldestLocal.Add(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * (i + 1))),
                         Entities = new List<AggregateReportGroupEntityItem>()
                     }).ToList()
                 };
                 foreach (var entity in Entities.Where(x => x.IsSelected).Select(x => x.Value))
                 {
-                    var filter = new[] { string.Format("GamingDeviceUniqueId == Guid(\"{0}\")", entity.UniqueId) };
                     var counts = new List<AggregateReportEventItem>[intervals];
                     for (int i = 0; i < intervals; i++)
                         counts[i] = new List<AggregateReportEventItem>();
                     for (int q = 0; q < queries.Count; q++)
                     {
-                        var result = await _casinoConnectManager.JournalEventCountQueryAsync(newest, oldest, queries[q].QueryId, filter,
-                            (uint)SelectedTimeInterval.TotalMinutes, queries[q].ViewId);
+                        var series = new QueryItemDataHelperCollection(queries[q], _casinoConnectManager, _timeZoneHelper)
+                        {
+                            Device = entity,
+                            MinuteResolution = (uint)SelectedTimeInterval.TotalMinutes
+                        };
+                        await series.Refresh(oldestLocal, length);
                         for (int i = 0; i < intervals; i++)
                         {
                             var start = oldest.Add(TimeSpan.FromTicks(SelectedTimeInterval.Ticks * i));
@@ -180,7 +188,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.EntityCompare
                             counts[i].Add(new AggregateReportEventItem
                             {
                                 ColumnQueryId = q,
-                                Count = result == null ? 0 : result.RecordCountList.Where(x => x.TimeOldest >= start && x.TimeOldest < end).Sum(x => x.RecordCount)
+                                Count = series.Where(x => x.TimeOldest >= start && x.TimeOldest < end).Sum(x => x.RecordCount)
                             });
                         }
                     }

@@ -4,6 +4,7 @@ using Desktop.Valnodex.Common.Services;
 using Desktop.Valnodex.Controls.Charts;
 using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 
 namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts.VisualComparison
 {
@@ -44,6 +45,11 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts
             set { _minuteResolution = value; }
         }
 
+        /// <summary>
+        /// The gaming device whose events alone are counted; null counts the events of every device.
+        /// </summary>
+        public CasinoConnectEntityItem Device { get; set; }
+
         public async Task Refresh(DateTime date, TimeSpan length)
         {
             try
@@ -51,10 +57,11 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts
                 // The range start is local; it is converted to UTC and the length is added in UTC,
                 // so the span is not shifted across a daylight saving change.
                 DateTime utcDate = _timeZoneHelper.GetCorrectedUtcTimeFromLocal(date);
+                var deviceFilter = Device == null ? new string[0] : new[] { string.Format("GamingDeviceUniqueId == Guid(\"{0}\")", Device.UniqueId) };
                 JournalRecordCountList recordCount =
                     await
                     _casinoConnectManager.JournalEventCountQueryAsync(utcDate.Add(length), utcDate, QueryItem.QueryId,
-                                                                      new string[0], MinuteResolution, QueryItem.ViewId);
+                                                                      deviceFilter, MinuteResolution, QueryItem.ViewId);
                 OnDataEventCountQuery(recordCount);
             }
             catch (Exception ex)
