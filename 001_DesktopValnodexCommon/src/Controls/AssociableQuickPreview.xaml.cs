@@ -322,6 +322,8 @@ namespace Desktop.Valnodex.Common.Controls
                    _timeSynchelper = new TimeSyncHelper();
                    _timeSynchelper.RegisterSyncable(_player);
                    _timeSynchelper.RegisterSyncable(_data);
+                   // A time picked in the data view (its "Go to") moves the player there.
+                   _timeSynchelper.OnTimeSelected += (s, args) => _player.PlayFromTime(args.SelectedTime);
 
                    // Runs on a thread-pool thread every 250 ms with the time TextBlock as state.
                    // The text is set through the Dispatcher because the TextBlock belongs to the
