@@ -12,9 +12,10 @@ namespace HostExample
         private readonly string _credentialsFile;
         private TimeSpan _videoOffset;
 
-        public ExampleHost(string credentialsFile)
+        public ExampleHost(string credentialsFile, DateTime videoStart)
         {
             _credentialsFile = credentialsFile;
+            _videoOffset = videoStart - DateTime.UtcNow;
         }
 
         public event EventHandler CloseRequested;
@@ -25,8 +26,8 @@ namespace HostExample
         }
 
         /// <summary>
-        /// The time of the video shown: the wall clock until the plug-in moves the video, then the
-        /// position it moved to, running on from there.
+        /// The time of the video shown: from the time the video started at until the plug-in moves
+        /// the video, then from the position it moved to, running on.
         /// </summary>
         public DateTime VideoTime
         {
