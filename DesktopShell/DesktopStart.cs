@@ -11,7 +11,8 @@ namespace Desktop.Valnodex.Shell
 {
     /// <summary>
     /// Creates the container with the Prism services that the modules take, then CommonModule and
-    /// CasinoConnectModule, and initializes them in that order.
+    /// CasinoConnectModule, and initializes them in that order; then the video plug-in's instance
+    /// manager (the stand-in WitnessDesktopPlugin), which loads the installed Witness plug-ins.
     /// </summary>
     public static class DesktopStart
     {
@@ -42,6 +43,7 @@ namespace Desktop.Valnodex.Shell
         {
             container.Resolve<CommonModule>().Initialize();
             container.Resolve<CasinoConnectModule>().Initialize();
+            container.Resolve<WitnessDesktopPlugin.WitnessPluginInstanceManager>().Run();
         }
     }
 }

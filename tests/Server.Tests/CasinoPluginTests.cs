@@ -10,6 +10,7 @@ using CALVATRO.VALNODEX.ServiceTypes.v1_0.Interfaces;
 using cyriTo.Tests;
 using Desktop.Valnodex.Common;
 using Desktop.Valnodex.Common.Controllers;
+using Desktop.Valnodex.Common.Controls;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Common.Services;
 using Desktop.Valnodex.Controls.QueryBuilder;
@@ -19,6 +20,7 @@ using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts.Res
 using Desktop.Valnodex.Shell;
 using Microsoft.Practices.Prism.Events;
 using Unity;
+using WitnessDesktopPlugin;
 using Xunit;
 
 namespace Server.Tests
@@ -69,6 +71,37 @@ namespace Server.Tests
             Assert.Contains("ICasinoConnectCoreController", stop?.Message);
             var instance = Assert.IsAssignableFrom<ICasinoConnectPluginInstance>(Assert.Single(plugins.Plugins));
             Assert.Equal("Casino connect", instance.Name);
+        }
+
+        [Fact]
+        public void A_slots_row_finds_the_camera_associated_with_the_slot_and_its_player_once_the_video_plug_ins_load()
+        {
+            var plugins = _container.Resolve<PluginContainerManager>();
+            _container.RegisterInstance<IPluginContainerManager>(plugins);
+            _container.Resolve<WitnessPluginInstanceManager>().Run();
+            var associables = plugins.GetService<IAssociableServiceManager>();
+
+            var player = UiThread.Run(async () =>
+            {
+                await SignIn();
+                var installed = await InstalledPlugins();
+                _container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(installed);
+                var casino = await CasinoConnectManager.GetManager(_server.Address, null, installed.Plugins.Single(p => p.GetPluginID() == PluginIDsEnum.CASINOCONNECT),
+                    _container.Resolve<ICurrentUser>().UserSession.SessionID);
+                var slot = await casino.CasinoConnectEntityGetByEntityIdAsync(1);
+
+                // The row's cameras, as its result set asks for them, once the cameras have loaded.
+                var cameras = new IIconicAssociable[0];
+                for (var tries = 0; cameras.Length == 0 && tries < 100; tries++)
+                {
+                    await Task.Delay(100);
+                    cameras = associables.QueryAllAssociableViewModels<IIconicAssociable>(slot);
+                }
+                var camera = Assert.Single(cameras);
+                return associables.QueryAssociableViewModel<IInteractiveAssociable>(camera.AssociableItem, EventCapability.None) as ISyncablePlayerViewModel;
+            });
+
+            Assert.Equal("Pit 1", player?.AssociableItem.Name);
         }
 
         /// <summary>
