@@ -16,9 +16,14 @@ namespace ValnodexServer
     {
         public static IEnumerable<T> InTimeRange<T>(IEnumerable<T> items, DateTime? newest, DateTime? oldest) where T : ITimeStamped
         {
+            return InTimeRange(items, x => x.DataTimeStamp, newest, oldest);
+        }
+
+        public static IEnumerable<T> InTimeRange<T>(IEnumerable<T> items, Func<T, DateTime> time, DateTime? newest, DateTime? oldest)
+        {
             var upper = newest.HasValue ? Utc(newest.Value) : (DateTime?)null;
             var lower = oldest.HasValue ? Utc(oldest.Value) : (DateTime?)null;
-            return items.Where(x => (upper == null || Utc(x.DataTimeStamp) <= upper) && (lower == null || Utc(x.DataTimeStamp) >= lower));
+            return items.Where(x => (upper == null || Utc(time(x)) <= upper) && (lower == null || Utc(time(x)) >= lower));
         }
 
         public static IEnumerable<T> Where<T>(IEnumerable<T> items, string[] clauses)

@@ -1,8 +1,12 @@
 // Stand-in for the product's server (see README.md, stubs/ValnodexServer): it answers the client
 // library's WCF calls in memory from its data file; the real server is not rebuilt.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using CALVATRO.VALNODEX.ServiceTypes.SimpleDataContainers;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.CasinoConnect.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
@@ -19,7 +23,7 @@ namespace ValnodexServer
     /// with the time range, the stored query's expression, the where clauses, the sort and the
     /// page applied.
     /// </summary>
-    public partial class ValnodexService : IPluginInstanceServices, IDbSetupServices
+    public partial class ValnodexService : IPluginInstanceServices, IAggregateQueryServices, IDbSetupServices
     {
         #region Plug-in instance attributes
 
@@ -323,6 +327,85 @@ namespace ValnodexServer
                 results.CasinoConnectEntityTypeId = casinoConnectEntityTypeId;
                 return results;
             });
+        }
+
+        #endregion
+
+        #region Aggregates
+
+        /// <summary>
+        /// The fields that a view's aggregation panel counts the records by.
+        /// </summary>
+        public ServiceResponse<string[]> AggregateGetFields(PluginServicePacket packet, string queryType)
+        {
+            return Answer(new ServiceResponse<string[]>(), packet, plugin =>
+                AggregateFields(RecordsOf(plugin, queryType).GetType().GetGenericArguments()[0]).Select(f => f.Name).ToArray());
+        }
+
+        /// <summary>
+        /// The view's records that its submit query matches with the same time range, stored query
+        /// and where clauses, counted for each value of the columns (comma-separated), most first;
+        /// each count carries the where clause that picks its records.
+        /// </summary>
+        public AggregateResultsResponse AggregateSubmitQuery(PluginServicePacket packet, string queryType, DateTime timeOldest, DateTime timeNewest, Guid? storedQueryID,
+            string[] queryParameters, string aggregateColumns)
+        {
+            return Answer(new AggregateResultsResponse(), packet, plugin =>
+                (AggregateResults)Aggregate(plugin, (dynamic)RecordsOf(plugin, queryType), timeNewest, timeOldest, storedQueryID, queryParameters, aggregateColumns));
+        }
+
+        AggregateResults Aggregate<T>(PluginRecord plugin, List<T> records, DateTime newest, DateTime oldest, Guid? storedQueryId, string[] where, string columns)
+            where T : ITimeStamped
+        {
+            var fields = AggregateFields(typeof(T)).ToList();
+            var chosen = (columns ?? "").Split(',').Select(c => fields.FirstOrDefault(f => f.Name == c.Trim())
+                ?? throw new ArgumentException("The records of " + typeof(T).Name + " are not counted by " + c + ".")).ToList();
+            return new AggregateResults
+            {
+                AggregateItems = Matching(plugin, records, newest, oldest, storedQueryId, where, null)
+                    .GroupBy(r => string.Join(" && ", chosen.Select(f => Clause(f.Name, f.GetValue(r, null)))))
+                    .Select(g => new AggregateItem
+                    {
+                        Name = string.Join(", ", chosen.Select(f => f.GetValue(g.First(), null))),
+                        Value = g.Count(),
+                        QueryParts = new[] { g.Key }
+                    })
+                    .OrderByDescending(a => a.Value).ToArray()
+            };
+        }
+
+        /// <summary>
+        /// A record type's data members that queries do not ignore, save its times.
+        /// </summary>
+        static IEnumerable<PropertyInfo> AggregateFields(Type recordType)
+        {
+            return recordType.GetProperties().Where(p => Attribute.IsDefined(p, typeof(DataMemberAttribute))
+                && !p.GetCustomAttributes(typeof(LookupFieldHintAttribute), true).OfType<LookupFieldHintAttribute>().Any(h => h.Ignore)
+                && p.PropertyType != typeof(DateTime));
+        }
+
+        /// <summary>
+        /// The where clause that picks the records whose field holds the value.
+        /// </summary>
+        static string Clause(string field, object value)
+        {
+            if (value == null) return field + " == null";
+            if (value is string text) return field + " == \"" + text.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+            return field + " == " + Convert.ToString(value, CultureInfo.InvariantCulture).ToLowerInvariant();
+        }
+
+        /// <summary>
+        /// The records of the casino view whose item type the client names.
+        /// </summary>
+        static IList RecordsOf(PluginRecord plugin, string queryType)
+        {
+            var records = typeof(PluginRecord).GetProperties().Select(p => p.GetValue(plugin, null)).OfType<IList>().FirstOrDefault(list =>
+            {
+                var type = list.GetType().GetGenericArguments()[0];
+                return typeof(ITimeStamped).IsAssignableFrom(type) && (type.Name == queryType || type.BaseType.Name == queryType);
+            });
+            if (records == null) throw new ArgumentException("No records are kept for " + queryType + ".");
+            return records;
         }
 
         #endregion

@@ -10,6 +10,7 @@ using CALVATRO.VALNODEX.ServiceTypes.v1_0.Interfaces;
 using cyriTo.Tests;
 using Desktop.Valnodex.Common;
 using Desktop.Valnodex.Common.Controllers;
+using Desktop.Valnodex.Common.Controls;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Common.Services;
 using Desktop.Valnodex.Controls.QueryBuilder;
@@ -107,6 +108,27 @@ namespace Server.Tests
             });
 
             Assert.Equal(new[] { "M-1", "A-1" }, events.Select(e => e.OriginalTransactionId));
+        }
+
+        [Fact]
+        public void A_review_left_on_a_journal_event_comes_back_in_the_status_look_up_for_its_row()
+        {
+            var reviewed = new DateTime(2024, 3, 1, 10, 2, 0, DateTimeKind.Utc);
+            var states = UiThread.Run(async () =>
+            {
+                await SignIn();
+                var casino = (await InstalledPlugins()).Plugins.Single(p => p.GetPluginID() == PluginIDsEnum.CASINOCONNECT).PluginInstalledID;
+                var portal = await PluginManager.GetManager(_server.Address, null, _container.Resolve<ICurrentUser>().UserSession.SessionID);
+                var view = (byte)CasinoConnectViewEnum.JournalView;
+                // Left as the quick preview leaves a review, looked up as the result set asks for its rows.
+                await portal.PluginEventStatusAddAsync(casino, view, reviewed, "Door checked", CurrentStatus.Closed, 5, "Slot 0101", DateTime.UtcNow, Guid.Empty);
+                await portal.PluginEventStatusAddAsync(casino, view, reviewed.AddMinutes(13), "", CurrentStatus.Pending, 3, "Slot 0101", DateTime.UtcNow, Guid.Empty);
+                var row = string.Format("((DataTimeStamp == DateTime.Parse(\"{0}\")))", reviewed.ToString("MM/dd/yyyy HH:mm:ss.ffff"));
+                return await portal.PluginEventStateQueryAsync(casino, view, null, reviewed, reviewed, null, new[] { row }, null, 0, null, string.Empty);
+            });
+
+            var state = Assert.Single(states.QueryResults);
+            Assert.Equal(CurrentStatus.Closed, state.CurrentStatus);
         }
     }
 }

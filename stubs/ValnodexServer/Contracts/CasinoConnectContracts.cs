@@ -67,6 +67,20 @@ namespace ValnodexServer.Contracts
     }
 
     /// <summary>
+    /// Server side of the client's Casino.CasinoConnect.v1_0.IAggregateQueryServices: the operations
+    /// of a result set's aggregation panel, served beside each plug-in's MAIN services.
+    /// </summary>
+    [ServiceContract(Namespace = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices")]
+    public interface IAggregateQueryServices
+    {
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices/IAggregateQueryServices/AggregateSubmitQuery", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices/IAggregateQueryServices/AggregateSubmitQueryResponse")]
+        AggregateResultsResponse AggregateSubmitQuery(PluginServicePacket packet, string queryType, DateTime timeOldest, DateTime timeNewest, Guid? storedQueryID, string[] queryParameters, string aggregateColumns);
+
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices/IAggregateQueryServices/AggregateGetFields", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices/IAggregateQueryServices/AggregateGetFieldsResponse")]
+        ServiceResponse<string[]> AggregateGetFields(PluginServicePacket packet, string queryType);
+    }
+
+    /// <summary>
     /// Server side of the client's Casino.CasinoConnect.v1_0.IDbSetupServices (and Baccarat's, the
     /// same contract), served beside each plug-in's MAIN services.
     /// </summary>

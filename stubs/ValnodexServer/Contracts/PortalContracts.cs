@@ -32,5 +32,11 @@ namespace ValnodexServer.Contracts
     {
         [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginsInstalledGetAll", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginsInstalledGetAllResponse")]
         PluginInstalledList PluginsInstalledGetAll(Guid sessionID, Guid userGroupID);
+
+        [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginEventStatusAdd", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginEventStatusAddResponse")]
+        ServiceResponse<int> PluginEventStatusAdd(Guid sessionId, Guid pluginInstalledId, byte viewId, DateTime dataTimeStamp, string comment, byte currentStatus, int reviewDuration, string eventMessage, DateTime reviewDateTime, Guid entityUniqueId);
+
+        [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginEventStateQuery", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginEventStateQueryResponse")]
+        PluginEventStateViewQueryResultsResponse PluginEventStateQuery(Guid sessionId, Guid? pluginInstalledId, byte? viewId, DateTime? dataTimeStamp, DateTime? timeNewest, DateTime? timeOldest, Guid? storedQueryID, string[] queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy);
     }
 }
