@@ -7,6 +7,7 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Xml;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using ValnodexServer.Contracts;
 
 namespace ValnodexServer
@@ -102,10 +103,10 @@ namespace ValnodexServer
                     location.ResolvedURI = At(location.ServiceURIPath).ToString();
                 }
                 // Each entity a plug-in serves names that plug-in, which the client's views use to
-                // find the manager that queries its events.
+                // find the manager that queries its events; a device is a multimedia one (a camera).
                 var id = plugin.Installed.PluginInstalledID;
                 foreach (var device in plugin.Devices)
-                    device.PluginEntityItem = device.PluginEntityItem ?? new PluginEntityItem { PluginInstalledID = id, RemoteID = device.DeviceID };
+                    device.PluginEntityItem = device.PluginEntityItem ?? new PluginEntityItem { PluginInstalledID = id, RemoteID = device.DeviceID, PluginType = (long)PluginAssociationTypeEnum.MultiMediaDevice };
                 foreach (var entity in plugin.DataEntities)
                     entity.PluginEntityItem = entity.PluginEntityItem ?? new PluginEntityItem { PluginInstalledID = id, RemoteID = entity.UniqueID };
                 foreach (var table in plugin.BaccaratTables)
