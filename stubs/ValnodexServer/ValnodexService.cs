@@ -49,6 +49,8 @@ namespace ValnodexServer
             if (group == null || group.IsDisabled)
                 return Fail(new UserSessionResponse(), group == null ? "The user has no user group." : group.UserGroupDisableMessage ?? "The user group is disabled.");
 
+            // A server hands back a user's attributes as a list, empty where it holds none.
+            record.User.UserAttributes = record.User.UserAttributes ?? new UserAttributeItem[0];
             var session = new UserSessionItem
             {
                 SessionID = Guid.NewGuid(),
@@ -232,44 +234,16 @@ namespace ValnodexServer
             return Answer(new JournalRatingQueryResultsResponse(), packet, plugin =>
             {
                 var started = DateTime.UtcNow;
-                var matching = Query.Sort(Query.Where(Query.InTimeRange(plugin.JournalRatings, timeNewest, timeOldest), queryParameters), orderBy).ToList();
-                return new JournalRatingQueryResults
-                {
-                    JournalEvents = Query.Page(matching, maxRecords, page, recordsPerPage).Select(r => r.ToViewItem()).ToArray(),
-                    TotalRecordCount = matching.Count,
-                    CurrentPage = page ?? 0,
-                    RecordsPerPage = recordsPerPage ?? 0,
-                    QueryID = storedQueryId,
-                    WhereParameters = queryParameters,
-                    OrderBy = orderBy,
-                    QueryTime = (long)(DateTime.UtcNow - started).TotalMilliseconds,
-                    TimeNewest = timeNewest,
-                    TimeOldest = timeOldest
-                };
+                var matching = Matching(plugin, plugin.JournalRatings, timeNewest, timeOldest, storedQueryId, queryParameters, orderBy).Select(r => r.ToViewItem()).ToList();
+                return Results<JournalRatingQueryResults, JournalRatingViewItem>(matching, started, timeNewest, timeOldest, storedQueryId, queryParameters, maxRecords, page, recordsPerPage, orderBy);
             });
         }
 
         public JournalMessageEventViewQueryResultsResponse JournalMessageEventViewSubmitQuery(PluginServicePacket packet, DateTime? timeNewest, DateTime? timeOldest,
             Guid? storedQueryId, string[] queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy)
         {
-            return Answer(new JournalMessageEventViewQueryResultsResponse(), packet, plugin =>
-            {
-                var started = DateTime.UtcNow;
-                var matching = Query.Sort(Query.Where(Query.InTimeRange(plugin.JournalMessageEvents, timeNewest, timeOldest), queryParameters), orderBy).ToList();
-                return new JournalMessageEventViewQueryResults
-                {
-                    QueryResults = Query.Page(matching, maxRecords, page, recordsPerPage).ToArray(),
-                    TotalRecordCount = matching.Count,
-                    CurrentPage = page ?? 0,
-                    RecordsPerPage = recordsPerPage ?? 0,
-                    QueryID = storedQueryId,
-                    WhereParameters = queryParameters,
-                    OrderBy = orderBy,
-                    QueryTime = (long)(DateTime.UtcNow - started).TotalMilliseconds,
-                    TimeNewest = timeNewest,
-                    TimeOldest = timeOldest
-                };
-            });
+            return Events<JournalMessageEventViewQueryResultsResponse, JournalMessageEventViewQueryResults, JournalMessageEventViewItem>(new JournalMessageEventViewQueryResultsResponse(), packet, p => p.JournalMessageEvents,
+                timeNewest, timeOldest, storedQueryId, queryParameters, maxRecords, page, recordsPerPage, orderBy);
         }
 
         #endregion

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers;
 using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
@@ -13,10 +14,16 @@ using Desktop.Valnodex.Common.Controllers;
 using Desktop.Valnodex.Common.Controls;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Common.Services;
-using Desktop.Valnodex.Controls.QueryBuilder;
+using Desktop.Valnodex.Common.Containers;
+using Desktop.Valnodex.Common.UserPreference;
+using Desktop.Valnodex.Common.View;
+using Desktop.Valnodex.Common.ViewModel;
+using Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management;
+using Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginCore;
 using Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginInfrastructure;
-using Desktop.Valnodex.Modules.CasinoConnect.Helpers;
-using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts.ResultSets;
+using Desktop.Valnodex.Modules.CasinoConnect.Controllers.Widgets;
+using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Ratings.RatingResultSets;
+using Desktop.Valnodex.Modules.CasinoConnect.Views.Ratings.RatingResultSets;
 using Desktop.Valnodex.Shell;
 using Microsoft.Practices.Prism.Events;
 using Unity;
@@ -52,28 +59,6 @@ namespace Server.Tests
         }
 
         [Fact]
-        public void After_sign_in_the_casino_plug_in_instance_starts_on_its_instance_attributes_until_it_needs_its_views()
-        {
-            var plugins = _container.Resolve<PluginContainerManager>();
-            _container.RegisterInstance<IPluginContainerManager>(plugins);
-            _container.Resolve<CasinoConnectPluginInstanceManager>().Run();
-
-            // The start goes on on this thread, as on the desktop's, up to the core controller,
-            // whose views need WPF; that stop ends the run.
-            var stop = Record.Exception(() => UiThread.Run(async () =>
-            {
-                await SignIn();
-                _container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(await InstalledPlugins());
-                await Task.Delay(TimeSpan.FromSeconds(60));
-                return false;
-            }));
-
-            Assert.Contains("ICasinoConnectCoreController", stop?.Message);
-            var instance = Assert.IsAssignableFrom<ICasinoConnectPluginInstance>(Assert.Single(plugins.Plugins));
-            Assert.Equal("Casino connect", instance.Name);
-        }
-
-        [Fact]
         public void A_slots_row_finds_the_camera_associated_with_the_slot_and_its_player_once_the_video_plug_ins_load()
         {
             var plugins = _container.Resolve<PluginContainerManager>();
@@ -105,41 +90,57 @@ namespace Server.Tests
         }
 
         /// <summary>
-        /// The journal result set with its query call open.
+        /// The plug-in's screens and the views of a result set, which need WPF.
         /// </summary>
-        class JournalResults : JournalResultSetViewModel
+        class Screens : ICasinoConnectCoreController, IManagementController, IWidgetContainerController, IRatingResultSetView, ICloseableHeaderInfoView
         {
-            public Task<ICollection<JournalEventViewItem>> Query(DateTime oldest, DateTime newest, string where)
-            {
-                var done = new TaskCompletionSource<ICollection<JournalEventViewItem>>();
-                QueryCall(oldest, newest, null, new List<string> { where }, 100, 0, 100, "DataTimeStamp",
-                    (items, count) => done.SetResult(items), e => done.SetException(e));
-                return done.Task;
-            }
+            public void Run() { }
+            public void Stop() { }
+            public void Activate() { }
+            public void SetViewModel(object viewModel) { }
         }
 
         [Fact]
-        public void A_journal_query_built_on_the_journal_fields_returns_only_the_matching_events_of_the_time_range()
+        public void After_sign_in_the_casino_plug_in_runs_a_saved_ratings_query_in_its_result_set_showing_only_the_matching_ratings_with_the_users_video_lead()
         {
-            var expression = new Expression();
-            expression.Filters.Add(new RecordFilter
-            {
-                Field = CasinoViewFieldsHelper.GetFieldsByView(CasinoConnectViewEnum.JournalView).Single(f => f.Name == "GamingDeviceNumber"),
-                Value = "S-0101"
-            });
+            var screens = new Screens();
+            var plugin = new TaskCompletionSource<IUnityContainer>();
+            new CancellationTokenSource(TimeSpan.FromSeconds(60)).Token.Register(() => plugin.TrySetCanceled());
+            // The plug-in instance resolves its core controller in its own container, which holds its result sets' services.
+            _container.RegisterFactory<ICasinoConnectCoreController>(c => { plugin.TrySetResult(c); return screens; });
+            _container.RegisterInstance<IManagementController>(screens);
+            _container.RegisterInstance<IWidgetContainerController>(screens);
+            _container.RegisterInstance<IRatingResultSetView>(screens);
+            _container.RegisterInstance<ICloseableHeaderInfoView>(screens);
+            // What CommonModule registers for a result set.
+            var plugins = _container.Resolve<PluginContainerManager>();
+            _container.RegisterInstance<IPluginContainerManager>(plugins);
+            _container.RegisterType<ICloseableHeaderInfoViewModel, CloseableHeaderInfoViewModel>();
+            _container.RegisterType<ITimeDisplayPreference, TimeDisplayPreference>();
+            _container.RegisterType<IUserPreferenceHelper, UserPreferenceHelper>();
+            _container.RegisterType<ITimeZoneHelper, TimeZoneHelper>();
+            _container.Resolve<CasinoConnectPluginInstanceManager>().Run();
+            var bets = new JournalQueryItem { QueryId = new Guid("a0e00000-0000-4000-8000-000000000002"), QueryName = "Bets over 10" };
 
-            var events = UiThread.Run(async () =>
+            var rows = UiThread.Run(async () =>
             {
                 await SignIn();
-                var casino = (await InstalledPlugins()).Plugins.Single(p => p.GetPluginID() == PluginIDsEnum.CASINOCONNECT);
-                var results = new JournalResults
-                {
-                    CasinoConnectManager = await CasinoConnectManager.GetManager(_server.Address, null, casino, _container.Resolve<ICurrentUser>().UserSession.SessionID)
-                };
-                return await results.Query(new DateTime(2024, 3, 1, 10, 1, 0, DateTimeKind.Utc), new DateTime(2024, 3, 1, 10, 30, 0, DateTimeKind.Utc), expression.ToString());
+                _container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(await InstalledPlugins());
+                // As the ratings result set's controller gets it and its query, then its Run button.
+                var results = (await plugin.Task).Resolve<RatingCasinoResultSetViewModel>();
+                var shown = new TaskCompletionSource<bool>();
+                results.OnQueryComplete += (sender, e) => shown.TrySetResult(true);
+                results.QueryArguements = new DataResultSetQueryArgs<JournalQueryItem>(
+                    new DateRange { LowDate = new DateTime(2024, 3, 1, 9, 0, 0, DateTimeKind.Utc), HighDate = new DateTime(2024, 3, 1, 11, 0, 0, DateTimeKind.Utc) },
+                    new List<string>(), new SavedQueryContainer<JournalQueryItem>(bets.QueryName, bets.QueryId, bets), (int)CasinoConnectViewEnum.RatingsView);
+                results.RunQueryCommand.Execute(null);
+                await Task.WhenAny(shown.Task, Task.Delay(TimeSpan.FromSeconds(30)));
+                return results.DataEventItems.ToList();
             });
 
-            Assert.Equal(new[] { "M-1", "A-1" }, events.Select(e => e.OriginalTransactionId));
+            Assert.Equal(new[] { "R-1", "R-3" }, rows.Select(r => r.DataEventItem.OriginalTransactionId));
+            Assert.All(rows, r => Assert.Equal(TimeSpan.FromSeconds(5), r.StartPlaybackBefore));
+            Assert.Equal("Casino connect", Assert.IsAssignableFrom<ICasinoConnectPluginInstance>(Assert.Single(plugins.Plugins)).Name);
         }
 
         [Fact]
