@@ -12,9 +12,13 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Views.Management.CapabilityEdit
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Bound once shown: the view model gets this view while it is resolved, before its Entity
+        /// is set, and reads the entity's modules on the first read of ModulesEnabled.
+        /// </summary>
         public void SetViewModel(object viewModel)
         {
-            DataContext = viewModel;
+            Loaded += (sender, e) => DataContext = viewModel;
         }
     }
 }
