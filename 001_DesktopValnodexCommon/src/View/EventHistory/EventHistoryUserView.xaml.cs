@@ -16,6 +16,9 @@ namespace Desktop.Valnodex.Common.View.EventHistory
         {
             _pluginInstanceEventAggregator = pluginInstanceEventAggregator;
             InitializeComponent();
+            // Active while shown, so the history loads when the quick preview shows it.
+            Loaded += (sender, e) => IsActive = true;
+            Unloaded += (sender, e) => IsActive = false;
         }
 
         public void SetViewModel(object viewModel)
