@@ -128,13 +128,21 @@ namespace Server.Tests
                 _container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(await InstalledPlugins());
                 // As the ratings result set's controller gets it and its query, then its Run button.
                 var results = (await plugin.Task).Resolve<RatingCasinoResultSetViewModel>();
+                var casino = (await plugin.Task).Resolve<ICasinoConnectManager>();
                 var shown = new TaskCompletionSource<bool>();
                 results.OnQueryComplete += (sender, e) => shown.TrySetResult(true);
                 results.QueryArguements = new DataResultSetQueryArgs<JournalQueryItem>(
                     new DateRange { LowDate = new DateTime(2024, 3, 1, 9, 0, 0, DateTimeKind.Utc), HighDate = new DateTime(2024, 3, 1, 11, 0, 0, DateTimeKind.Utc) },
                     new List<string>(), new SavedQueryContainer<JournalQueryItem>(bets.QueryName, bets.QueryId, bets), (int)CasinoConnectViewEnum.RatingsView);
                 results.RunQueryCommand.Execute(null);
-                await Task.WhenAny(shown.Task, Task.Delay(TimeSpan.FromSeconds(30)));
+                // Mono's WCF client proxy shares one wait handle among a channel's calls, so of two
+                // replies that overlap the later one waits for the channel's next call, which on the
+                // desktop the 5-second alert poll makes; here the saved queries are asked for.
+                for (var seconds = 0; seconds < 30 && !shown.Task.IsCompleted; seconds++)
+                {
+                    await Task.WhenAny(shown.Task, Task.Delay(TimeSpan.FromSeconds(1)));
+                    casino.JournalQueryGetAllAsync().ContinueWith(t => t.Exception);
+                }
                 return results.DataEventItems.ToList();
             });
 
