@@ -102,6 +102,8 @@ namespace ValnodexServer
                     location.ServiceURILocation = BaseAddress.GetLeftPart(UriPartial.Authority);
                     location.ResolvedURI = At(location.ServiceURIPath).ToString();
                 }
+                // A server hands back an installed plug-in's attributes as a list, empty where it holds none.
+                plugin.Installed.PluginInstalledAttributes = plugin.Installed.PluginInstalledAttributes ?? new PluginInstalledAttributeItem[0];
                 // Each entity a plug-in serves names that plug-in, which the client's views use to
                 // find the manager that queries its events; a device is a multimedia one (a camera).
                 var id = plugin.Installed.PluginInstalledID;

@@ -93,7 +93,8 @@ namespace ValnodexServer.Contracts
 
     /// <summary>
     /// Server side of the client's PluginInstanceServices.v1_0.IPluginInstanceServices: a plug-in
-    /// instance's attributes, served where its INSTANCESERVICES location points.
+    /// instance's attributes and the plug-in's instances, served where its INSTANCESERVICES location
+    /// points.
     /// </summary>
     [ServiceContract(Namespace = "http://www.hjtcentral.com/schemas/VALNODEX/v1_0/PluginInstanceServices")]
     public interface IPluginInstanceServices
@@ -103,5 +104,11 @@ namespace ValnodexServer.Contracts
 
         [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/v1_0/PluginInstanceServices/IPluginInstanceServices/PluginInstanceAttributeGetAll", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/v1_0/PluginInstanceServices/IPluginInstanceServices/PluginInstanceAttributeGetAllResponse")]
         PluginInstanceAttributeList PluginInstanceAttributeGetAll(PluginServicePacket packet);
+
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/v1_0/PluginInstanceServices/IPluginInstanceServices/PluginInstancesGetAll", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/v1_0/PluginInstanceServices/IPluginInstanceServices/PluginInstancesGetAllResponse")]
+        PluginInstanceList PluginInstancesGetAll(PluginServicePacket packet, string serviceAccessKey);
+
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/v1_0/PluginInstanceServices/IPluginInstanceServices/PluginInstanceSave", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/v1_0/PluginInstanceServices/IPluginInstanceServices/PluginInstanceSaveResponse")]
+        PluginInstanceResponse PluginInstanceSave(PluginServicePacket packet, string serviceAccessKey, PluginInstanceItem pluginInstanceItem);
     }
 }

@@ -38,5 +38,23 @@ namespace ValnodexServer.Contracts
 
         [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginEventStateQuery", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginEventStateQueryResponse")]
         PluginEventStateViewQueryResultsResponse PluginEventStateQuery(Guid sessionId, Guid? pluginInstalledId, byte? viewId, DateTime? dataTimeStamp, DateTime? timeNewest, DateTime? timeOldest, Guid? storedQueryID, string[] queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy);
+
+        [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginsInstalledGetByPluginInstalledId", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginsInstalledGetByPluginInstalledIdResponse")]
+        PluginInstalledResponse PluginsInstalledGetByPluginInstalledId(Guid sessionID, Guid pluginInstalledId);
+
+        [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginInstalledSave", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginInstalledSaveResponse")]
+        PluginInstalledResponse PluginInstalledSave(Guid sessionID, Guid pluginInstalledID, string pluginID, Guid userGroupID, string name);
+
+        [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginServiceLocationSave", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginServiceLocationSaveResponse")]
+        ServiceResponse<bool> PluginServiceLocationSave(Guid sessionID, Guid pluginInstalledID, string serviceURIKey, string serviceURILocation, string serviceURIPath);
+
+        [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginConnectionStringSet", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginConnectionStringSetResponse")]
+        ServiceResponse<bool> PluginConnectionStringSet(Guid sessionID, Guid pluginInstalledID, string connectionString, string encryptType);
+
+        [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginConnectionStringGet", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginConnectionStringGetResponse")]
+        ServiceResponse<string> PluginConnectionStringGet(Guid sessionID, Guid pluginInstalledID);
+
+        [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginInstalledAttributesSave", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginInstalledAttributesSaveResponse")]
+        ServiceResponse<bool> PluginInstalledAttributesSave(Guid sessionID, PluginInstalledAttributeItem[] attributeItems);
     }
 }
