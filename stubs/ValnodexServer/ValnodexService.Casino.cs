@@ -345,7 +345,8 @@ namespace ValnodexServer
         /// <summary>
         /// The view's records that its submit query matches with the same time range, stored query
         /// and where clauses, counted for each value of the columns (comma-separated), most first;
-        /// each count carries the where clause that picks its records.
+        /// a column "field:width" counts them for each range of that width of the numeric field,
+        /// named "lo-hi". Each count carries the where clause that picks its records.
         /// </summary>
         public AggregateResultsResponse AggregateSubmitQuery(PluginServicePacket packet, string queryType, DateTime timeOldest, DateTime timeNewest, Guid? storedQueryID,
             string[] queryParameters, string aggregateColumns)
@@ -358,20 +359,34 @@ namespace ValnodexServer
             where T : ITimeStamped
         {
             var fields = AggregateFields(typeof(T)).ToList();
-            var chosen = (columns ?? "").Split(',').Select(c => fields.FirstOrDefault(f => f.Name == c.Trim())
-                ?? throw new ArgumentException("The records of " + typeof(T).Name + " are not counted by " + c + ".")).ToList();
+            var chosen = (columns ?? "").Split(',').Select(c => c.Split(':')).Select(c => Tuple.Create(fields.FirstOrDefault(f => f.Name == c[0].Trim())
+                ?? throw new ArgumentException("The records of " + typeof(T).Name + " are not counted by " + c[0] + "."),
+                c.Length > 1 ? decimal.Parse(c[1], CultureInfo.InvariantCulture) : 0m)).ToList();
             return new AggregateResults
             {
                 AggregateItems = Matching(plugin, records, newest, oldest, storedQueryId, where, null)
-                    .GroupBy(r => string.Join(" && ", chosen.Select(f => Clause(f.Name, f.GetValue(r, null)))))
+                    .Select(r => chosen.Select(f => Bucket(f.Item1.Name, f.Item2, f.Item1.GetValue(r, null))).ToList())
+                    .GroupBy(b => string.Join(" && ", b.Select(x => x.Item1)))
                     .Select(g => new AggregateItem
                     {
-                        Name = string.Join(", ", chosen.Select(f => f.GetValue(g.First(), null))),
+                        Name = string.Join(", ", g.First().Select(x => x.Item2)),
                         Value = g.Count(),
                         QueryParts = new[] { g.Key }
                     })
                     .OrderByDescending(a => a.Value).ToArray()
             };
+        }
+
+        /// <summary>
+        /// The where clause and the name of the value, or given a width, of the range of that width
+        /// that holds it (lo &lt;= value &lt; hi).
+        /// </summary>
+        static Tuple<string, object> Bucket(string field, decimal width, object value)
+        {
+            if (width == 0 || value == null) return Tuple.Create(Clause(field, value), value);
+            var lo = Math.Floor(Convert.ToDecimal(value) / width) * width;
+            return Tuple.Create(string.Format(CultureInfo.InvariantCulture, "{0} >= {1} && {0} < {2}", field, lo, lo + width),
+                (object)string.Format(CultureInfo.InvariantCulture, "{0}-{1}", lo, lo + width));
         }
 
         /// <summary>
