@@ -78,8 +78,14 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Widgets.LargestBets
             {
                 if (x.JournalEvents.Length > 0)
                 {
-                    // Copies the window bounds as they are after they are assigned below, since
-                    // the callback runs later.
+                    // The window is anchored to the newest event's timestamp, not the clock. For
+                    // example, a selection of 60 with an event at 10:00 gives 09:00 to 10:00.
+                    oldestTime =
+                        x.JournalEvents[0].DataTimeStamp.Subtract(
+                            TimeSpan.FromMinutes(double.Parse(SelectedTime.Value.ToString())));
+                    newestTime = x.JournalEvents[0].DataTimeStamp;
+                    // Copies the window bounds as they are once assigned above, since the callback
+                    // runs later.
                     var tempNew = newestTime;
                     var tempOld = oldestTime;
                     Action<AggregateResults> onAggregateCompleted = r =>
@@ -101,12 +107,6 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Widgets.LargestBets
                             5, "Bet Desc", OnQuerySuccess, error);
                     };
                     var whereClause = new List<string> { "IsVoided == false", "Bet > 0" };
-                    // The window is anchored to the newest event's timestamp, not the clock. For
-                    // example, a selection of 60 with an event at 10:00 gives 09:00 to 10:00.
-                    oldestTime =
-                        x.JournalEvents[0].DataTimeStamp.Subtract(
-                            TimeSpan.FromMinutes(double.Parse(SelectedTime.Value.ToString())));
-                    newestTime = x.JournalEvents[0].DataTimeStamp;
                     _casinoConnectManager.AggregateSubmitQuery("JournalRatingViewItem", oldestTime, newestTime, null,
                         whereClause, "Bet:20", onAggregateCompleted, error);
                 }
