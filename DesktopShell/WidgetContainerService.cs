@@ -6,8 +6,8 @@ using Microsoft.Practices.Prism.Regions;
 namespace Desktop.Valnodex.Shell
 {
     /// <summary>
-    /// The shell's dashboard: widgets go into the dashboard widget region, each with a region
-    /// manager scope of its own, which AddWidget hands back.
+    /// The shell's dashboard: each widget's view goes into the dashboard widget region with a region
+    /// manager scope of its own, which the regions inside the view join and AddWidget hands back.
     /// </summary>
     public class WidgetContainerService : IWidgetContainerService
     {
@@ -26,7 +26,7 @@ namespace Desktop.Valnodex.Shell
                 return scope;
             if (!_regionManager.Regions.ContainsRegionWithName(CommonRegionNames.DashboardWidgetRegion))
                 return null;
-            scope = _regionManager.Regions[CommonRegionNames.DashboardWidgetRegion].Add(widget, null, true);
+            scope = _regionManager.Regions[CommonRegionNames.DashboardWidgetRegion].Add(widget.View, null, true);
             _widgets.Add(widget, scope);
             return scope;
         }
@@ -34,7 +34,7 @@ namespace Desktop.Valnodex.Shell
         public void RemoveWidget(IWidget widget)
         {
             if (_widgets.Remove(widget))
-                _regionManager.Regions[CommonRegionNames.DashboardWidgetRegion].Remove(widget);
+                _regionManager.Regions[CommonRegionNames.DashboardWidgetRegion].Remove(widget.View);
         }
 
         public bool ContainsWidget(IWidget widget)
