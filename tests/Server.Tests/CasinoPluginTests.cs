@@ -122,6 +122,7 @@ namespace Server.Tests
             _container.Resolve<CasinoConnectPluginInstanceManager>().Run();
             var bets = new JournalQueryItem { QueryId = new Guid("a0e00000-0000-4000-8000-000000000002"), QueryName = "Bets over 10" };
 
+            IPluginInstance running = null;
             var rows = UiThread.Run(async () =>
             {
                 await SignIn();
@@ -143,12 +144,16 @@ namespace Server.Tests
                     await Task.WhenAny(shown.Task, Task.Delay(TimeSpan.FromSeconds(1)));
                     casino.JournalQueryGetAllAsync().ContinueWith(t => t.Exception);
                 }
-                return results.DataEventItems.ToList();
+                var shownRows = results.DataEventItems.ToList();
+                running = Assert.Single(plugins.Plugins);
+                // Signing out frees the portal manager that the plug-in instance managers share (see WidgetTests).
+                _container.Resolve<IEventAggregator>().GetEvent<AuthenticationEvent>().Publish(new AuthenticationEventArgs(false, null));
+                return shownRows;
             });
 
             Assert.Equal(new[] { "R-1", "R-3" }, rows.Select(r => r.DataEventItem.OriginalTransactionId));
             Assert.All(rows, r => Assert.Equal(TimeSpan.FromSeconds(5), r.StartPlaybackBefore));
-            Assert.Equal("Casino connect", Assert.IsAssignableFrom<ICasinoConnectPluginInstance>(Assert.Single(plugins.Plugins)).Name);
+            Assert.Equal("Casino connect", Assert.IsAssignableFrom<ICasinoConnectPluginInstance>(running).Name);
         }
 
         [Fact]

@@ -3,10 +3,13 @@ using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Unity;
 using Desktop.Valnodex.Common.Containers;
+using Desktop.Valnodex.Common.Controllers;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Common.Services;
 using Desktop.Valnodex.Modules.CasinoConnect.Containers;
 using Desktop.Valnodex.Modules.CasinoConnect.Controllers.Widgets.ActivePlayers;
+using Desktop.Valnodex.Modules.CasinoConnect.Controllers.Widgets.LargestBets;
+using Desktop.Valnodex.Modules.CasinoConnect.Controllers.Widgets.PoorTables;
 using Desktop.Valnodex.Modules.CasinoConnect.Services;
 using CALVATRO.VALNODEX.ServiceTypes.Context;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.Devices;
@@ -16,8 +19,8 @@ using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.Devices.Query;
 namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Widgets
 {
     /// <summary>
-    /// This controller holds the widget services, view model, settings and container, but Run and
-    /// Stop do nothing with them.
+    /// Puts the widget container into the desktop's widget area, whose region manager becomes
+    /// widget area 1, and runs the tile controllers that fill it; Stop stops them and removes it.
     /// </summary>
     public class WidgetContainerController : IWidgetContainerController
     {
@@ -28,6 +31,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Widgets
         private readonly IPluginInstanceSettingsContainer _pluginInstanceSettings;
         private readonly IUnityContainer _container;
         #endregion
+
+        private IController[] _widgetControllers = new IController[0];
 
         #region public methods
 
@@ -44,12 +49,22 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Widgets
         }
 
         public void Run()
-        {            
+        {
+            _widgetRegistrationService.WidgetArea1 = _widgetContainerService.AddWidget(_widgetContainerViewModel);
+            // AddWidget hands back null when the desktop has no widget area to put the container in.
+            if (_widgetRegistrationService.WidgetArea1 == null)
+                return;
+            _widgetControllers = new IController[] { _container.Resolve<IActivePlayersController>(), _container.Resolve<ILargestBetsController>(), _container.Resolve<IPoorTablesController>() };
+            foreach (var controller in _widgetControllers)
+                controller.Run();
         }
 
         public void Stop()
         {
-          
+            foreach (var controller in _widgetControllers)
+                controller.Stop();
+            _widgetControllers = new IController[0];
+            _widgetContainerService.RemoveWidget(_widgetContainerViewModel);
         }
 
         #endregion
