@@ -22,6 +22,7 @@ namespace ValnodexServer
     {
         public const string GeneralServicesPath = "/ECServices/RootServices/v1.0/GeneralServices.svc";
         public const string UserServicesPath = "/ECServices/RootServices/v1.0/UserServices.svc";
+        public const string UserAttributeServicesPath = "/ECServices/RootServices/v1.0/UserAttributeServices.svc";
         public const string PluginServicesPath = "/ECServices/RootServices/v1.0/PluginServices.svc";
         public const string WitnessServicesPath = "/ECServices/Plugins/Witness/v1.0/WitnessServices.svc";
 
@@ -42,6 +43,7 @@ namespace ValnodexServer
                 ReaderQuotas = XmlDictionaryReaderQuotas.Max
             };
             Host(UserServicesPath, typeof(IUserServices));
+            Host(UserAttributeServicesPath, typeof(IUserAttributesServices));
             Host(PluginServicesPath, typeof(IPluginServices));
             Host(WitnessServicesPath, typeof(IDeviceServices), typeof(IDeviceGroupServices));
             foreach (var path in LocationPaths(data, "MAIN").Where(p => p != WitnessServicesPath))

@@ -22,6 +22,9 @@ namespace ValnodexServer.Contracts
 
         [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserSessionValidate", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserSessionValidateResponse")]
         UserSessionResponse UserSessionValidate(Guid sessionID);
+
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserAddUpdate", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserAddUpdateResponse")]
+        UserResponse UserAddUpdate(Guid sessionID, Guid userID, string userName, string password, Guid userGroupID, string defaultTimeZone, string culture, bool isDisabled, bool isServiceUser, UserAttributeItem[] userAttributes);
     }
 
     /// <summary>
@@ -38,5 +41,15 @@ namespace ValnodexServer.Contracts
 
         [OperationContract(Action = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginEventStateQuery", ReplyAction = "http://www.vendor.example/schemas/VALNODEX/RootFramework/v1.0/PluginServices/IPluginServices/PluginEventStateQueryResponse")]
         PluginEventStateViewQueryResultsResponse PluginEventStateQuery(Guid sessionId, Guid? pluginInstalledId, byte? viewId, DateTime? dataTimeStamp, DateTime? timeNewest, DateTime? timeOldest, Guid? storedQueryID, string[] queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy);
+    }
+
+    /// <summary>
+    /// Server side of the client's PortalServices.v1_0.IUserAttributesServices.
+    /// </summary>
+    [ServiceContract(Namespace = "http://www.calvatro.example/schemas/VALNODEX/RootFramework/v1.0/UserAttributeServices")]
+    public interface IUserAttributesServices
+    {
+        [OperationContract(Action = "http://www.calvatro.example/schemas/VALNODEX/RootFramework/v1.0/UserAttributeServices/IUserAttributesServices/UserAttributeSave", ReplyAction = "http://www.calvatro.example/schemas/VALNODEX/RootFramework/v1.0/UserAttributeServices/IUserAttributesServices/UserAttributeSaveResponse")]
+        UserAttributeResponse UserAttributeSave(Guid sessionID, UserAttributeItem item);
     }
 }
