@@ -3,7 +3,8 @@ using System.Windows;
 namespace Desktop.Valnodex.Shell
 {
     /// <summary>
-    /// The main window: the regions named in CommonRegionNames and the sign-in.
+    /// The main window: the regions named in CommonRegionNames, the sign-in and, once signed in,
+    /// the change of password.
     /// </summary>
     public partial class ShellWindow : Window
     {
@@ -23,6 +24,12 @@ namespace Desktop.Valnodex.Shell
             var ok = await _signIn.SignInAsync(ServerBox.Text, UserBox.Text, PasswordBox.Password);
             StatusText.Text = ok ? "Signed in as " + UserBox.Text : "Sign-in failed: " + _signIn.LastError;
             SignInButton.IsEnabled = true;
+            if (ok) ChangePasswordButton.IsEnabled = true;
+        }
+
+        private void OnChangePassword(object sender, RoutedEventArgs e)
+        {
+            _signIn.ChangePassword();
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Common.Services;
+using Desktop.Valnodex.Common.ViewModel.ChangePasswordDialog;
 using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
 using Microsoft.Practices.Prism.Events;
 
@@ -64,6 +65,15 @@ namespace Desktop.Valnodex.Shell
                 LastError = ex.Message;
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Shows CommonModule's change-password dialog for the signed-in user, through the global
+        /// dialog service.
+        /// </summary>
+        public void ChangePassword()
+        {
+            _container.Resolve<IChangePasswordDialogViewModel>().ShowDialog();
         }
     }
 }
