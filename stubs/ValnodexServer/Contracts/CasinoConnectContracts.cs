@@ -68,7 +68,8 @@ namespace ValnodexServer.Contracts
 
     /// <summary>
     /// Server side of the client's Casino.CasinoConnect.v1_0.IAggregateQueryServices: the operations
-    /// of a result set's aggregation panel, served beside each plug-in's MAIN services.
+    /// of a result set's aggregation panel and numeric summary, served beside each plug-in's MAIN
+    /// services.
     /// </summary>
     [ServiceContract(Namespace = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices")]
     public interface IAggregateQueryServices
@@ -78,6 +79,12 @@ namespace ValnodexServer.Contracts
 
         [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices/IAggregateQueryServices/AggregateGetFields", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices/IAggregateQueryServices/AggregateGetFieldsResponse")]
         ServiceResponse<string[]> AggregateGetFields(PluginServicePacket packet, string queryType);
+
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices/IAggregateQueryServices/AggregateGetNumericFields", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices/IAggregateQueryServices/AggregateGetNumericFieldsResponse")]
+        ServiceResponse<string[]> AggregateGetNumericFields(PluginServicePacket packet, string queryType);
+
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices/IAggregateQueryServices/AggregateNumericSubmitQuery", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/v1.0/AggregateQueryServices/IAggregateQueryServices/AggregateNumericSubmitQueryResponse")]
+        AggregateNumericResultsResponse AggregateNumericSubmitQuery(PluginServicePacket packet, string queryType, string[] aggregateColumns, DateTime timeOldest, DateTime timeNewest, Guid? storedQueryId, string[] queryParameters);
     }
 
     /// <summary>
