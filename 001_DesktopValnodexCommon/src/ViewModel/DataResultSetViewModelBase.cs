@@ -185,8 +185,9 @@ namespace Desktop.Valnodex.Common.ViewModel
         public DataResultSetQueryArgs<TQueryType> QueryArguements
         {
             get { return _queryArguements; }
-            // Assigning the arguments names the tab and starts loading the query. Anonymous
-            // queries take the next custom query number each time.
+            // Assigning the arguments names the tab and sets the range that the queries ask for;
+            // the page size that the grid hands over starts loading. Anonymous queries take the
+            // next custom query number each time.
             set
             {
                 _queryArguements = value;
@@ -440,6 +441,12 @@ namespace Desktop.Valnodex.Common.ViewModel
         protected void QueryCallPre(DateTime oldestTime, DateTime newestTime, Guid? queryId, List<string> whereStatement,
             int maxQueryResults, int pageIndex, int pageSize, string orderBy, Action<ICollection<TType>, long> onQueryCompleted, Action<Exception> onQueryFailure)
         {
+            // The grid asks for its rows as soon as it binds them, before the arguments give the range.
+            if (_queryArguements == null)
+            {
+                return;
+            }
+
             DateTime oldestCorrected = TimeZoneHelper.GetCorrectedUtcTimeFromLocal(oldestTime);
             DateTime newestCorrected = TimeZoneHelper.GetCorrectedUtcTimeFromLocal(newestTime);
             QueryCall(oldestCorrected, newestCorrected, queryId, whereStatement, maxQueryResults, pageIndex, pageSize, orderBy, onQueryCompleted, onQueryFailure);
@@ -751,11 +758,11 @@ namespace Desktop.Valnodex.Common.ViewModel
                 DataEventItems.Clear();
             }
 
-            // PageSize starts at -1 until a pager count or PageSize is set, so this divides by -1
-            // and the negative page count is passed on unchanged.
+            // The collection keeps a page size of at least 1 (10 until a pager count or PageSize
+            // is set). The item count comes first, as the page count that is announced reads it.
             double counted = DivRoundUp(totalRecordCount, DataEventItems.PageSize);
-            DataEventItems.SetPageCount((int)counted);
             DataEventItems.ItemCount = (int)totalRecordCount;
+            DataEventItems.SetPageCount((int)counted);
 
             // A page past the last one comes back empty, for example after a filter shrinks the
             // result. Moving to page 0 raises a refresh, which runs the query again, so this pass
