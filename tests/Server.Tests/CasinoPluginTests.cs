@@ -18,12 +18,13 @@ using Desktop.Valnodex.Common.Containers;
 using Desktop.Valnodex.Common.UserPreference;
 using Desktop.Valnodex.Common.View;
 using Desktop.Valnodex.Common.ViewModel;
+using Desktop.Valnodex.Common.ViewModel.DataGridHelper;
 using Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management;
 using Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginCore;
 using Desktop.Valnodex.Modules.CasinoConnect.Controllers.PluginInfrastructure;
 using Desktop.Valnodex.Modules.CasinoConnect.Controllers.Widgets;
-using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Ratings.RatingResultSets;
-using Desktop.Valnodex.Modules.CasinoConnect.Views.Ratings.RatingResultSets;
+using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts.ResultSets;
+using Desktop.Valnodex.Modules.CasinoConnect.Views.JournalEvents.Charts.ResultSets;
 using Desktop.Valnodex.Shell;
 using Microsoft.Practices.Prism.Events;
 using Unity;
@@ -92,7 +93,7 @@ namespace Server.Tests
         /// <summary>
         /// The plug-in's screens and the views of a result set, which need WPF.
         /// </summary>
-        class Screens : ICasinoConnectCoreController, IManagementController, IWidgetContainerController, IRatingResultSetView, ICloseableHeaderInfoView
+        class Screens : ICasinoConnectCoreController, IManagementController, IWidgetContainerController, IJournalResultSetView, ICloseableHeaderInfoView
         {
             public void Run() { }
             public void Stop() { }
@@ -100,8 +101,22 @@ namespace Server.Tests
             public void SetViewModel(object viewModel) { }
         }
 
+        /// <summary>
+        /// Mono's WCF client proxy shares one wait handle among a channel's calls, so of two replies
+        /// that overlap the later one waits for the channel's next call, which on the desktop the
+        /// 5-second alert poll makes; here the saved queries are asked for while a result set waits.
+        /// </summary>
+        static async Task Until(Func<bool> shown, ICasinoConnectManager casino)
+        {
+            for (var seconds = 0; seconds < 30 && !shown(); seconds++)
+            {
+                await Task.Delay(TimeSpan.FromSeconds(1));
+                casino.JournalQueryGetAllAsync().ContinueWith(t => t.Exception);
+            }
+        }
+
         [Fact]
-        public void After_sign_in_the_casino_plug_in_runs_a_saved_ratings_query_in_its_result_set_showing_only_the_matching_ratings_with_the_users_video_lead()
+        public void After_sign_in_a_journal_result_set_of_the_casino_plug_in_given_a_page_size_of_two_shows_two_of_a_saved_querys_three_events_then_the_third_and_sums_their_values()
         {
             var screens = new Screens();
             var plugin = new TaskCompletionSource<IUnityContainer>();
@@ -110,7 +125,7 @@ namespace Server.Tests
             _container.RegisterFactory<ICasinoConnectCoreController>(c => { plugin.TrySetResult(c); return screens; });
             _container.RegisterInstance<IManagementController>(screens);
             _container.RegisterInstance<IWidgetContainerController>(screens);
-            _container.RegisterInstance<IRatingResultSetView>(screens);
+            _container.RegisterInstance<IJournalResultSetView>(screens);
             _container.RegisterInstance<ICloseableHeaderInfoView>(screens);
             // What CommonModule registers for a result set.
             var plugins = _container.Resolve<PluginContainerManager>();
@@ -120,34 +135,33 @@ namespace Server.Tests
             _container.RegisterType<IUserPreferenceHelper, UserPreferenceHelper>();
             _container.RegisterType<ITimeZoneHelper, TimeZoneHelper>();
             _container.Resolve<CasinoConnectPluginInstanceManager>().Run();
-            var bets = new JournalQueryItem { QueryId = new Guid("a0e00000-0000-4000-8000-000000000002"), QueryName = "Bets over 10" };
+            var slot = new JournalQueryItem { QueryId = new Guid("a0e00000-0000-4000-8000-000000000001"), QueryName = "Slot 0101 journal" };
 
-            var rows = UiThread.Run(async () =>
+            var shown = UiThread.Run(async () =>
             {
                 await SignIn();
                 _container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(await InstalledPlugins());
-                // As the ratings result set's controller gets it and its query, then its Run button.
-                var results = (await plugin.Task).Resolve<RatingCasinoResultSetViewModel>();
+                // As the journal result set's controller gets it and its query, and its view binds its
+                // summary and, once its grid has a size, hands over the rows that fit; then the next page.
+                var results = (await plugin.Task).Resolve<JournalResultSetViewModel>();
                 var casino = (await plugin.Task).Resolve<ICasinoConnectManager>();
-                var shown = new TaskCompletionSource<bool>();
-                results.OnQueryComplete += (sender, e) => shown.TrySetResult(true);
+                var pages = new List<List<DataGridItemContainer<JournalEventViewItem>>>();
+                results.OnQueryComplete += (sender, e) => pages.Add(results.DataEventItems.ToList());
+                _ = results.CurrentAggregateData;
                 results.QueryArguements = new DataResultSetQueryArgs<JournalQueryItem>(
                     new DateRange { LowDate = new DateTime(2024, 3, 1, 9, 0, 0, DateTimeKind.Utc), HighDate = new DateTime(2024, 3, 1, 11, 0, 0, DateTimeKind.Utc) },
-                    new List<string>(), new SavedQueryContainer<JournalQueryItem>(bets.QueryName, bets.QueryId, bets), (int)CasinoConnectViewEnum.RatingsView);
-                results.RunQueryCommand.Execute(null);
-                // Mono's WCF client proxy shares one wait handle among a channel's calls, so of two
-                // replies that overlap the later one waits for the channel's next call, which on the
-                // desktop the 5-second alert poll makes; here the saved queries are asked for.
-                for (var seconds = 0; seconds < 30 && !shown.Task.IsCompleted; seconds++)
-                {
-                    await Task.WhenAny(shown.Task, Task.Delay(TimeSpan.FromSeconds(1)));
-                    casino.JournalQueryGetAllAsync().ContinueWith(t => t.Exception);
-                }
-                return results.DataEventItems.ToList();
+                    new List<string>(), new SavedQueryContainer<JournalQueryItem>(slot.QueryName, slot.QueryId, slot), (int)CasinoConnectViewEnum.JournalView);
+                results.CommandPagerItemsCount.Execute(2);
+                await Until(() => results.CurrentAggregateData != null, casino);
+                results.DataEventItems.MoveToNextPage();
+                await Until(() => pages.Count == 2, casino);
+                return Tuple.Create(pages, results.CurrentAggregateData.ToList());
             });
 
-            Assert.Equal(new[] { "R-1", "R-3" }, rows.Select(r => r.DataEventItem.OriginalTransactionId));
-            Assert.All(rows, r => Assert.Equal(TimeSpan.FromSeconds(5), r.StartPlaybackBefore));
+            Assert.Equal(new[] { "R-1", "M-1", "A-1" }, shown.Item1.SelectMany(p => p).Select(r => r.DataEventItem.OriginalTransactionId));
+            Assert.Equal(new[] { 2, 1 }, shown.Item1.Select(p => p.Count));
+            Assert.All(shown.Item1.SelectMany(p => p), r => Assert.Equal(TimeSpan.FromSeconds(5), r.StartPlaybackBefore));
+            Assert.Contains(shown.Item2, v => v[0] == "ValueNumeric" && v[1] == 1225d.ToString("#,###.##"));
             Assert.Equal("Casino connect", Assert.IsAssignableFrom<ICasinoConnectPluginInstance>(Assert.Single(plugins.Plugins)).Name);
         }
 
