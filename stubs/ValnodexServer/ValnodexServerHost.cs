@@ -45,7 +45,7 @@ namespace ValnodexServer
             Host(PluginServicesPath, typeof(IPluginServices));
             Host(WitnessServicesPath, typeof(IDeviceServices), typeof(IDeviceGroupServices));
             foreach (var path in LocationPaths(data, "MAIN").Where(p => p != WitnessServicesPath))
-                Host(path, typeof(IPOSDataServices), typeof(ICasinoBaccaratServices), typeof(ICasinoConnectServices), typeof(IAggregateQueryServices), typeof(IDbSetupServices));
+                Host(path, typeof(IPOSDataServices), typeof(ICasinoBaccaratServices), typeof(ICasinoConnectServices), typeof(IAggregateQueryServices), typeof(IDbSetupServices), typeof(IQuerySubscriptionServices));
             foreach (var path in LocationPaths(data, "INSTANCESERVICES"))
                 Host(path, typeof(IPluginInstanceServices));
 

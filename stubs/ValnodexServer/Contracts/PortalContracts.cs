@@ -22,6 +22,9 @@ namespace ValnodexServer.Contracts
 
         [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserSessionValidate", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserSessionValidateResponse")]
         UserSessionResponse UserSessionValidate(Guid sessionID);
+
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserGetListByUserGroupID", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserGetListByUserGroupIDResponse")]
+        UserList UserGetListByUserGroupID(Guid sessionID, Guid userGroupID);
     }
 
     /// <summary>
