@@ -164,6 +164,9 @@ namespace Desktop.Valnodex.Common
             m_container.RegisterType<ViewModel.PrintConfirm.IPrintConfirmViewModel, ViewModel.PrintConfirm.PrintConfirmViewModel>();
             m_container.RegisterType<View.PrintConfirm.IPrintConfirmView, View.PrintConfirm.PrintConfirmView>();
 
+            m_container.RegisterType<ViewModel.GlobalCrash.IGlobalCrashDialogViewModel, ViewModel.GlobalCrash.GlobalCrashDialogViewModel>();
+            m_container.RegisterType<View.GlobalCrash.IGlobalCrashDialogView, View.GlobalCrash.GlobalCrashDialogView>();
+
             m_container.RegisterType<IUserPreferenceHelper, UserPreferenceHelper>();
 
             m_container.RegisterType<IEventHistoryUserViewModel, EventHistoryUserViewModel>();

@@ -18,7 +18,7 @@ namespace Desktop.Valnodex.Common.Extensions
         {
             var properties = parameterOverrides.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
 
-            return container.Resolve<T>(properties.Select(p => new ParameterOverride(p.Name, p.GetValue(parameterOverrides, null))).Cast<ResolverOverride>().ToArray());
+            return (T)container.Resolve(typeof(T), null, properties.Select(p => new ParameterOverride(p.Name, p.GetValue(parameterOverrides, null))).Cast<ResolverOverride>().ToArray());
         }
     }
 }

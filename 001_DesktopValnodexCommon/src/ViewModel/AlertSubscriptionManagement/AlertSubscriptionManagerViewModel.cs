@@ -88,9 +88,9 @@ namespace Desktop.Valnodex.Common.ViewModel.AlertSubscriptionManagement
             SelectUserCommand = new DelegateCommand<object>(OnSelectUserCommand);
 
             OnViewActivateChanged += PosAlertSubscriptionViewModel_OnViewActivateChanged;
-            // The view is built here and bound to this instance, so each view model owns its own
-            // view.
-            var view = new AlertSubscriptionMangagerView(container.Resolve<IPluginInstanceEventAggregator>());
+            // The view (as CommonModule registers it) is built here and bound to this instance, so
+            // each view model owns its own view.
+            var view = container.Resolve<IAlertSubscriptionManagerView>();
             view.SetViewModel(this);
             View = view;
 
