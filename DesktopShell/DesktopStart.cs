@@ -44,6 +44,7 @@ namespace Desktop.Valnodex.Shell
             container.Resolve<CommonModule>().Initialize();
             container.Resolve<CasinoConnectModule>().Initialize();
             container.Resolve<WitnessDesktopPlugin.WitnessPluginInstanceManager>().Run();
+            container.Resolve<AlertSubscriptions>().Run();
         }
     }
 }

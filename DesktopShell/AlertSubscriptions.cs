@@ -1,0 +1,50 @@
+using Desktop.Valnodex.Common;
+using Desktop.Valnodex.Common.Events;
+using Desktop.Valnodex.Common.Extensions;
+using Desktop.Valnodex.Common.ViewModel.AlertSubscriptionManagement;
+using Microsoft.Practices.Prism.Events;
+using Microsoft.Practices.Prism.Regions;
+
+namespace Desktop.Valnodex.Shell
+{
+    /// <summary>
+    /// The shell's alert subscriptions: for each plug-in instance that offers its queries
+    /// (QuerySubscriptionEvent), an alert subscription manager on its queries, entities and
+    /// subscription service, shown in the configuration area. Each manager has a child container
+    /// with an event aggregator of its own, through which its view tells it that it is active.
+    /// </summary>
+    public class AlertSubscriptions
+    {
+        private readonly IUnityContainer _container;
+        private readonly IEventAggregator _eventAggregator;
+        private readonly IRegionManager _regionManager;
+
+        public AlertSubscriptions(IUnityContainer container, IEventAggregator eventAggregator, IRegionManager regionManager)
+        {
+            _container = container;
+            _eventAggregator = eventAggregator;
+            _regionManager = regionManager;
+        }
+
+        public void Run()
+        {
+            _eventAggregator.GetEvent<QuerySubscriptionEvent>().Subscribe(OnQuerySubscription, true);
+        }
+
+        private void OnQuerySubscription(QuerySubscriptionEventArgs e)
+        {
+            var offered = e.QuerySubscription;
+            var managerContainer = _container.CreateChildContainer();
+            managerContainer.RegisterType<IPluginInstanceEventAggregator, PluginInstanceEventAggregator>(new ContainerControlledLifetimeManager());
+            var manager = managerContainer.Resolve<AlertSubscriptionManagerViewModel>(new
+            {
+                queryItems = offered.QueryItems,
+                entities = offered.Entities,
+                subscriptionServiceManager = offered.SubscriptionServiceManager
+            });
+            manager.QuerySubscription = offered;
+            manager.HeaderInfo = offered.PluginName;
+            _regionManager.Regions[CommonRegionNames.MainConfigurationRegion].Add(manager.View);
+        }
+    }
+}
