@@ -80,7 +80,8 @@ namespace Server.Tests
                 await new SignIn(container, container.Resolve<IEventAggregator>()).SignInAsync(_server.Address, "operator", "valnodex");
                 var session = container.Resolve<ICurrentUser>().UserSession;
                 var portal = await PluginManager.GetManager(_server.Address, null, session.SessionID);
-                container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(new PluginLoadedEventArgs((await portal.PluginInstalledGetAllAsync(session.CurrentUserGroupID)).ToArray()));
+                var installed = (await portal.PluginInstalledGetAllAsync(session.CurrentUserGroupID)).ToArray();
+                container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(new PluginLoadedEventArgs(installed));
 
                 // The manager the shell shows once the casino instance offers its queries and entities.
                 // Mono's WCF client proxy can hold one of two overlapping replies until the channel's
@@ -112,20 +113,19 @@ namespace Server.Tests
                 manager.CommandAlertDelete.Execute(manager.SubscriptionDetailList.First().ID);
                 for (var tries = 0; tries < 100 && manager.SubscriptionDetailList.Any(); tries++)
                     await Task.Delay(100);
-                // The list's reload may overlap this call on the subscription channel, so each second
-                // asks again.
-                ICollection<QuerySubscriptionItem> left = null;
-                for (var seconds = 0; seconds < 30 && left == null; seconds++)
-                {
-                    var asked = manager.QuerySubscription.SubscriptionServiceManager.QuerySubscriptionGetAllAsync(null, null, user.UserID);
-                    await Task.WhenAny(asked, Task.Delay(TimeSpan.FromSeconds(1)));
-                    if (asked.IsCompleted) left = asked.Result;
-                }
+                // Read on a channel of its own, since Mono's WCF client proxy can hold a reply that
+                // overlaps the list's reload until the channel's next call (see CasinoPluginTests).
+                var reader = await CasinoConnectManager.GetManager(_server.Address, null, installed.Single(p => p.GetPluginID() == PluginIDsEnum.CASINOCONNECT), session.SessionID);
+                var left = await reader.QuerySubscriptionGetAllAsync(null, null, user.UserID);
+                // Signing out stops the plug-in instance and takes its manager away; it also frees the
+                // portal manager that the casino plug-in instance managers share, for the next sign-in.
+                container.Resolve<IEventAggregator>().GetEvent<AuthenticationEvent>().Publish(new AuthenticationEventArgs(false, null));
                 return Tuple.Create(saved, "Bets over 10 on " + entity.Name, left);
             });
 
             Assert.Equal(new[] { result.Item2 }, result.Item1);
             Assert.Empty(result.Item3);
+            Assert.Empty(configuration.Views);
         }
     }
 }
