@@ -45,6 +45,7 @@ namespace Desktop.Valnodex.Shell
             container.Resolve<CasinoConnectModule>().Initialize();
             container.Resolve<WitnessDesktopPlugin.WitnessPluginInstanceManager>().Run();
             container.Resolve<PluginConfiguration>().Run();
+            container.Resolve<AlertSubscriptions>().Run();
         }
     }
 }

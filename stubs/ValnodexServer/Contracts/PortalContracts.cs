@@ -25,6 +25,9 @@ namespace ValnodexServer.Contracts
 
         [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserAddUpdate", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserAddUpdateResponse")]
         UserResponse UserAddUpdate(Guid sessionID, Guid userID, string userName, string password, Guid userGroupID, string defaultTimeZone, string culture, bool isDisabled, bool isServiceUser, UserAttributeItem[] userAttributes);
+
+        [OperationContract(Action = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserGetListByUserGroupID", ReplyAction = "http://www.hjtcentral.com/schemas/VALNODEX/RootFramework/v1.0/UserServices/IUserServices/UserGetListByUserGroupIDResponse")]
+        UserList UserGetListByUserGroupID(Guid sessionID, Guid userGroupID);
     }
 
     /// <summary>
