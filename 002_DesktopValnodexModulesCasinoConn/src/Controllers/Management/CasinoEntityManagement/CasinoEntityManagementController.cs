@@ -1,4 +1,5 @@
 using Desktop.Valnodex.Common.Containers;
+using Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management.CasinoEntityManagement.Currency;
 using Desktop.Valnodex.Modules.CasinoConnect.Properties;
 using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.CasinoEntityManagement;
 using CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers;
@@ -7,8 +8,8 @@ using Microsoft.Practices.Unity;
 namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management.CasinoEntityManagement
 {
     /// <summary>
-    /// Holds the plugin settings and Unity container for the entity-management screen; Run and Stop
-    /// take no action.
+    /// Holds the plugin settings and Unity container for the entity-management screen; Run starts the
+    /// currency manager's controller through the container and Stop stops it.
     /// </summary>
     public class CasinoEntityManagementController : CasinoConnectControllerBase, ICasinoEntityManagementController
     {
@@ -16,6 +17,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management.CasinoEn
 
         private readonly IPluginInstanceSettingsContainer _pluginInstanceSettings;
         private readonly IUnityContainer _container;
+        private ICurrencyManagerController _currencyManagerController;
 
         #endregion
 
@@ -31,12 +33,17 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Management.CasinoEn
 
         public override void Run()
         {
-            
+            _currencyManagerController = _container.Resolve<ICurrencyManagerController>();
+            _currencyManagerController.Run();
         }
 
         public override void Stop()
         {
-            
+            if (_currencyManagerController != null)
+            {
+                _currencyManagerController.Stop();
+                _currencyManagerController = null;
+            }
         }
     }
 }
