@@ -126,6 +126,7 @@ namespace ValnodexServer
 
         /// <summary>
         /// An entity without an id is new: it gets the next id and, when it has none, a unique id.
+        /// One sent without capabilities or attributes comes back with empty lists of them.
         /// </summary>
         public CasinoConnectEntityResponse CasinoConnectEntitySave(PluginServicePacket packet, CasinoConnectEntityItem entityItem)
         {
@@ -142,6 +143,8 @@ namespace ValnodexServer
                     {
                         plugin.CasinoEntities.Remove(Entity(plugin, entityItem.CasinoConnectEntityId));
                     }
+                    entityItem.Capabilities = entityItem.Capabilities ?? new int[0];
+                    entityItem.EntityAttributes = entityItem.EntityAttributes ?? new CasinoConnectEntityAttributeItem[0];
                     entityItem.PluginEntityItem = new PluginEntityItem { PluginInstalledID = plugin.Installed.PluginInstalledID, RemoteID = entityItem.UniqueId };
                     plugin.CasinoEntities.Add(entityItem);
                 }
