@@ -8,8 +8,8 @@ using Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Countdown.Config;
 namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.Config
 {
 	/// <summary>
-	/// Adds nothing to any region in Run. Stop still removes the config view from the core region
-	/// if it is there, so it tolerates never having been shown.
+	/// Adds the config view to the core region in Run. Stop removes it from the core region if it
+	/// is there, so it tolerates never having been shown.
 	/// </summary>
 	public class CountdownConfigController : ICountdownConfigController
 	{
@@ -26,6 +26,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Countdown.Config
 
         public void Run()
         {
+            _regionService.PluginRegionManager.Regions["CasinoConnectCoreRegion"].Add(_countdownConfigViewModel.View);
         }
 
         public void Stop()

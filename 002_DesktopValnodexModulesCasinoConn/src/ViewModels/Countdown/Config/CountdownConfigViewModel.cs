@@ -43,6 +43,9 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Countdown.Config
 			ShoeTypes = new ObservableCollection<ElectronicShoeTypeEnum>();
 
 			SelectedShoes.Add(ShoeTypes);
+			// The plug-in builds this view model while the repository is still loading, so the shoes
+			// are read again each time the repository changes.
+			casinoGamingDeviceRepository.CollectionChanged += (sender, e) => PopulateAttributes();
 		}
 		#endregion Constructor
 		#region Properties
