@@ -149,6 +149,12 @@ namespace Server.Tests
             Assert.Equal(new[] { "R-1", "R-3" }, rows.Select(r => r.DataEventItem.OriginalTransactionId));
             Assert.All(rows, r => Assert.Equal(TimeSpan.FromSeconds(5), r.StartPlaybackBefore));
             Assert.Equal("Casino connect", Assert.IsAssignableFrom<ICasinoConnectPluginInstance>(Assert.Single(plugins.Plugins)).Name);
+            // Signed out, the plug-in manager lets go of its static portal manager for the next test's.
+            UiThread.Run(() =>
+            {
+                _container.Resolve<IEventAggregator>().GetEvent<AuthenticationEvent>().Publish(new AuthenticationEventArgs(false, null));
+                return Task.FromResult(true);
+            });
         }
 
         [Fact]
