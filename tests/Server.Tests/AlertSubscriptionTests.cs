@@ -59,10 +59,7 @@ namespace Server.Tests
         [Fact]
         public void A_subscription_saved_through_the_casino_plug_ins_alert_subscription_manager_is_read_back_and_then_removed()
         {
-            var container = DesktopStart.CreateContainer();
-            container.RegisterInstance<IServiceUriProvider>(new ServiceUriProvider(_server.Address, null));
-            container.RegisterInstance<ICurrentUser>(new CurrentUser(null));
-            container.RegisterType<IServiceDebug, SdkLogger>();
+            var container = DesktopSession.Container(_server);
             var screens = new Screens();
             container.RegisterInstance<ICasinoConnectCoreController>(screens);
             container.RegisterInstance<IManagementController>(screens);
@@ -77,11 +74,8 @@ namespace Server.Tests
 
             var result = UiThread.Run(async () =>
             {
-                await new SignIn(container, container.Resolve<IEventAggregator>()).SignInAsync(_server.Address, "operator", "valnodex");
+                var installed = await DesktopSession.SignInAndLoadPlugins(container, _server);
                 var session = container.Resolve<ICurrentUser>().UserSession;
-                var portal = await PluginManager.GetManager(_server.Address, null, session.SessionID);
-                var installed = (await portal.PluginInstalledGetAllAsync(session.CurrentUserGroupID)).ToArray();
-                container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(new PluginLoadedEventArgs(installed));
 
                 // The manager the shell shows once the casino instance offers its queries and entities.
                 // Mono's WCF client proxy can hold one of two overlapping replies until the channel's
@@ -117,9 +111,8 @@ namespace Server.Tests
                 // overlaps the list's reload until the channel's next call (see CasinoPluginTests).
                 var reader = await CasinoConnectManager.GetManager(_server.Address, null, installed.Single(p => p.GetPluginID() == PluginIDsEnum.CASINOCONNECT), session.SessionID);
                 var left = await reader.QuerySubscriptionGetAllAsync(null, null, user.UserID);
-                // Signing out stops the plug-in instance and takes its manager away; it also frees the
-                // portal manager that the casino plug-in instance managers share, for the next sign-in.
-                container.Resolve<IEventAggregator>().GetEvent<AuthenticationEvent>().Publish(new AuthenticationEventArgs(false, null));
+                // Signing out stops the plug-in instance and takes its manager away.
+                DesktopSession.SignOut(container);
                 return Tuple.Create(saved, "Bets over 10 on " + entity.Name, left);
             });
 

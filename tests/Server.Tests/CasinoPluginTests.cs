@@ -37,26 +37,12 @@ namespace Server.Tests
     public class CasinoPluginTests
     {
         readonly ServerFixture _server;
-        readonly IUnityContainer _container = DesktopStart.CreateContainer();
+        readonly IUnityContainer _container;
 
         public CasinoPluginTests(ServerFixture server)
         {
             _server = server;
-            _container.RegisterInstance<IServiceUriProvider>(new ServiceUriProvider(server.Address, null));
-            _container.RegisterInstance<ICurrentUser>(new CurrentUser(null));
-            _container.RegisterType<IServiceDebug, SdkLogger>();
-        }
-
-        Task SignIn()
-        {
-            return new SignIn(_container, _container.Resolve<IEventAggregator>()).SignInAsync(_server.Address, "operator", "valnodex");
-        }
-
-        async Task<PluginLoadedEventArgs> InstalledPlugins()
-        {
-            var session = _container.Resolve<ICurrentUser>().UserSession;
-            var portal = await PluginManager.GetManager(_server.Address, null, session.SessionID);
-            return new PluginLoadedEventArgs((await portal.PluginInstalledGetAllAsync(session.CurrentUserGroupID)).ToArray());
+            _container = DesktopSession.Container(server);
         }
 
         [Fact]
@@ -69,10 +55,8 @@ namespace Server.Tests
 
             var player = UiThread.Run(async () =>
             {
-                await SignIn();
-                var installed = await InstalledPlugins();
-                _container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(installed);
-                var casino = await CasinoConnectManager.GetManager(_server.Address, null, installed.Plugins.Single(p => p.GetPluginID() == PluginIDsEnum.CASINOCONNECT),
+                var installed = await DesktopSession.SignInAndLoadPlugins(_container, _server);
+                var casino = await CasinoConnectManager.GetManager(_server.Address, null, installed.Single(p => p.GetPluginID() == PluginIDsEnum.CASINOCONNECT),
                     _container.Resolve<ICurrentUser>().UserSession.SessionID);
                 var slot = await casino.CasinoConnectEntityGetByEntityIdAsync(1);
 
@@ -101,20 +85,6 @@ namespace Server.Tests
             public void SetViewModel(object viewModel) { }
         }
 
-        /// <summary>
-        /// Mono's WCF client proxy shares one wait handle among a channel's calls, so of two replies
-        /// that overlap the later one waits for the channel's next call, which on the desktop the
-        /// 5-second alert poll makes; here the saved queries are asked for while a result set waits.
-        /// </summary>
-        static async Task Until(Func<bool> shown, ICasinoConnectManager casino)
-        {
-            for (var seconds = 0; seconds < 30 && !shown(); seconds++)
-            {
-                await Task.Delay(TimeSpan.FromSeconds(1));
-                casino.JournalQueryGetAllAsync().ContinueWith(t => t.Exception);
-            }
-        }
-
         [Fact]
         public void After_sign_in_a_journal_result_set_of_the_casino_plug_in_given_a_page_size_of_two_shows_two_of_a_saved_querys_three_events_then_the_third_and_sums_their_values()
         {
@@ -140,8 +110,7 @@ namespace Server.Tests
             IPluginInstance running = null;
             var shown = UiThread.Run(async () =>
             {
-                await SignIn();
-                _container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(await InstalledPlugins());
+                await DesktopSession.SignInAndLoadPlugins(_container, _server);
                 // As the journal result set's controller gets it and its query, and its view binds its
                 // summary and, once its grid has a size, hands over the rows that fit; then the next page.
                 var results = (await plugin.Task).Resolve<JournalResultSetViewModel>();
@@ -153,12 +122,11 @@ namespace Server.Tests
                     new DateRange { LowDate = new DateTime(2024, 3, 1, 9, 0, 0, DateTimeKind.Utc), HighDate = new DateTime(2024, 3, 1, 11, 0, 0, DateTimeKind.Utc) },
                     new List<string>(), new SavedQueryContainer<JournalQueryItem>(slot.QueryName, slot.QueryId, slot), (int)CasinoConnectViewEnum.JournalView);
                 results.CommandPagerItemsCount.Execute(2);
-                await Until(() => results.CurrentAggregateData != null, casino);
+                await DesktopSession.Until(() => results.CurrentAggregateData != null, casino);
                 results.DataEventItems.MoveToNextPage();
-                await Until(() => pages.Count == 2, casino);
+                await DesktopSession.Until(() => pages.Count == 2, casino);
                 running = Assert.Single(plugins.Plugins);
-                // Signing out frees the portal manager that the plug-in instance managers share (see WidgetTests).
-                _container.Resolve<IEventAggregator>().GetEvent<AuthenticationEvent>().Publish(new AuthenticationEventArgs(false, null));
+                DesktopSession.SignOut(_container);
                 return Tuple.Create(pages, results.CurrentAggregateData.ToList());
             });
 
@@ -175,8 +143,7 @@ namespace Server.Tests
             var reviewed = new DateTime(2024, 3, 1, 10, 2, 0, DateTimeKind.Utc);
             var states = UiThread.Run(async () =>
             {
-                await SignIn();
-                var casino = (await InstalledPlugins()).Plugins.Single(p => p.GetPluginID() == PluginIDsEnum.CASINOCONNECT).PluginInstalledID;
+                var casino = (await DesktopSession.SignInAndLoadPlugins(_container, _server)).Single(p => p.GetPluginID() == PluginIDsEnum.CASINOCONNECT).PluginInstalledID;
                 var portal = await PluginManager.GetManager(_server.Address, null, _container.Resolve<ICurrentUser>().UserSession.SessionID);
                 var view = (byte)CasinoConnectViewEnum.JournalView;
                 // Left as the quick preview leaves a review, looked up as the result set asks for its rows.

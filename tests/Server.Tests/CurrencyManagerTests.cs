@@ -82,10 +82,7 @@ namespace Server.Tests
         [Fact]
         public void The_operators_currency_manager_lists_the_currency_counters_and_saves_a_changed_one()
         {
-            var container = DesktopStart.CreateContainer();
-            container.RegisterInstance<IServiceUriProvider>(new ServiceUriProvider(_server.Address, null));
-            container.RegisterInstance<ICurrentUser>(new CurrentUser(null));
-            container.RegisterType<IServiceDebug, SdkLogger>();
+            var container = DesktopSession.Container(_server);
             container.RegisterInstance<IPluginContainerManager>(container.Resolve<PluginContainerManager>());
             var area = new ConfigurationArea { Name = "MainConfigurationRegion" };
             container.Resolve<IRegionManager>().Regions.Add(area);
@@ -109,22 +106,16 @@ namespace Server.Tests
 
             var entity = UiThread.Run(async () =>
             {
-                await new SignIn(container, container.Resolve<IEventAggregator>()).SignInAsync(_server.Address, "operator", "valnodex");
-                var session = container.Resolve<ICurrentUser>().UserSession;
-                var portal = await PluginManager.GetManager(_server.Address, null, session.SessionID);
-                container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(
-                    new PluginLoadedEventArgs((await portal.PluginInstalledGetAllAsync(session.CurrentUserGroupID)).ToArray()));
+                await DesktopSession.SignInAndLoadPlugins(container, _server);
                 var casino = (await plugin.Task).Resolve<ICasinoConnectManager>();
 
-                // The counters tab, once the gaming devices have loaded. Mono's WCF proxy can hold
-                // an overlapping reply until the channel's next call, so the channel is kept busy.
+                // The counters tab, once the gaming devices have loaded.
                 CurrencyManagerViewModel counters = null;
-                for (var seconds = 0; seconds < 30 && (counters == null || counters.Devices.Count < 2); seconds++)
+                await DesktopSession.Until(() =>
                 {
-                    await Task.Delay(TimeSpan.FromSeconds(1));
-                    casino.JournalQueryGetAllAsync().ContinueWith(t => t.Exception);
                     counters = area.Tabs.Views.OfType<View>().Select(v => v.ViewModel).OfType<CurrencyManagerViewModel>().FirstOrDefault();
-                }
+                    return counters != null && counters.Devices.Count >= 2;
+                }, casino);
                 Assert.Equal(new[] { "S-0101", "S-0102" }, counters.Devices.OfType<CurrencyEntity>().Select(d => d.Id).OrderBy(id => id));
 
                 var counter = counters.Devices.OfType<CurrencyEntity>().Single(d => d.Id == "S-0102");
@@ -142,9 +133,7 @@ namespace Server.Tests
                     });
                     await Task.WhenAny(saved.Task, Task.Delay(TimeSpan.FromSeconds(1)));
                 }
-                // Signed out, the plug-in manager lets go of its portal manager, which it keeps in a
-                // static field, so that the next test's manager starts afresh.
-                container.Resolve<IEventAggregator>().GetEvent<AuthenticationEvent>().Publish(new AuthenticationEventArgs(false, null));
+                DesktopSession.SignOut(container);
                 return saved.Task.IsCompleted ? saved.Task.Result : null;
             });
 

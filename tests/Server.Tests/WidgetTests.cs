@@ -85,9 +85,7 @@ namespace Server.Tests
         [Fact]
         public void The_largest_bets_tile_holds_the_largest_ratings_of_the_highest_bet_range_once_a_time_is_picked()
         {
-            var container = DesktopStart.CreateContainer();
-            container.RegisterInstance<IServiceUriProvider>(new ServiceUriProvider(_server.Address, null));
-            container.RegisterInstance<ICurrentUser>(new CurrentUser(null));
+            var container = DesktopSession.Container(_server);
             container.RegisterType<IServiceDebug, SdkLogger>();
             var widgetArea = new WidgetArea { Name = CommonRegionNames.DashboardWidgetRegion };
             container.Resolve<IRegionManager>().Regions.Add(widgetArea);
@@ -116,27 +114,16 @@ namespace Server.Tests
 
             var ratings = UiThread.Run(async () =>
             {
-                await new SignIn(container, container.Resolve<IEventAggregator>()).SignInAsync(_server.Address, "operator", "valnodex");
-                var session = container.Resolve<ICurrentUser>().UserSession;
-                var portal = await PluginManager.GetManager(_server.Address, null, session.SessionID);
-                container.Resolve<IEventAggregator>().GetEvent<PluginLoadedEvent>().Publish(
-                    new PluginLoadedEventArgs((await portal.PluginInstalledGetAllAsync(session.CurrentUserGroupID)).ToArray()));
+                await DesktopSession.SignInAndLoadPlugins(container, _server);
                 var instance = await plugin.Task;
                 // The tile that the widget container's controller put into the widget area.
                 var tiles = instance.Resolve<IWidgetRegistrationService>().WidgetArea1.Regions[CommonRegionNames.ScoppedRegionWidgets].Views;
                 var largestBets = tiles.Cast<Screens>().Select(v => v.ViewModel).OfType<LargestBetsViewModel>().Single();
                 largestBets.SelectedTime = largestBets.AvailableTimes.First();
-                // The tile's queries share the plug-in's casino channel with the repositories' loads,
-                // so the channel is kept busy while they overlap (see CasinoPluginTests).
-                var casino = instance.Resolve<ICasinoConnectManager>();
-                for (var seconds = 0; seconds < 30 && largestBets.TopRatings == null; seconds++)
-                {
-                    await Task.Delay(TimeSpan.FromSeconds(1));
-                    casino.JournalQueryGetAllAsync().ContinueWith(t => t.Exception);
-                }
-                // Signing out stops the plug-in instance, and with it its widgets; the plug-in
-                // instance managers share the portal manager, which the next sign-in takes anew.
-                container.Resolve<IEventAggregator>().GetEvent<AuthenticationEvent>().Publish(new AuthenticationEventArgs(false, null));
+                // The tile's queries share the plug-in's casino channel with the repositories' loads.
+                await DesktopSession.Until(() => largestBets.TopRatings != null, instance.Resolve<ICasinoConnectManager>());
+                // Signing out stops the plug-in instance, and with it its widgets.
+                DesktopSession.SignOut(container);
                 return largestBets.TopRatings;
             });
 

@@ -51,9 +51,6 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.Widgets
         public void Run()
         {
             _widgetRegistrationService.WidgetArea1 = _widgetContainerService.AddWidget(_widgetContainerViewModel);
-            // AddWidget hands back null when the desktop has no widget area to put the container in.
-            if (_widgetRegistrationService.WidgetArea1 == null)
-                return;
             _widgetControllers = new IController[] { _container.Resolve<IActivePlayersController>(), _container.Resolve<ILargestBetsController>(), _container.Resolve<IPoorTablesController>() };
             foreach (var controller in _widgetControllers)
                 controller.Run();
