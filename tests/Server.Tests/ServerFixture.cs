@@ -20,6 +20,10 @@ namespace Server.Tests
 
         public ServerFixture()
         {
+            // The stand-in and the desktop's clients share this process's thread pool, which on a
+            // machine of one or two cores starts with as few threads and adds more slowly than
+            // their calls wait on each other.
+            ThreadPool.SetMinThreads(32, 32);
             var random = new Random();
             var dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "valnodex-data.json");
             for (var attempt = 1; ; attempt++)
