@@ -321,26 +321,30 @@ namespace Desktop.Valnodex.Common.AggregateReport
             List<string> distinctEntityNames = rawData.AggregateReportGroupItems.SelectMany(e => e.Entities.Select(f => f.Name)).Distinct().ToList();
             foreach (string entityName in distinctEntityNames)
             {
-                // Event items are gathered in group order, so every block of eventItemsPerGroup
-                // items belongs to the next group.
-                var entityItems = rawData.AggregateReportGroupItems.SelectMany(e => e.Entities.Where(p => p.Name == entityName)).SelectMany(g => g.EventItems).ToList();
                 AggregateReportRowData rowData = new AggregateReportRowData(this);
                 // The entity object comes from the first group only, so it is null for a name that
                 // appears only in later groups.
                 AggregateReportGroupEntityItem entity = rawData.AggregateReportGroupItems[0].Entities.FirstOrDefault(e => e.Name == entityName);
                 rowData.AddItem(entityName, entity, AggregateDataType.Label);
-                int groupIndex = 0;
                 int eventItemsPerGroup = rawData.AggregateReportGroupItems[0].Entities[0].EventItems.Count;
 
-                for (int i = 0; i < entityItems.Count; i++)
+                foreach (var group in rawData.AggregateReportGroupItems)
                 {
-                    // Moves to the next group after each full block; for 2 items per group,
-                    // indices 0-1 map to group 0 and 2-3 to group 1.
-                    if (i % eventItemsPerGroup == 0 && i!=0)
-                        groupIndex++;
-                    var group = rawData.AggregateReportGroupItems[groupIndex];
-                    var config = rawData.ColumnQueries.FirstOrDefault(e => e.ColumnQueryId == entityItems[i].ColumnQueryId);
-                    rowData.AddItem((double)entityItems[i].Count, entity, group.StartingTime, group.EndingTime, config, AggregateDataType.Data);
+                    // Each group contributes one block; a group without this entity gets zero counts.
+                    var groupEntity = group.Entities.FirstOrDefault(p => p.Name == entityName);
+                    for (int i = 0; i < eventItemsPerGroup; i++)
+                    {
+                        if (groupEntity != null)
+                        {
+                            var eventItem = groupEntity.EventItems[i];
+                            var config = rawData.ColumnQueries.FirstOrDefault(e => e.ColumnQueryId == eventItem.ColumnQueryId);
+                            rowData.AddItem((double)eventItem.Count, entity, group.StartingTime, group.EndingTime, config, AggregateDataType.Data);
+                        }
+                        else
+                        {
+                            rowData.AddItem(0d, entity, group.StartingTime, group.EndingTime, rawData.ColumnQueries[i], AggregateDataType.Data);
+                        }
+                    }
                 }
 
                 for (int i = 0; i < rawData.ColumnQueries.Length; i++)
