@@ -159,6 +159,11 @@ namespace Desktop.Valnodex.Common.AggregateReport
             // values are usable.
             SetTimeout(200, () =>
                 {
+                    if (ReportControl == null)
+                    {
+                        m_isRebuildQueued = false;
+                        return;
+                    }
                     m_mainPanel.Children.Clear();
                     List<List<DataGridColumn>> columnGroupsList = ReportControl.Columns.GroupBy(e => AggregateReportControl.GetColumnGroupData(e).GroupId).Select(grp => grp.ToList()).ToList();
 
