@@ -16,9 +16,13 @@ namespace Desktop.Valnodex.Common.AggregateReport {
 
         protected override void OnAttached() {
 		    base.OnAttached();
+		    if (BindableColumns != null)
+			    OnBindableColumnsChanged(null, BindableColumns);
 	    }
 
 	    protected override void OnDetaching() {
+		    if (BindableColumns != null)
+			    BindableColumns.CollectionChanged -= newValue_CollectionChanged;
 		    base.OnDetaching();
 	    }
 	    #endregion services methods
@@ -57,8 +61,8 @@ namespace Desktop.Valnodex.Common.AggregateReport {
         /// <param name="oldBindableColumns"></param>
         /// <param name="newBindableColumns"></param>
         protected virtual void OnBindableColumnsChanged(ObservableCollection<DataGridColumn> oldBindableColumns, ObservableCollection<DataGridColumn> newBindableColumns) {
-            // A value set before the behavior is attached returns here and is not copied into the
-            // grid; nothing in OnAttached replays it.
+            // A value set before the behavior is attached returns here and is copied into the
+            // grid later by OnAttached.
             if (AssociatedObject == null)
                 return;
 
