@@ -242,8 +242,11 @@ namespace Desktop.Valnodex.Common.Behaviors
                 m_currentTarget.Unloaded -= m_currentTarget_Unloaded;
             }
             m_currentTarget = newTarget;
-            m_currentTarget.Loaded += m_currentTarget_Loaded;
-            m_currentTarget.Unloaded += m_currentTarget_Unloaded;
+            if (null != m_currentTarget)
+            {
+                m_currentTarget.Loaded += m_currentTarget_Loaded;
+                m_currentTarget.Unloaded += m_currentTarget_Unloaded;
+            }
 
             base.OnTargetChanged(oldTarget, newTarget);
         }
