@@ -17,12 +17,12 @@ namespace Desktop.Valnodex.Common.Collections
         public void Sort(IComparer<T> comparer)
         {
             // Insertion sort. An entry moves down only while its left neighbour compares as
-            // exactly 1, so equal entries keep their order.
+            // greater, so equal entries keep their order.
             for (int i = 1; i < base.Count; i++)
             {
                 int j;
                 T t = base[i];
-                for (j = i; j > 0 && comparer.Compare(base[j - 1], t) == 1; j--)
+                for (j = i; j > 0 && comparer.Compare(base[j - 1], t) > 0; j--)
                 {
                     T first = base[j];
                     T second = base[j - 1];
@@ -102,12 +102,19 @@ namespace Desktop.Valnodex.Common.Collections
                         {
                             PropertyInfo[] properties = newItem.GetType().GetProperties();
                             var propertyInfo = properties.Where(name => name.Name == _childPropertyName).FirstOrDefault();
+                            if (propertyInfo == null)
+                                continue;
                             T1 newValue = (T1) propertyInfo.GetValue(newItem, BindingFlags.GetProperty, null, null, null);
                             T1 oldValue = (T1) propertyInfo.GetValue(oldItem, BindingFlags.GetProperty, null, null, null);
 
                             int indexNewValue = _childCollection.IndexOf(newValue);
                             int indexOldValue = _childCollection.IndexOf(oldValue);
-                            if (indexNewValue != indexOldValue)
+                            if (indexNewValue < 0)
+                            {
+                                if (indexOldValue >= 0)
+                                    _childCollection[indexOldValue] = newValue;
+                            }
+                            else if (indexNewValue != indexOldValue)
                             {
                                 _childCollection[indexNewValue] = default(T1);
                                 _childCollection[indexOldValue] = newValue;
