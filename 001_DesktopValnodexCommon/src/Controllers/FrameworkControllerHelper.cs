@@ -44,10 +44,11 @@ namespace Desktop.Valnodex.Common.Controllers
         }
 
         /// <summary>
-        /// Nothing is released here; the aggregator subscription stays in place.
+        /// Removes the aggregator subscription.
         /// </summary>
         public void Dispose()
         {
+            m_eventAggregator.GetEvent<AuthenticationEvent>().Unsubscribe(OnLoginStatusChanged);
         }
     }
 }
