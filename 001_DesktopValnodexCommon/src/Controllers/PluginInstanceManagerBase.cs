@@ -28,7 +28,8 @@ namespace Desktop.Valnodex.Common.Controllers
         private readonly List<LifetimeManager> _lifetimeManagers = new List<LifetimeManager>();
         private IServiceDebug m_serviceDebug;
         protected bool IsAuthenicated = false;
-        private ContainerControlledLifetimeManager lifetimeManager;
+        private static ContainerControlledLifetimeManager lifetimeManager;
+        private int m_authChangeCount;
 
         #endregion
 
@@ -101,6 +102,7 @@ namespace Desktop.Valnodex.Common.Controllers
         /// </summary>
         private async void OnAuthenticatedChanged(AuthenticationEventArgs e)
         {
+            int authChange = ++m_authChangeCount;
             OnLogout(null);
 
             IsAuthenicated = e.IsAuthenticated;
@@ -108,11 +110,15 @@ namespace Desktop.Valnodex.Common.Controllers
             {
                 if (m_pluginManager == null)
                 {
-                    lifetimeManager = new ContainerControlledLifetimeManager();
-
-                    m_pluginManager = await CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers.PluginManager.GetManager(ServiceUri.Host, ServiceUri.Port,
+                    var pluginManager = await CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers.PluginManager.GetManager(ServiceUri.Host, ServiceUri.Port,
                                                                               Container.Resolve<ICurrentUser>().UserSession.SessionID,
                                                                               new SdkLogger());
+                    if (authChange != m_authChangeCount)
+                    {
+                        return;
+                    }
+                    m_pluginManager = pluginManager;
+                    lifetimeManager = new ContainerControlledLifetimeManager();
                     // The lifetime manager is kept so that logout can release exactly this
                     // registration.
                     m_container.RegisterInstance(m_pluginManager, lifetimeManager);
