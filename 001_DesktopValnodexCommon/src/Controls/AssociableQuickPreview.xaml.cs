@@ -85,6 +85,8 @@ namespace Desktop.Valnodex.Common.Controls
 
             CommitHistory();
 
+            CleanUp();
+
             // Cleared only when the record is this popup, so another preview that has since opened
             // keeps its record.
             if (m_lastPopup == null) return;
@@ -216,6 +218,8 @@ namespace Desktop.Valnodex.Common.Controls
         {
             try
             {
+            if (_data != null)
+                _data.Dispose();
 
        
             _data = _previewContext.PluginContainerManager.GetService<IAssociableServiceManager>().QueryAssociableViewModel<IInteractiveAssociable>(_dataAssociable, _previewContext.Capability) as ISyncableViewModel;
@@ -403,7 +407,7 @@ namespace Desktop.Valnodex.Common.Controls
             int totalContentTime = (int)elppsed.TotalSeconds;
 
             // Views under 3 whole seconds are not recorded, and _logged allows only one record
-            // until a changed submission clears it.
+            // until a changed submission or a failed write clears it.
             if (totalContentTime < 3 || _logged) return;
 
             _logged = true;
@@ -456,6 +460,7 @@ namespace Desktop.Valnodex.Common.Controls
                 }
                 catch
                 {
+                    _logged = false;
                 }
 
             // Runs after the await whether or not the write succeeded, because failures are
