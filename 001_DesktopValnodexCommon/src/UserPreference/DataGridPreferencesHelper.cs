@@ -213,6 +213,7 @@ namespace Desktop.Valnodex.Common.UserPreference
         private void ReorderNow(bool reset)
         {
             #region Save original Column index
+            if (_currentDataGrid == null) return;
             // Runs only on the first call, even if it returns early below, so the indices are
             // those from before any restore.
             if (_originalSettings == null)
@@ -272,8 +273,8 @@ namespace Desktop.Valnodex.Common.UserPreference
                     {
                         // Columns are matched by their string Header. A column with no saved entry
                         // gets index 0 and Visible, which are the defaults from FirstOrDefault.
-                        processColumn.DisplayIndex = displayIndex.Where(x => x.Column == (string) processColumn.Header).Select(x => x.Index).FirstOrDefault();
-                        processColumn.Visibility = displayIndex.Where(x => x.Column == (string) processColumn.Header).Select(x => x.Visable).FirstOrDefault();                        
+                        processColumn.DisplayIndex = displayIndex.Where(x => x.Column == (processColumn.Header as string)).Select(x => x.Index).FirstOrDefault();
+                        processColumn.Visibility = displayIndex.Where(x => x.Column == (processColumn.Header as string)).Select(x => x.Visable).FirstOrDefault();                        
                      }
                     
                 }
