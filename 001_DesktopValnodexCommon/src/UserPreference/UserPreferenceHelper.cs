@@ -33,8 +33,9 @@ namespace Desktop.Valnodex.Common.UserPreference
         public string GetSettingString(string settingName)
         {
             var currentUser = _container.Resolve<ICurrentUser>();
-            // Returns null when no user is resolved. GetSettingDouble returns 0 in that case.
-            if (currentUser == null) return null;
+            // Returns null when no user or no session is resolved. GetSettingDouble returns 0 in
+            // those cases.
+            if (currentUser == null || currentUser.UserSession == null) return null;
             return currentUser.UserSession.UserItem.UserAttributes.Where(x => x.SettingType == UserAttributeSettingTypesEnum.SystemSettings.ToString() && x.SettingKey == Left(settingName, 50)).Select(x => x.StringValue).FirstOrDefault();
         }
 
@@ -48,7 +49,7 @@ namespace Desktop.Valnodex.Common.UserPreference
         public void SetSetting(string settingName, string stringValue, double doubleValue = 0)
         {
             var currentUser = _container.Resolve<ICurrentUser>();
-            if (currentUser == null) return;
+            if (currentUser == null || currentUser.UserSession == null) return;
 
             var userManager = _container.Resolve<IUserManager>();
             if (userManager == null) return;
