@@ -125,9 +125,9 @@ namespace Desktop.Valnodex.Common.View.IncidentPlayer
 
         private void SeekTime(bool isExternalChange = true)
         {
-            // The duration is read once and cached, so later seeks use the first value the player
-            // reported.
-            if (m_duration == null)
+            // The duration is cached once the player reports a non-zero value, so later seeks use
+            // that value.
+            if (m_duration == null || m_duration.Value.TotalMilliseconds <= 0)
             {
                 m_duration = mediaPlayer.Duration;
             }
@@ -142,7 +142,7 @@ namespace Desktop.Valnodex.Common.View.IncidentPlayer
             // The player has already been moved, so the CurrentTime change below must not trigger
             // a second GotoTime.
             m_ignorePropertyChanged = true;
-            CurrentTime = time;
+            CurrentTime = DateTime.SpecifyKind(time.Add(TimeZone.GetUtcOffset(time)), DateTimeKind.Local);
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace Desktop.Valnodex.Common.View.IncidentPlayer
                 }
             }
 
-            m_ignorePropertyChanged = true;
+            m_ignorePropertyChanged = false;
         }
 
         private DateTime CurrentTimeUtc { get; set; }
@@ -317,6 +317,7 @@ namespace Desktop.Valnodex.Common.View.IncidentPlayer
         protected virtual void OnIncidentServerChanged(IncidentServerItem oldMediaSource,
             IncidentServerItem newMediaSource)
         {
+            if (newMediaSource == null) return;
             var addr = newMediaSource.Address;
             var port = newMediaSource.MediaTCPPort;
 
