@@ -283,6 +283,8 @@ namespace Desktop.Valnodex.Common.ViewModel.AlertSubscriptionManagement
                 // The group users are always fetched; the permission check below decides whether
                 // all are shown or only the signed-in user.
                 var groupUsers = await _userManager.GetGroupUsersAsync(_currentUser.UserSession.CurrentUserGroupID);
+                if (CurrentUserList != null)
+                    CurrentUserList.Clear();
 
                 // Admins get every group user but no automatic selection; they pick a user through
                 // SelectUserCommand.
@@ -585,6 +587,7 @@ namespace Desktop.Valnodex.Common.ViewModel.AlertSubscriptionManagement
                     // Null query and entity filters with the user's ID return every subscription
                     // that user holds. The cast assumes the command parameter is a UserItem.
                     var subscriptions = await _subscriptionServiceManager.QuerySubscriptionGetAllAsync(null, null, ((UserItem) item).UserID);
+                    SubscriptionDetailList.Clear();
 
                     foreach (var querySubscription in subscriptions)
                     {
@@ -598,10 +601,9 @@ namespace Desktop.Valnodex.Common.ViewModel.AlertSubscriptionManagement
                             var item2 = new SubscriptionDetail();
                             item2.RevenueId = entity.PluginEntityItem.RemoteID;
                             item2.FriendlyName = entity.Name;
-                            // ID holds the entity's unique ID, not a subscription ID, so two rows
-                            // for one entity under different queries share an ID. A delete that
-                            // looks a row up by ID takes the first match.
-                            item2.ID = querySubscription.EntityUniqueId;
+                            // ID is generated per row, so two rows for one entity under different
+                            // queries each have their own ID. A delete looks a row up by ID.
+                            item2.ID = Guid.NewGuid();
                             item2.QueryId = query.QueryId;
                             item2.QueryName = query.Name;
                             // Add places the item by the collection's current comparer, so rows
