@@ -21,6 +21,7 @@ namespace Desktop.Valnodex.Common.ViewModel.EventHistory
         private Guid _pluginInstalledId = Guid.Empty;
         private byte _viewId;
         private DateTime _dataTimeStamp = DateTime.MinValue;
+        private int _loadVersion;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="EventHistoryUserViewModel"/> class.
@@ -82,6 +83,7 @@ namespace Desktop.Valnodex.Common.ViewModel.EventHistory
             // Clearing before the query means a failed query leaves the list empty rather than
             // showing the previous event's history.
             EventHistory.Clear();
+            var loadVersion = ++_loadVersion;
             IsBusy = true;
 
             try
@@ -94,7 +96,10 @@ namespace Desktop.Valnodex.Common.ViewModel.EventHistory
                                                                                  page: null, recordsPerPage: null, orderBy: "ReviewedAt Desc");
                     // At most 1000 records are fetched, so older reviews past that limit are never
                     // shown.
-                    EventHistory.AddRange(results.QueryResults);
+                    if (loadVersion == _loadVersion)
+                    {
+                        EventHistory.AddRange(results.QueryResults);
+                    }
                 }
                 catch
                 {
@@ -104,9 +109,12 @@ namespace Desktop.Valnodex.Common.ViewModel.EventHistory
             }
             finally
             {
-                // The busy flag is reset in finally so the indicator always clears even if the
-                // query throws.
-                IsBusy = false;
+                // The busy flag is reset in finally by the latest load so the indicator always
+                // clears even if the query throws.
+                if (loadVersion == _loadVersion)
+                {
+                    IsBusy = false;
+                }
             }
         }
 
