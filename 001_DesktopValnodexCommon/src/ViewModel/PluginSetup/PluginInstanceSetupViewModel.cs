@@ -297,41 +297,47 @@ namespace Desktop.Valnodex.Common.ViewModel.PluginSetup
         }
 
         /// <summary>
-        /// async void: callers cannot await this, and any exception thrown after the first await is
-        /// not returned to the caller. Both managers are created before the access hash is read,
-        /// and the commands that use them fail with a null manager if invoked before this
-        /// completes.
+        /// async void: callers cannot await this, so a failure is caught here and shown in
+        /// PluginInstanceMessage. Both managers are created before the access hash is read, and
+        /// the commands that use them fail with a null manager if invoked before this completes.
         /// </summary>
         public async void SetPluginInstalledItem(PluginInstalledItem pluginInstalledItem)
         {
-            var urlProvider = _container.Resolve<IServiceUriProvider>();
-            _pluginInstalled = pluginInstalledItem;
+            try
+            {
+                var urlProvider = _container.Resolve<IServiceUriProvider>();
+                _pluginInstalled = pluginInstalledItem;
 
-            _pluginInstanceManager = await PluginInstanceManager.GetManager(urlProvider.Host,
-                urlProvider.Port,
-                _pluginInstalled,
-                _container.Resolve<ICurrentUser>().UserSession.SessionID,
-                new SdkLogger());
+                _pluginInstanceManager = await PluginInstanceManager.GetManager(urlProvider.Host,
+                    urlProvider.Port,
+                    _pluginInstalled,
+                    _container.Resolve<ICurrentUser>().UserSession.SessionID,
+                    new SdkLogger());
 
-            _pluginServiceManager = await PluginServiceManager.GetManager(urlProvider.Host,
-                urlProvider.Port,
-                pluginInstalledItem,
-                _container.Resolve<ICurrentUser>().UserSession.SessionID,
-                new SdkLogger());
+                _pluginServiceManager = await PluginServiceManager.GetManager(urlProvider.Host,
+                    urlProvider.Port,
+                    pluginInstalledItem,
+                    _container.Resolve<ICurrentUser>().UserSession.SessionID,
+                    new SdkLogger());
 
-            var attributeItem = pluginInstalledItem.PluginInstalledAttributes
-                                                   .Where(attr => attr.SettingKey == "AccessHash")
-                                                   .Select(attr => attr.StringValue)
-                                                   .FirstOrDefault();
+                var attributeItem = pluginInstalledItem.PluginInstalledAttributes
+                                                       .Where(attr => attr.SettingKey == "AccessHash")
+                                                       .Select(attr => attr.StringValue)
+                                                       .FirstOrDefault();
 
-            // Null when no "AccessHash" attribute exists; the setter then adds one only if the
-            // value differs from the current hash.
-            InstalledAccessHash = attributeItem;
+                // Null when no "AccessHash" attribute exists; the setter then adds one only if the
+                // value differs from the current hash.
+                InstalledAccessHash = attributeItem;
 
-            var instanceItem = pluginInstalledItem.PluginInstalledAttributes
-                                                  .Where(attr => attr.SettingKey == "PluginInstanceID")
-                                                  .Select(attr => attr.StringValue)
-                                                  .FirstOrDefault();
+                var instanceItem = pluginInstalledItem.PluginInstalledAttributes
+                                                      .Where(attr => attr.SettingKey == "PluginInstanceID")
+                                                      .Select(attr => attr.StringValue)
+                                                      .FirstOrDefault();
+            }
+            catch (Exception ex)
+            {
+                PluginInstanceMessage = ex.Message;
+            }
         }
 
         /// <summary>

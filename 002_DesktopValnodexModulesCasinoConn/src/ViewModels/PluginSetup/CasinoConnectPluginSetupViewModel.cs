@@ -65,23 +65,32 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.PluginSetup
         /// <param name="o">Not used.</param>
         public async void OnCommandUpdateDb(object o)
         {
-            var serviceUriProvider = _container.Resolve<IServiceUriProvider>();
-            // The manager is built on every click from the current host, port, installed plugin
-            // and session, so a changed login or server is picked up.
-            ICasinoConnectManager manager = await CasinoConnectManager.GetManager(
-                serviceUriProvider.Host, 
-                serviceUriProvider.Port, 
-                PluginInstalled,
-                _container.Resolve<ICurrentUser>().UserSession.SessionID,
-                new SdkLogger()
-                );
+            try
+            {
+                var serviceUriProvider = _container.Resolve<IServiceUriProvider>();
+                // The manager is built on every click from the current host, port, installed plugin
+                // and session, so a changed login or server is picked up.
+                ICasinoConnectManager manager = await CasinoConnectManager.GetManager(
+                    serviceUriProvider.Host, 
+                    serviceUriProvider.Port, 
+                    PluginInstalled,
+                    _container.Resolve<ICurrentUser>().UserSession.SessionID,
+                    new SdkLogger()
+                    );
 
-            Action<bool> executed = OnUpdateDbExecuted;
-            Action<Exception> failed = OnUpdateDbFailed;
-            // The wait message is set before the request so it shows while the server works; a
-            // callback then replaces it.
-            DbUpdateMessage = Resources.UpdatingPleaseWait;
-            manager.UpdateDatabaseVersion(executed, failed);
+                Action<bool> executed = OnUpdateDbExecuted;
+                Action<Exception> failed = OnUpdateDbFailed;
+                // The wait message is set before the request so it shows while the server works; a
+                // callback then replaces it.
+                DbUpdateMessage = Resources.UpdatingPleaseWait;
+                manager.UpdateDatabaseVersion(executed, failed);
+            }
+            catch (Exception ex)
+            {
+                // A manager that cannot be built (e.g. the server is unreachable) is reported
+                // like a failed update.
+                OnUpdateDbFailed(ex);
+            }
         }
 #endregion
 
