@@ -230,15 +230,16 @@ namespace Desktop.Valnodex.Common.ViewModel.Sequences
 
                 var allNewData = results as ICollection<ITimeStamped>;
 
-                // Items later than the requested time are removed, which covers jumps backwards.
+                // Items later than the requested time are removed, which covers jumps backwards,
+                // and so are items inside the queried range, which come again.
                 var zombieData = SequenceData.Where(
-                    x => x.DataTimeStamp > newTime).ToList();
+                    x => x.DataTimeStamp > newTime || x.DataTimeStamp >= oldestTime).ToList();
                 zombieData.ForEach(x => SequenceData.Remove(x));
 
-                // The cutoff uses CurrentTime, not the adjusted newTime, so it is still computed
-                // after a MaxValue was replaced.
+                // The cutoff uses the adjusted newTime, so it stays within range after a MaxValue
+                // was replaced.
                 var oldData = SequenceData.Where(
-                    x => x.DataTimeStamp < CurrentTime.Subtract(
+                    x => x.DataTimeStamp < newTime.Subtract(
                         ViewerTimeSpan.GetTimeSpan())).ToList();
 
                 oldData.ForEach(x => SequenceData.Remove(x));
@@ -263,14 +264,19 @@ namespace Desktop.Valnodex.Common.ViewModel.Sequences
             // The window start is CurrentTime minus ViewerTimeSpan; with Hour24 and CurrentTime
             // at 12:00, that is 12:00 the day before.
             var newTime = CurrentTime;
+            if (newTime == DateTime.MaxValue)
+            {
+                //normally livestreaming start from max value
+                newTime = DateTime.UtcNow.AddMinutes(5);
+            }
             var oldest = newTime.Subtract(ViewerTimeSpan.GetTimeSpan());
             if (SequenceData.Count == 0)
             {
                 return oldest;
             }
-            // Last() is the oldest item. If even it lies after CurrentTime, the time moved back
-            // past everything held, so the whole window is fetched.
-            if (SequenceData.Last().DataTimeStamp > CurrentTime)
+            // First() is the newest item. If it lies after CurrentTime, the time moved back, so
+            // the whole window is fetched.
+            if (SequenceData.First().DataTimeStamp > CurrentTime)
             {
                 return oldest;
             }
