@@ -104,7 +104,7 @@ namespace  Desktop.Valnodex.Common.ViewModel
 
 		public void AuthEvent(AuthenticationEventArgs args)
 		{
-			this._loggedOut = args.IsAuthenticated;
+			this._loggedOut = !args.IsAuthenticated;
 		}
 
 		protected override void ViewActivateChanged(ViewActivateChangedArgs e)
