@@ -121,10 +121,10 @@ namespace Desktop.Valnodex.Common.Behaviors
             }
 
             // The command is looked up by name on the target's runtime type each time the trigger
-            // fires. TargetCommand must name a public instance property there, or GetProperty
-            // returns null and this line throws. A property that holds something other than an
-            // ICommand gives null, so nothing runs.
-            ICommand command = target.GetType().GetProperty(commandName).GetValue(target, null) as ICommand;
+            // fires. A name that matches no public instance property there, or a property that
+            // holds something other than an ICommand, gives null, so nothing runs.
+            var property = target.GetType().GetProperty(commandName);
+            ICommand command = property == null ? null : property.GetValue(target, null) as ICommand;
 
             // A non-null CommandParameter replaces the trigger's event argument. When it is null,
             // the event argument is passed to the command.

@@ -26,9 +26,10 @@ namespace Desktop.Valnodex.Common.XamlInteraction
             if (dataContext == null)
                 return;
 
-            // The property is found by name through reflection. If it is not an ICommand, nothing
-            // runs.
-            var command = dataContext.GetType().GetProperty(Command).GetValue(dataContext, null) as ICommand;
+            // The property is found by name through reflection. If it is missing or not an ICommand,
+            // nothing runs.
+            var property = dataContext.GetType().GetProperty(Command);
+            var command = property == null ? null : property.GetValue(dataContext, null) as ICommand;
             if (command != null && command.CanExecute(o))
             {
                 command.Execute(o);
