@@ -69,6 +69,12 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Controllers.ChipExchange
                 _chipExchangeContainerRegion.Regions["CasinoConnectChipExchangeContainerRegion"].Remove(_chipExchangeAdminViewModel.View);
             }
 
+            IRegion coreRegion = _regionService.PluginRegionManager.Regions["CasinoConnectCoreRegion"];
+            if (coreRegion.Views.Contains(_chipExchangeContainerViewModel.View))
+            {
+                coreRegion.Remove(_chipExchangeContainerViewModel.View);
+            }
+
             // This only queries for the generated region name. The result is discarded, so nothing
             // is changed.
             _chipExchangeContainerRegion.Regions.ContainsRegionWithName(_regionName);
