@@ -286,8 +286,14 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
                                                                   success(responseItem);
                                                               };
 
-            // On failure, error is called directly, so IsBusy stays true.
-            CasinoConnectManager.CasinoConnectEntitySave(item, internalSuccess, error);
+            // On failure, IsBusy is reset before error is called.
+            Action<System.Exception> internalError = delegate(System.Exception ex)
+                                                     {
+                                                         IsBusy = false;
+                                                         error(ex);
+                                                     };
+
+            CasinoConnectManager.CasinoConnectEntitySave(item, internalSuccess, internalError);
         }
 
         public CasinoConnectEntityItem GetByUniqueId(Guid uniqueId)
