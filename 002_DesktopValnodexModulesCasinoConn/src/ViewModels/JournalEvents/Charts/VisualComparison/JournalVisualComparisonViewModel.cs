@@ -110,7 +110,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Charts
 
             IsBusy = true;
 
-            foreach (QueryItemDataHelperCollection chartCollection in ChartData)
+            foreach (QueryItemDataHelperCollection chartCollection in new List<QueryItemDataHelperCollection>(ChartData))
             {
                 // Series are refreshed one after another, so IsBusy stays set until the last one
                 // finishes.
