@@ -181,11 +181,11 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.GlobalSet
                 // Stored under the name "DefaultTimeZone" with a numeric value of 0. ReadSetting
                 // only looks at ValueString for this name. A null DefaultTimeZone throws here, but
                 // OnCanCommandSaveAll keeps the command disabled until a zone is set.
-                SaveAttribute("DefaultTimeZone", DefaultTimeZone.TimeZoneID, 0);
-                SaveAttribute("DataRetentionDays", string.Empty, DataRetentionDays);
+                await _manager.PluginInstanceAttributeSaveAsync("DefaultTimeZone", DefaultTimeZone.TimeZoneID, 0);
+                await _manager.PluginInstanceAttributeSaveAsync("DataRetentionDays", string.Empty, DataRetentionDays);
                 // The purge count is saved as "DataRemovePerPass", not under the property's name.
                 // ReadSetting reads that same key back, so the two names must stay in step.
-                SaveAttribute("DataRemovePerPass", string.Empty, DataPurgePerCycle);
+                await _manager.PluginInstanceAttributeSaveAsync("DataRemovePerPass", string.Empty, DataPurgePerCycle);
 
                 foreach (var module in CasinoSystemTypes)
                 {
@@ -208,7 +208,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.GlobalSet
                         }
 
                         // Every module setting is saved on each save, whether or not it changed.
-                        SaveAttribute(setting.Setting.Name, setting.Setting.ValueString, setting.Setting.ValueNumeric);
+                        await _manager.PluginInstanceAttributeSaveAsync(setting.Setting.Name, setting.Setting.ValueString, setting.Setting.ValueNumeric);
 
                     }
                 }
@@ -419,8 +419,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.GlobalSet
         }
 
         /// <summary>
-        /// async void, so failures from the manager are not seen by the try/catch in
-        /// OnCommandSaveAll. The saves also run without waiting for one another.
+        /// async void, so failures from the manager are not seen by callers. The saves also run
+        /// without waiting for one another.
         /// </summary>
         private async void SaveAttribute(string name, string valueString, double valueNumeric)
         {
