@@ -244,10 +244,13 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
                                                                              EntityItem.UniqueId);
 
                 //Our data is streaming from oldest datapoint so just remove from back
-                (from s in SequenceData where s.DataTimeStamp > result.NewestDateTime select s).ToList().ForEach(
+                // Cached readings inside the fetched range are removed too, so a refetched window
+                // is not added twice.
+                (from s in SequenceData where s.DataTimeStamp > result.NewestDateTime || s.DataTimeStamp >= oldestTimestamp select s).ToList().ForEach(
                     x => SequenceData.Remove(x));
 
-                (from s in SequenceData where s.DataTimeStamp < CurrentTime.Subtract(ViewerTimeSpan.GetTimeSpan()) select s).ToList().ForEach(
+                // In live mode the window ends now, not at the five minutes ahead asked for.
+                (from s in SequenceData where s.DataTimeStamp < (CurrentTime == DateTime.MaxValue ? DateTime.UtcNow : desiredTimestamp).Subtract(ViewerTimeSpan.GetTimeSpan()) select s).ToList().ForEach(
                     x => SequenceData.Remove(x));
 
                 SequenceData.AddRange(result.OrderedEventLog);
@@ -308,7 +311,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
 
         DateTime GetOldestTime()
         {
-            var time = CurrentTime.Subtract(ViewerTimeSpan.GetTimeSpan());
+            var current = CurrentTime == DateTime.MaxValue ? DateTime.UtcNow : CurrentTime;
+            var time = current.Subtract(ViewerTimeSpan.GetTimeSpan());
             if (SequenceData.Count == 0)
             {
                 return time;
@@ -316,7 +320,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
 
             // A cached reading later than CurrentTime means the user moved backwards, so the whole
             // window is fetched again.
-            if (SequenceData.Last().DataTimeStamp > CurrentTime)
+            if (SequenceData.First().DataTimeStamp > current)
             {
                 return time;
             }
