@@ -193,12 +193,12 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Currency
                 var oldestTime = GetOldestTime();
                 var data = await _casinoConnectManager.CurrencySummaryViewSubmitQueryAsync(newTime, oldestTime, null, new[] { _deviceFilter }, null, 0, 50, "DataTimeStamp Desc");
                 // Records newer than the current time are removed, which handles the timeline
-                // moving backwards.
-                var leftOverItemsInQuery = SequenceData.Where(x => x.DataTimeStamp > newTime).ToList();
+                // moving backwards, and so are records inside the queried range, which come again.
+                var leftOverItemsInQuery = SequenceData.Where(x => x.DataTimeStamp > newTime || x.DataTimeStamp >= oldestTime).ToList();
                 leftOverItemsInQuery.ForEach(x => SequenceData.Remove(x));
                 // Records older than the window start are removed. With Minute, at 10:05:00
-                // anything before 10:04:00 goes.
-                var itemsExpired = SequenceData.Where(x => x.DataTimeStamp < CurrentTime.Subtract(ViewerTimeSpan.GetTimeSpan())).ToList();
+                // anything before 10:04:00 goes; in live mode the window ends now.
+                var itemsExpired = SequenceData.Where(x => x.DataTimeStamp < (CurrentTime == DateTime.MaxValue ? DateTime.UtcNow : newTime).Subtract(ViewerTimeSpan.GetTimeSpan())).ToList();
                 itemsExpired.ForEach(x => SequenceData.Remove(x));
 
                 data.QueryResults.ToList().ForEach(x => SequenceData.Add(x));
@@ -220,6 +220,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Currency
         private DateTime GetOldestTime()
         {
             var newTime = CurrentTime;
+            if (newTime == DateTime.MaxValue) newTime = DateTime.UtcNow;
             var timeSpan = ViewerTimeSpan.GetTimeSpan();
 
             var oldestPossibleTime = newTime.Subtract(timeSpan);
@@ -228,7 +229,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Currency
 
             // If the cache reaches past the current time or falls outside the window, the full
             // window is queried again.
-            if (SequenceData.Last().DataTimeStamp > newTime || SequenceData.First().DataTimeStamp < oldestPossibleTime)
+            if (SequenceData.First().DataTimeStamp > newTime || SequenceData.First().DataTimeStamp < oldestPossibleTime)
                 return oldestPossibleTime;
 
             // Adding 50 ms skips the newest cached record so it is not fetched twice. For example,
