@@ -55,6 +55,8 @@ namespace Desktop.Valnodex.Common.ViewModel.Sequences
             SequenceData = new SortableObservableCollection<ITimeStamped, IComparer<ITimeStamped>>(
                 new SequenceDataSort());
             ViewerTimeSpan = TimeSpanEnum.Hour24;
+            _updateTimer.Interval = _minUpdateFrequency;
+            _updateTimer.Tick += RequestNewData;
 
             CommandGotoTime =
                 new DelegateCommand<DateTime?>(OnCommandGotoTime);
@@ -172,21 +174,25 @@ namespace Desktop.Valnodex.Common.ViewModel.Sequences
 
         private async Task<bool> RequestNewData()
         {
+            _updateTimer.Stop();
+
             if (DisableCurrentTimeUpdate)
             {
                 return false;
             }
 
-            // Returns true, unlike the other early exits, because a query is already in progress.
+            // Returns true, unlike the other early exits, because a query is already in progress;
+            // the update timer asks again once it is done.
             if (_requestPending)
             {
+                _updateTimer.Start();
                 return true;
             }
 
-            // Calls within _minUpdateFrequency of the last query are dropped, with nothing queued
-            // for later.
+            // Calls within _minUpdateFrequency of the last query are deferred to the update timer.
             if (DateTime.Now - _lastQueryCalled <= _minUpdateFrequency)
             {
+                _updateTimer.Start();
                 return false;
             }
 

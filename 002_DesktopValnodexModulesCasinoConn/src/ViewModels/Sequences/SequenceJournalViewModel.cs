@@ -69,6 +69,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences
             _updateFrequencyMS = 1000;
             _lastQueryCalled = DateTime.MinValue;
             _updateTimer = new DispatcherTimer();
+            _updateTimer.Interval = TimeSpan.FromMilliseconds(_updateFrequencyMS);
+            _updateTimer.Tick += RequestNewData;
             _minUpdateFrequency = new TimeSpan(0, 0, 0, 0, 500);
             _casinoConnectManager = casinoConnectManager;
             _container = container;
@@ -106,18 +108,26 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences
         /// </summary>
         private void RequestNewData(object sender, EventArgs args)
         {
+            _updateTimer.Stop();
+
             if (DisableCurrentTimeUpdate)
                 return;
 
             if (_requestPending)
+            {
+                _updateTimer.Start();
                 return;
+            }
 
             // Have enough time passed since last query was called
             if (DateTime.Now - _lastQueryCalled <= _minUpdateFrequency)
+            {
+                _updateTimer.Start();
                 return;
+            }
 
-            // Set before submitting so a clock change arriving before the callback is dropped; the
-            // success and error callbacks are the only places that clear it.
+            // Set before submitting so a clock change arriving before the callback is deferred to
+            // the update timer; the success and error callbacks are the only places that clear it.
             _requestPending = true;
             _lastQueryCalled = DateTime.Now;
 
@@ -130,7 +140,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences
                     foreach (var data in SequenceData.ToList())
                     {
                         // Trim data in range, toss out data not in range.
-                        var dataToRemove = data.JournalItems.Where(x => x.DataTimeStamp > CurrentTime || x.DataTimeStamp < CurrentTime.Subtract(ViewerTimeSpan.GetTimeSpan())).ToList();
+                        var windowEnd = CurrentTime == DateTime.MaxValue ? DateTime.UtcNow.AddMinutes(5) : CurrentTime;
+                        var dataToRemove = data.JournalItems.Where(x => x.DataTimeStamp > windowEnd || x.DataTimeStamp < windowEnd.Subtract(ViewerTimeSpan.GetTimeSpan())).ToList();
                         // A group with nothing left in the window is dropped and unsubscribed so
                         // it stops raising time requests.
                         if (dataToRemove.Count == data.JournalItems.Count)

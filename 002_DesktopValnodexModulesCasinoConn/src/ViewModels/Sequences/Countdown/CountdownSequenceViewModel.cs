@@ -31,6 +31,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
             SequenceData = new Controls.Collections.SortableObservableCollection<ITimeStamped, IComparer<ITimeStamped>>(new SequenceDataSort());
 
             ViewerTimeSpan = TimeSpanEnum.Minute5;
+            _updateTimer.Interval = _minUpdateFrequency;
+            _updateTimer.Tick += RequestNewData;
 
             SelectTime = new DelegateCommand<object>(OnSelectTime);
             CommandViewData = new DelegateCommand<SeriesPointSelected>(OnCommandViewData);
@@ -200,19 +202,27 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
         /// </summary>
         private async Task<bool> RequestNewData()
         {
+            _updateTimer.Stop();
+
             if (DisableCurrentTimeUpdate)
                 return false;
 
-            // Only one fetch runs at a time; a change arriving while one is pending is not queued,
-            // it is simply skipped and reported as success.
+            // Only one fetch runs at a time; a change arriving while one is pending is deferred to
+            // the update timer and reported as success.
             if (_requestPending)
+            {
+                _updateTimer.Start();
                 return true;
+            }
 
-            // Throttle: a request started within one second of the previous one is dropped
-            // (returns false), so rapid CurrentTime changes such as scrubbing do not flood the
-            // manager.
+            // Throttle: a request started within one second of the previous one is deferred to
+            // the update timer (returns false), so rapid CurrentTime changes such as scrubbing do
+            // not flood the manager.
             if (DateTime.Now - _lastQueryCalled <= _minUpdateFrequency)
+            {
+                _updateTimer.Start();
                 return false;
+            }
 
             _requestPending = true;
 

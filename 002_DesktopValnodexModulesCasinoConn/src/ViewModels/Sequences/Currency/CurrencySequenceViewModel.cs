@@ -131,6 +131,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Currency
             IsClockMaster = false;
             SequenceData = new SortableObservableCollection<ITimeStamped, IComparer<ITimeStamped>>(new SequenceDataSort());
             ViewerTimeSpan = TimeSpanEnum.Minute1;
+            _updateTimer.Interval = _minUpdateFrequency;
+            _updateTimer.Tick += RequestNewData;
             CommandGotoTime = new DelegateCommand<DateTime?>(OnCommandGotoTime);
         }
 
@@ -163,16 +165,23 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Currency
 
         private async Task<bool> RequestNewData()
         {
+            _updateTimer.Stop();
             if (DisableCurrentTimeUpdate)
                 return false;
             // Only one query runs at a time; overlapping calls return at once and leave the
-            // pending one to finish.
+            // pending one to finish, and the update timer asks again afterwards.
             if (_requestPending)
+            {
+                _updateTimer.Start();
                 return true;
-            // Requests within one second of the previous one are dropped. For example, a change
-            // 0.4 s after the last query is ignored.
+            }
+            // Requests within one second of the previous one are deferred to the update timer.
+            // For example, a change 0.4 s after the last query is fetched when the timer fires.
             if ((DateTime.Now - _lastQueryCalled) <= _minUpdateFrequency)
+            {
+                _updateTimer.Start();
                 return false;
+            }
             _requestPending = true;
             _lastQueryCalled = DateTime.Now;
             if (EntityItem == null)

@@ -58,6 +58,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
             _timeDisplayPreference = timeDisplayPreference;
 
             this.ViewerTimeSpan = TimeSpanEnum.Minute1;
+            _updateTimer.Interval = _minUpdateFrequency;
+            _updateTimer.Tick += RequestNewData;
 
             MaxRecordsRequest = 300;
             MaxRecordsTotal = 300;
@@ -241,20 +243,24 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
 
         private async void RequestNewData(object sender, EventArgs args)
         {
+            _updateTimer.Stop();
             if (DisableCurrentTimeUpdate)
                 return;
             // RequestNewData is async void and can be entered again while its awaits are
             // outstanding. This flag lets only one query run at a time, and the finally block
-            // always clears it, including on the early return and on any exception.
+            // always clears it, including on the early return and on any exception. A call made
+            // meanwhile is retried by the update timer.
             if (_requestPending)
             {
+                _updateTimer.Start();
                 return;
             }
             var now = System.DateTime.Now;
-            // Throttle. A request is skipped unless more than three seconds have passed since the
-            // last one. A gap of exactly 3 s is still too soon.
+            // Throttle. A request is deferred to the update timer unless more than three seconds
+            // have passed since the last one. A gap of exactly 3 s is still too soon.
             if (now - _lastQueryCalled <= _minUpdateFrequency)
             {
+                _updateTimer.Start();
                 return;
             }
 
