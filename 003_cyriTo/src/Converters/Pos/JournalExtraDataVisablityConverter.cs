@@ -14,8 +14,8 @@ namespace cyriTo.Converters.Pos
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // A missing or non-string parameter always hides the element.
-            if (parameter == null || parameter.GetType() != typeof(string))
+            // A missing value, or a missing or non-string parameter, always hides the element.
+            if (value == null || parameter == null || parameter.GetType() != typeof(string))
                 return Visibility.Collapsed;
 
             // A parameter of "3:7" shows the element for value text "3" or "7". Empty entries are
