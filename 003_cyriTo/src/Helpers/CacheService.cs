@@ -178,6 +178,7 @@ namespace cyriTo.Helpers
             if (_memoryCache.ContainsKey(cacheKey))
             {
                 _memoryCache[cacheKey].CacheOptions = c;
+                _memoryCache[cacheKey].Data = cacheData;
             }
             else
             {
