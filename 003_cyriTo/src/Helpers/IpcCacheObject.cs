@@ -395,7 +395,7 @@ namespace cyriTo.Helpers
                 using (new CALVATRO.VALNODEX.ServiceTypes.SingleGlobalInstance(_cacheName, _singletonTimeOut))
                 {
                     var cache = GetList();
-                    var cacheItem = cache.FirstOrDefault(x => x.Key.SequenceEqual(keyBytes));
+                    var cacheItem = cache.FirstOrDefault(x => x.Key.SequenceEqual(keyBytes) && !x.IsExpired);
                     if (cacheItem == null)
                     {
                         return default(T);
@@ -461,6 +461,11 @@ namespace cyriTo.Helpers
                 _mmDataAccessor.SafeMemoryMappedViewHandle.DangerousRelease();
                 _mmDataAccessor.SafeMemoryMappedViewHandle.Dispose();               
             }
+            _mmDataAccessor?.Dispose();
+            _mmCountAccessor?.Dispose();
+            _mmVersionAccessor?.Dispose();
+            _mmCurrentEndAccessor?.Dispose();
+            _mmf?.Dispose();
         }
         
 
