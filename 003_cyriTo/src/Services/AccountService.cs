@@ -37,8 +37,8 @@ namespace cyriTo.Services
         }
 
         /// <summary>
-        /// Any failure returns false and leaves the current user untouched. Success keeps the
-        /// current cache key.
+        /// Any exception returns false and leaves the current user untouched. A null session clears
+        /// sign-in and returns false. Success keeps the current cache key.
         /// </summary>
         private async Task<bool> SessionCheck(Guid sessionId)
         {
@@ -47,7 +47,7 @@ namespace cyriTo.Services
                 var userManager = await _apiServices.GetUserManager(ServerAddress, null);
                 var session = await userManager.SessionCheckAsync(sessionId);
                 SetCurrentUser(session, ServerAddress, null,_currentCacheKey);
-                return true;
+                return session != null;
             }
             catch
             {
