@@ -36,6 +36,7 @@ namespace cyriTo.ViewModels
         private IPluginControl _pluginControl;
         private DeviceItem _device;
         private DataTimeContainer _currentTime;
+        private int _processVersion;
 
         public DataMasterViewModel(IPluginsInstalledRepository pluginsInstalled, IUnityContainer container)
         {
@@ -118,6 +119,8 @@ namespace cyriTo.ViewModels
         /// </summary>
         private async void Process()
         {
+            var version = ++_processVersion;
+
             // Returns before IsBusy is set, so clearing the list never shows the busy state.
             if (Device == null)
             {
@@ -255,6 +258,9 @@ namespace cyriTo.ViewModels
                 // Sorted by installed plugin and then by name, so the order does not depend on the
                 // order of the associations. CommandNext steps through the list in this order.
                 viewModels = viewModels.OrderBy(x => x.Associable.PluginEntityItem.PluginInstalledID).ThenBy(x => x.Associable.Name).ToList();
+
+                // A newer run started while this one was awaiting; its result takes precedence.
+                if (version != _processVersion) return;
 
                 AssociatedViewModels.Clear();
                 AssociatedViewModels.AddRange(viewModels);
