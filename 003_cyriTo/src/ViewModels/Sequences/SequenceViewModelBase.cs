@@ -197,11 +197,11 @@ namespace cyriTo.ViewModels.Sequences
 
                     if (result == null)
                         return;
-                    // Drops records newer than the query end, for example after jumping back. Then
-                    // drops records that have left the window, so the merge below adds no stale
-                    // items.
-                    SequenceData.Where(x => x.DataTimeStamp > newTime).ToList().ForEach(x => SequenceData.Remove(x));
-                    SequenceData.Where(x => x.DataTimeStamp < CurrentTime.Subtract(ViewerTimeSpan.GetTimeSpan())).ToList().ForEach(x => SequenceData.Remove(x));
+                    // Drops records newer than the query end, for example after jumping back, and
+                    // records inside the queried range, which come again. Then drops records that
+                    // have left the window, so the merge below adds no stale items.
+                    SequenceData.Where(x => x.DataTimeStamp > newTime || x.DataTimeStamp >= oldTime).ToList().ForEach(x => SequenceData.Remove(x));
+                    SequenceData.Where(x => x.DataTimeStamp < GetReferenceTime().Subtract(ViewerTimeSpan.GetTimeSpan())).ToList().ForEach(x => SequenceData.Remove(x));
                     result.ForEach(x => SequenceData.Add(x));
                     PostQuery(result);
                 }
@@ -226,13 +226,14 @@ namespace cyriTo.ViewModels.Sequences
         private DateTime GetOldestTime()
         {
             // For a 30-second span and CurrentTime 12:00:30, this gives 12:00:00.
-            var soonest = CurrentTime.Subtract(ViewerTimeSpan.GetTimeSpan());
+            var current = GetReferenceTime();
+            var soonest = current.Subtract(ViewerTimeSpan.GetTimeSpan());
             if (SequenceData.Count == 0)
                 return soonest;
 
-            // The oldest held record is after the playback time, so the user moved back. Reload
+            // The newest held record is after the playback time, so the user moved back. Reload
             // the whole window.
-            if (SequenceData.Last().DataTimeStamp > CurrentTime)
+            if (SequenceData.First().DataTimeStamp > current)
                 return soonest;
 
             // The held data ends before the window starts, so none of it can be reused.
@@ -242,6 +243,12 @@ namespace cyriTo.ViewModels.Sequences
             // Fetch only what is newer than the newest held record. The 50 ms step skips that
             // record itself: newest at 12:00:10.000 gives a lower bound of 12:00:10.050.
             return SequenceData.First().DataTimeStamp.AddMilliseconds(50);
+        }
+
+        private DateTime GetReferenceTime()
+        {
+            // MaxValue means live, so the window ends at the current time.
+            return CurrentTime == DateTime.MaxValue ? DateTime.UtcNow : CurrentTime;
         }
 
         
