@@ -59,8 +59,8 @@ namespace cyriTo.ViewModels
                 IsBusy = true;
 
                 Message = "Logging Out...";
-                // If sign-out throws, the exception is swallowed, no LogoutEvent is published, and
-                // the screen stays as it is.
+                // If sign-out throws, no LogoutEvent is published and the message reports the
+                // failure.
                 await _accountService.SignoutAsync();
 
                 Message = "Logout Success";
@@ -70,7 +70,7 @@ namespace cyriTo.ViewModels
             }
             catch
             {
-
+                Message = "Logout Failed";
             }
             finally
             {
