@@ -297,9 +297,11 @@ namespace cyriTo
             _time.DataTime = time;
             _currentState.Time = time;
             // The lookup does not run here. It is handed to MainController as PostLogonAction. As
-            // an async Action, callers cannot await it or catch its exceptions.
+            // an async Action, callers cannot await it, so it logs and skips its own errors.
             Action afterLogon = async () =>
             {
+                try
+                {
                 // Clearing Device on a camera change, or on the first run, keeps the previous
                 // camera's data from being shown while the lookup below is pending.
                 if (_currentState.CameraNumber != cameraNumber || _firstTimeLoaded)
@@ -367,6 +369,11 @@ namespace cyriTo
 
                     Logging.LogInfo(string.Format("Setting MainController.Device = null (2)"));
                     MainController.Device = null;
+                }
+                }
+                catch (Exception e)
+                {
+                    Logging.LogInfo(string.Format("Error in post logon lookup, skipping. {0}", e.Message));
                 }
             };
             Logging.LogInfo(string.Format("Setting MainController.PostLogonAction"));
