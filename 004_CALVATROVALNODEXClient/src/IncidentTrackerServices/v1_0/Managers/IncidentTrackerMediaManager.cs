@@ -150,14 +150,14 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
 		public Url DownloadUri(IncidentMediaItem incidentMediaItem, string fileName, string desiredFileName)
 		{
 			// The scheme is placed last in the argument list as {5}, so the host, port, media ID
-			// and names keep positions 0 to 4. File names are inserted as given, without escaping,
-			// so characters such as & or # in them change how the query is read.
+			// and names keep positions 0 to 4. File names are escaped as query data, so characters
+			// such as & or # in them do not change how the query is read.
 			var uriString = string.Format("{5}://{0}:{1}/ECFiles/Plugins/IncidentTracker/v1.0/FileDownload.stream?MediaID={2}&FileName={3}&DesiredFileName={4}",
 				MediaServiceUri.Host,
 				MediaServiceUri.Port,
 				incidentMediaItem.MediaID,
-				fileName,
-				desiredFileName,
+				Uri.EscapeDataString(fileName ?? string.Empty),
+				Uri.EscapeDataString(desiredFileName ?? string.Empty),
 				ServiceManager.IsHttps(MediaServiceUri) ? "https" : "http");
 
 			// Throws UriFormatException if the assembled string is not a valid absolute URI.

@@ -106,9 +106,9 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
         public Uri DownloadUri(MediaExportItem mediaExportItem, string fileName, string desiredFileName)
         {
             // Parameter {5} is the scheme, placed last in the argument list. The file names are
-            // inserted without URL encoding, so characters such as '&' or '#' change the resulting
+            // escaped as query data, so characters such as '&' or '#' do not change the resulting
             // query.
-            var rel = string.Format("{5}://{0}:{1}/ECFiles/Plugins/MediaExport/v1.0/FileDownload.stream?MediaExportID={2}&FileName={3}&DesiredFileName={4}", ExportServerAddress, ExportServerPort, mediaExportItem.MediaExportID, fileName, desiredFileName, UseSsl ? "https" : "http");
+            var rel = string.Format("{5}://{0}:{1}/ECFiles/Plugins/MediaExport/v1.0/FileDownload.stream?MediaExportID={2}&FileName={3}&DesiredFileName={4}", ExportServerAddress, ExportServerPort, mediaExportItem.MediaExportID, Uri.EscapeDataString(fileName ?? string.Empty), Uri.EscapeDataString(desiredFileName ?? string.Empty), UseSsl ? "https" : "http");
             return new Uri(rel);
         }
     }
