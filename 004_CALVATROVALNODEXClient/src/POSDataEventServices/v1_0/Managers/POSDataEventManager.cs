@@ -135,6 +135,10 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
         /// <param name="valnodex5Port">The VALNODEX port</param>
         internal async override Task<bool> SetupBestBindings(string valnodex5Host, int? valnodex5Port)
         {
+            // The base class sets up its own bindings first, before this class's endpoints are
+            // assigned. Its result is what this method returns.
+            var result = await base.SetupBestBindings(valnodex5Host, valnodex5Port);
+
             // All four services share the host, port and path of the MAIN address. Only the
             // contract type passed to RequestParts differs.
             var uri = GetURI("MAIN");
@@ -153,9 +157,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
             requestParts = new RequestParts(uri.Host, uri.Port, uri.AbsolutePath, typeof(IQuerySubscriptionServices));
             _bindingEndpointQuerySubscription = await GetBestBindingEndpoint(requestParts);
 
-            // The base class sets up its own bindings after this class's endpoints are assigned.
-            // Its result is what this method returns.
-            return await base.SetupBestBindings(valnodex5Host, valnodex5Port);
+            return result;
         }
 
         private void SetupValnodex5BindingsSoap()
