@@ -340,8 +340,9 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
             {
                 // The update delegate always replaces an existing entry with the newest copy from
                 // the server.
-                _exportServerItems.AddOrUpdate(exportServer.ExportServerID, exportServer,
-                                               (x, y) => exportServer);
+                if (exportServer != null)
+                    _exportServerItems.AddOrUpdate(exportServer.ExportServerID, exportServer,
+                                                   (x, y) => exportServer);
                 successHandler(exportServer);
             };
 
