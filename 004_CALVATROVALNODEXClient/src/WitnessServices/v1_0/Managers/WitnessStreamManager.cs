@@ -224,7 +224,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
             Action<byte[]> successHandler, Action<Exception> failureHandler)
         {
             // First lets look at the cache!
-            var snapShotCacheKey = deviceItem.DeviceID.ToString() + snapshotFromTime.ToString();
+            var snapShotCacheKey = deviceItem.DeviceID.ToString() + snapshotFromTime.ToString() + "_" + size.ToString();
 
             if (useCache)
             {
