@@ -19,10 +19,10 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
             // Registering on the token before the task starts means a cancellation, even one
             // raised while the request is still queued, is forwarded to the wrapper's cancel
             // action. Registration happens on the calling thread, before any work is scheduled.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // The token is also given to TaskEx.Run. If it is already cancelled when the task
             // would start, the task ends as cancelled and the service call is never made.
-            return TaskEx.Run(() => {
+            var task = TaskEx.Run(() => {
                 var rtn = new List<HandWagerLogItem>();
                 // The first handler slot is passed as null. The acknowledgement handler always
                 // returns true, so every acknowledgement is accepted.
@@ -61,6 +61,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 // after that point are not part of the returned collection.
                 return (ICollection<HandWagerLogItem>)rtn;
             }, cancellationTokenSource.Token);
+            task.ContinueWith(t => registration.Dispose());
+            return task;
         }
 
         /// <summary>
