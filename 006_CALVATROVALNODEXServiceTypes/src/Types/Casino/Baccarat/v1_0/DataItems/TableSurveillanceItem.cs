@@ -60,6 +60,8 @@ namespace CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems
                     events.AddRange(GameResultLogs);
                 if (CardsDrawnLogs != null)
                     events.AddRange(CardsDrawnLogs);
+                if (HandWagerLogs != null)
+                    events.AddRange(HandWagerLogs);
                 if (AlertLogs != null)
                     events.AddRange(AlertLogs);
 
