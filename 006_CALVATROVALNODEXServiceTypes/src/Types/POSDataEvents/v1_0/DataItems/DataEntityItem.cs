@@ -75,8 +75,8 @@ namespace CALVATRO.VALNODEX.ServiceTypes.Types.POSDataEvents.v1_0.DataItems
         {
             // Values are joined with no separator: owner 1, type 2, familiar id 30 start the text
             // "1230". Only the plugin count counts, not the items, and a null PluginAssociations
-            // throws here.
-            return DataOwnerID.ToString() + this.EntityTypeID + this.FamiliarID.ToString() + this.FriendlyName + this.UniqueID + PluginAssociations.Length;
+            // counts as zero.
+            return DataOwnerID.ToString() + this.EntityTypeID + this.FamiliarID.ToString() + this.FriendlyName + this.UniqueID + (PluginAssociations == null ? 0 : PluginAssociations.Length);
         }
 
         [DataMember]
