@@ -21,6 +21,21 @@ namespace CALVATRO.VALNODEX.ServiceTypes.Types.Witness.v1_0.DataItems
         /// </summary>
         [DataMember]
         private Guid ArchiveID { get; set; }
+
+        /// <summary>
+        /// Creates an empty instance.
+        /// </summary>
+        public ArchiverDatesAvailable()
+        {
+        }
+
+        /// <summary>
+        /// Creates an instance holding the given UTC dates.
+        /// </summary>
+        public ArchiverDatesAvailable(DateTime[] utcDatesAvailable)
+        {
+            UTCDatesAvailable = utcDatesAvailable;
+        }
        
 
     }

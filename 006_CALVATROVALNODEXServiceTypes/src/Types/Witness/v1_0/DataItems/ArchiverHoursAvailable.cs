@@ -22,6 +22,21 @@ namespace CALVATRO.VALNODEX.ServiceTypes.Types.Witness.v1_0.DataItems
         [DataMember]
         private int [] UTCHours { get; set; }
 
+        /// <summary>
+        /// Creates an empty instance.
+        /// </summary>
+        public ArchiverHoursAvailable()
+        {
+        }
+
+        /// <summary>
+        /// Creates an instance holding the given UTC hours.
+        /// </summary>
+        public ArchiverHoursAvailable(int[] utcHours)
+        {
+            UTCHours = utcHours;
+        }
+
     }
 
     /// <summary>
