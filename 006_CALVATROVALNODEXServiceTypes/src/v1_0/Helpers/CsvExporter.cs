@@ -106,7 +106,7 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Helpers
 
                     if (pi.PropertyType.IsPrimitive)
                     {
-                        csv.Append(value.ToString());
+                        csv.Append(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
                     }
                     else if (pi.PropertyType == typeof(DateTime))
                     {
