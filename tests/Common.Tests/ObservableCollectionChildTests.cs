@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Linq;
+using Desktop.Valnodex.Common.Collections;
+using Xunit;
+
+namespace Common.Tests
+{
+    public class ObservableCollectionChildTests
+    {
+        private class Entry
+        {
+            public Entry(int value) { Value = value; }
+            public int Value { get; private set; }
+        }
+
+        [Fact]
+        public void Replacing_an_entry_puts_its_new_value_in_the_child_list()
+        {
+            var list = new ObservableCollectionChild<Entry, int>("Value") { new Entry(1), new Entry(2) };
+
+            list[1] = new Entry(5);
+
+            Assert.Equal(new[] { 1, 5 }, list.ChildCollecton);
+        }
+    }
+}
