@@ -22,5 +22,16 @@ namespace Common.Tests
 
             Assert.Equal(new[] { 1, 5 }, list.ChildCollecton);
         }
+
+        [Fact]
+        public void Sort_follows_a_comparer_that_returns_any_positive_number()
+        {
+            var list = new ObservableCollectionChild<Entry, int>("Value") { new Entry(3), new Entry(1), new Entry(2) };
+
+            list.Sort(Comparer<Entry>.Create((a, b) => a.Value - b.Value));
+
+            Assert.Equal(new[] { 1, 2, 3 }, list.Select(e => e.Value));
+            Assert.Equal(new[] { 1, 2, 3 }, list.ChildCollecton);
+        }
     }
 }
