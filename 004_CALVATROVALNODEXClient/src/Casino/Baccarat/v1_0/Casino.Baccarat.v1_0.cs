@@ -4,9 +4,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
     public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBase<ICasinoBaccaratServices>, ICasinoBaccaratServices {
         
         private void OnCommunicationLogGetQueryParamsCompleted(object state) {
-            if ((this.pl != null)) {
+            if ((this.communicationLogGetQueryParamsCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pl(this, new CommunicationLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.communicationLogGetQueryParamsCompleted(this, new CommunicationLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -68,9 +68,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnCommunicationLogViewGetQueryParamsCompleted(object state) {
-            if ((this.pm != null)) {
+            if ((this.communicationLogViewGetQueryParamsCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pm(this, new CommunicationLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.communicationLogViewGetQueryParamsCompleted(this, new CommunicationLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -133,9 +133,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnCommunicationLogViewGetQueryParams2Completed(object state) {
-            if ((this.pn != null)) {
+            if ((this.communicationLogViewGetQueryParams2Completed != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pn(this, new CommunicationLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.communicationLogViewGetQueryParams2Completed(this, new CommunicationLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -194,9 +194,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnErrorLogSaveCompleted(object state) {
-            if ((this.po != null)) {
+            if ((this.errorLogSaveCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.po(this, new ErrorLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.errorLogSaveCompleted(this, new ErrorLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnErrorLogGetAllByTableIdCompleted(object state) {
-            if ((this.pp != null)) {
+            if ((this.errorLogGetAllByTableIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pp(this, new ErrorLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.errorLogGetAllByTableIdCompleted(this, new ErrorLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnErrorLogGetAllCompleted(object state) {
-            if ((this.pq != null)) {
+            if ((this.errorLogGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pq(this, new ErrorLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.errorLogGetAllCompleted(this, new ErrorLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -8,9 +8,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
 
         private void OnLockLogSaveCompleted(object state) {
-            if ((this.qd != null)) {
+            if ((this.lockLogSaveCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.qd(this, new LockLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.lockLogSaveCompleted(this, new LockLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -65,9 +65,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnLockLogGetAllByTableIdCompleted(object state) {
-            if ((this.qe != null)) {
+            if ((this.lockLogGetAllByTableIdCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.qe(this, new LockLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.lockLogGetAllByTableIdCompleted(this, new LockLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnLockLogGetAllCompleted(object state) {
-            if ((this.qf != null)) {
+            if ((this.lockLogGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.qf(this, new LockLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.lockLogGetAllCompleted(this, new LockLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnLockLogGetQueryParamsCompleted(object state) {
-            if ((this.qg != null)) {
+            if ((this.lockLogGetQueryParamsCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.qg(this, new LockLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.lockLogGetQueryParamsCompleted(this, new LockLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnLockLogViewGetQueryParamsCompleted(object state) {
-            if ((this.qh != null)) {
+            if ((this.lockLogViewGetQueryParamsCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.qh(this, new LockLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.lockLogViewGetQueryParamsCompleted(this, new LockLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnLockLogViewGetQueryParams2Completed(object state) {
-            if ((this.qi != null)) {
+            if ((this.lockLogViewGetQueryParams2Completed != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.qi(this, new LockLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.lockLogViewGetQueryParams2Completed(this, new LockLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnResetLogSaveCompleted(object state) {
-            if ((this.qj != null)) {
+            if ((this.resetLogSaveCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.qj(this, new ResetLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.resetLogSaveCompleted(this, new ResetLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -53,9 +53,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnResetLogGetAllByTableIdCompleted(object state) {
-            if ((this.qk != null)) {
+            if ((this.resetLogGetAllByTableIdCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qk(this, new ResetLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.resetLogGetAllByTableIdCompleted(this, new ResetLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -108,9 +108,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnResetLogGetAllCompleted(object state) {
-            if ((this.ql != null)) {
+            if ((this.resetLogGetAllCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ql(this, new ResetLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.resetLogGetAllCompleted(this, new ResetLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnResetLogGetQueryParamsCompleted(object state) {
-            if ((this.qm != null)) {
+            if ((this.resetLogGetQueryParamsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qm(this, new ResetLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.resetLogGetQueryParamsCompleted(this, new ResetLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnResetLogViewGetQueryParamsCompleted(object state) {
-            if ((this.qn != null)) {
+            if ((this.resetLogViewGetQueryParamsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qn(this, new ResetLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.resetLogViewGetQueryParamsCompleted(this, new ResetLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnResetLogViewGetQueryParams2Completed(object state) {
-            if ((this.qo != null)) {
+            if ((this.resetLogViewGetQueryParams2Completed != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qo(this, new ResetLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.resetLogViewGetQueryParams2Completed(this, new ResetLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnStandByLogSaveCompleted(object state) {
-            if ((this.qp != null)) {
+            if ((this.standByLogSaveCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qp(this, new StandByLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.standByLogSaveCompleted(this, new StandByLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

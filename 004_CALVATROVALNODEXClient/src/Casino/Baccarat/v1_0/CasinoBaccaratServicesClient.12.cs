@@ -63,12 +63,12 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// the result is silently dropped.
         /// </summary>
         private void OnStandByLogGetAllByTableIdCompleted(object state) {
-            if ((this.qq != null)) {
+            if ((this.standByLogGetAllByTableIdCompleted != null)) {
                 // The state is the completion record built by the base class. Its Error and
                 // Cancelled values are forwarded unchanged, so handlers must check them before
                 // reading the result.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qq(this, new StandByLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.standByLogGetAllByTableIdCompleted(this, new StandByLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -141,9 +141,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// discarded.
         /// </summary>
         private void OnStandByLogGetAllCompleted(object state) {
-            if ((this.qr != null)) {
+            if ((this.standByLogGetAllCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qr(this, new StandByLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.standByLogGetAllCompleted(this, new StandByLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -215,9 +215,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// Raised on the captured context. The result is dropped when nothing is subscribed.
         /// </summary>
         private void OnStandByLogGetQueryParamsCompleted(object state) {
-            if ((this.qs != null)) {
+            if ((this.standByLogGetQueryParamsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qs(this, new StandByLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.standByLogGetQueryParamsCompleted(this, new StandByLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// Raised on the captured context. The result is dropped when nothing is subscribed.
         /// </summary>
         private void OnStandByLogViewGetQueryParamsCompleted(object state) {
-            if ((this.qt != null)) {
+            if ((this.standByLogViewGetQueryParamsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qt(this, new StandByLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.standByLogViewGetQueryParamsCompleted(this, new StandByLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// Raised on the captured context. The result is dropped when nothing is subscribed.
         /// </summary>
         private void OnStandByLogViewGetQueryParams2Completed(object state) {
-            if ((this.qu != null)) {
+            if ((this.standByLogViewGetQueryParams2Completed != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qu(this, new StandByLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.standByLogViewGetQueryParams2Completed(this, new StandByLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// exception here rather than throwing it.
         /// </summary>
         private void OnAlertLogSaveCompleted(object state) {
-            if ((this.qv != null)) {
+            if ((this.alertLogSaveCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.qv(this, new AlertLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.alertLogSaveCompleted(this, new AlertLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -33,9 +33,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnAlertLogGetAllByTableIdCompleted(object state) {
-            if ((this.qw != null)) {
+            if ((this.alertLogGetAllByTableIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.qw(this, new AlertLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.alertLogGetAllByTableIdCompleted(this, new AlertLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -90,9 +90,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnAlertLogGetAllCompleted(object state) {
-            if ((this.qx != null)) {
+            if ((this.alertLogGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.qx(this, new AlertLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.alertLogGetAllCompleted(this, new AlertLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnAlertLogGetQueryParamsCompleted(object state) {
-            if ((this.qy != null)) {
+            if ((this.alertLogGetQueryParamsCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.qy(this, new AlertLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.alertLogGetQueryParamsCompleted(this, new AlertLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnAlertLogViewGetQueryParamsCompleted(object state) {
-            if ((this.qz != null)) {
+            if ((this.alertLogViewGetQueryParamsCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.qz(this, new AlertLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.alertLogViewGetQueryParamsCompleted(this, new AlertLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnAlertLogViewGetQueryParams2Completed(object state) {
-            if ((this.ra != null)) {
+            if ((this.alertLogViewGetQueryParams2Completed != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ra(this, new AlertLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.alertLogViewGetQueryParams2Completed(this, new AlertLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnRemoveExpiredRecordsCompleted(object state) {
-            if ((this.rb != null)) {
+            if ((this.removeExpiredRecordsCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.rb(this, new RemoveExpiredRecordsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.removeExpiredRecordsCompleted(this, new RemoveExpiredRecordsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -42,11 +42,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         private void OnTableSurveillanceGetByTableIdCompleted(object state) {
             // If the field is null, nothing runs. Results, errors and cancellation of this call
             // are then dropped without notice.
-            if ((this.rc != null)) {
+            if ((this.tableSurveillanceGetByTableIdCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // A fault from the End call comes back in e.Error, not as a thrown exception.
                 // Callers must check Error before reading the result.
-                this.rc(this, new TableSurveillanceGetByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tableSurveillanceGetByTableIdCompleted(this, new TableSurveillanceGetByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnLogRecordCountGetCompleted(object state) {
-            if ((this.rd != null)) {
+            if ((this.logRecordCountGetCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.rd(this, new LogRecordCountGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.logRecordCountGetCompleted(this, new LogRecordCountGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// is discarded.
         /// </summary>
         private void OnGameResultSummaryGetByTableIdDateRangeCompleted(object state) {
-            if ((this.re != null)) {
+            if ((this.gameResultSummaryGetByTableIdDateRangeCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.re(this, new GameResultSummaryGetByTableIdDateRangeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gameResultSummaryGetByTableIdDateRangeCompleted(this, new GameResultSummaryGetByTableIdDateRangeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// back with that same type argument, or the cast fails.
         /// </summary>
         private void OnGameResultSummaryGetQueryParamsCompleted(object state) {
-            if ((this.rf != null)) {
+            if ((this.gameResultSummaryGetQueryParamsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.rf(this, new GameResultSummaryGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gameResultSummaryGetQueryParamsCompleted(this, new GameResultSummaryGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -357,9 +357,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// SendOrPostCallback passed to InvokeAsync.
         /// </summary>
         private void OnGameResultSummaryViewGetQueryParamsCompleted(object state) {
-            if ((this.rg != null)) {
+            if ((this.gameResultSummaryViewGetQueryParamsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.rg(this, new GameResultSummaryViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gameResultSummaryViewGetQueryParamsCompleted(this, new GameResultSummaryViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -436,9 +436,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// OnEndGameResultSummaryViewGetQueryParams2.
         /// </summary>
         private void OnGameResultSummaryViewGetQueryParams2Completed(object state) {
-            if ((this.rh != null)) {
+            if ((this.gameResultSummaryViewGetQueryParams2Completed != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.rh(this, new GameResultSummaryViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gameResultSummaryViewGetQueryParams2Completed(this, new GameResultSummaryViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

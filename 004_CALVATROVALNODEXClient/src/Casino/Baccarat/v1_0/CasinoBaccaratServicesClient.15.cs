@@ -60,9 +60,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnTableStatisticGetAllCompleted(object state) {
-            if ((this.ri != null)) {
+            if ((this.tableStatisticGetAllCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ri(this, new TableStatisticGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tableStatisticGetAllCompleted(this, new TableStatisticGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -119,9 +119,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnTableStatisticsGetQueryParamsCompleted(object state) {
-            if ((this.rj != null)) {
+            if ((this.tableStatisticsGetQueryParamsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.rj(this, new TableStatisticsGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tableStatisticsGetQueryParamsCompleted(this, new TableStatisticsGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnTableStatisticsGetQueryParams2Completed(object state) {
-            if ((this.rk != null)) {
+            if ((this.tableStatisticsGetQueryParams2Completed != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.rk(this, new TableStatisticsGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tableStatisticsGetQueryParams2Completed(this, new TableStatisticsGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnHandWagerLogSaveCompleted(object state) {
-            if ((this.rl != null)) {
+            if ((this.handWagerLogSaveCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.rl(this, new HandWagerLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.handWagerLogSaveCompleted(this, new HandWagerLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -306,9 +306,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnHandWagerLogGetAllByHandIdCompleted(object state) {
-            if ((this.rm != null)) {
+            if ((this.handWagerLogGetAllByHandIdCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.rm(this, new HandWagerLogGetAllByHandIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.handWagerLogGetAllByHandIdCompleted(this, new HandWagerLogGetAllByHandIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         }
         
         private void OnHandWagerLogGetAllByTableIdCompleted(object state) {
-            if ((this.rn != null)) {
+            if ((this.handWagerLogGetAllByTableIdCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.rn(this, new HandWagerLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.handWagerLogGetAllByTableIdCompleted(this, new HandWagerLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

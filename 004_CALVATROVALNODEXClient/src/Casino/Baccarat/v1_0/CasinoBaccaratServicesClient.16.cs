@@ -49,9 +49,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnHandWagerLogGetAllCompleted(object state) {
-            if ((this.ro != null)) {
+            if ((this.handWagerLogGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ro(this, new HandWagerLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.handWagerLogGetAllCompleted(this, new HandWagerLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -105,9 +105,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnHandWagerLogRemoveCompleted(object state) {
-            if ((this.rp != null)) {
+            if ((this.handWagerLogRemoveCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.rp(this, new HandWagerLogRemoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.handWagerLogRemoveCompleted(this, new HandWagerLogRemoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnHandWagerLogGetQueryParamsCompleted(object state) {
-            if ((this.rq != null)) {
+            if ((this.handWagerLogGetQueryParamsCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.rq(this, new HandWagerLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.handWagerLogGetQueryParamsCompleted(this, new HandWagerLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -230,9 +230,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnHandWagerLogViewGetQueryParamsCompleted(object state) {
-            if ((this.rr != null)) {
+            if ((this.handWagerLogViewGetQueryParamsCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.rr(this, new HandWagerLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.handWagerLogViewGetQueryParamsCompleted(this, new HandWagerLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -287,9 +287,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnQueryGetAllCompleted(object state) {
-            if ((this.rs != null)) {
+            if ((this.queryGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.rs(this, new QueryGetAllCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryGetAllCompleted(this, new QueryGetAllCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnQueryGetByIdCompleted(object state) {
-            if ((this.rt != null)) {
+            if ((this.queryGetByIdCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.rt(this, new QueryGetByIdCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryGetByIdCompleted(this, new QueryGetByIdCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -390,9 +390,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnQuerySaveCompleted(object state) {
-            if ((this.ru != null)) {
+            if ((this.querySaveCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ru(this, new QuerySaveCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.querySaveCompleted(this, new QuerySaveCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

@@ -73,13 +73,13 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         /// <summary>
-        /// Same pattern as the count query: if rv has no subscriber the outcome of the remove,
+        /// Same pattern as the count query: if queryRemoveCompleted has no subscriber the outcome of the remove,
         /// success or failure, is discarded without notice.
         /// </summary>
         private void OnQueryRemoveCompleted(object state) {
-            if ((this.rv != null)) {
+            if ((this.queryRemoveCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.rv(this, new QueryRemoveCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryRemoveCompleted(this, new QueryRemoveCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -146,16 +146,16 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         /// <summary>
-        /// Runs through the SendOrPostCallback that InvokeAsync posts, so handlers of rw see the
+        /// Runs through the SendOrPostCallback that InvokeAsync posts, so handlers of queryCountQueryCompleted see the
         /// completion on the caller's synchronization context when one was captured. With no
         /// handler attached the result, including any error, is dropped.
         /// </summary>
         private void OnQueryCountQueryCompleted(object state) {
-            if ((this.rw != null)) {
+            if ((this.queryCountQueryCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is the array built by OnEndQueryCountQuery; the event args read the
                 // response from its first slot, so that array must keep exactly one element.
-                this.rw(this, new QueryCountQueryCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryCountQueryCompleted(this, new QueryCountQueryCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

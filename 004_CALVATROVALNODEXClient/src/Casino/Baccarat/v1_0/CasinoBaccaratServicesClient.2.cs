@@ -53,7 +53,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
                 // Take one snapshot of the current list before the loop. After a failed swap, the
                 // loop reuses the value CompareExchange returned, so the field is not read again
                 // here.
-                System.EventHandler<BaccaratTableSaveCompletedEventArgs> handler = this.ox;
+                System.EventHandler<BaccaratTableSaveCompletedEventArgs> handler = this.baccaratTableSaveCompleted;
                 System.EventHandler<BaccaratTableSaveCompletedEventArgs> comparand;
                 // Example: the list holds [A]. Thread 1 adds B while thread 2 adds C, and both
                 // start from [A]. Thread 1 swaps in [A,B]. Thread 2's swap then fails because the
@@ -70,7 +70,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
                     // it held before is returned either way. A returned value that differs from
                     // comparand means another thread changed the list first. The combined list is
                     // then discarded and rebuilt from the newer value.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ox, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.baccaratTableSaveCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             // Removal follows the same compare-and-swap loop as adding, so a concurrent add or
@@ -78,7 +78,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
             remove {
                 // The snapshot is taken once here. On a retry, the loop works from the value
                 // CompareExchange handed back.
-                System.EventHandler<BaccaratTableSaveCompletedEventArgs> handler = this.ox;
+                System.EventHandler<BaccaratTableSaveCompletedEventArgs> handler = this.baccaratTableSaveCompleted;
                 System.EventHandler<BaccaratTableSaveCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
@@ -89,7 +89,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
                     System.EventHandler<BaccaratTableSaveCompletedEventArgs> combined = ((System.EventHandler<BaccaratTableSaveCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     // A lost race means the removal is recomputed from the newer list. A handler
                     // added meanwhile by another thread is therefore kept.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ox, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.baccaratTableSaveCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -100,25 +100,25 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs> BaccaratTableGetByFamiliarIdCompleted {
             add {
-                System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs> handler = this.oy;
+                System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs> handler = this.baccaratTableGetByFamiliarIdCompleted;
                 System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs> combined = ((System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     // A failed swap returns the newer list, and the loop rebuilds from it, so
                     // concurrent subscribers are all kept.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.oy, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.baccaratTableGetByFamiliarIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs> handler = this.oy;
+                System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs> handler = this.baccaratTableGetByFamiliarIdCompleted;
                 System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs> combined = ((System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     // Only the last occurrence of value is removed. An unknown handler leaves the
                     // list as it was.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.oy, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.baccaratTableGetByFamiliarIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -128,21 +128,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs> BaccaratTableGetByTableIdCompleted {
             add {
-                System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs> handler = this.oz;
+                System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs> handler = this.baccaratTableGetByTableIdCompleted;
                 System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs> combined = ((System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.oz, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.baccaratTableGetByTableIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs> handler = this.oz;
+                System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs> handler = this.baccaratTableGetByTableIdCompleted;
                 System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs> combined = ((System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.oz, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.baccaratTableGetByTableIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -152,21 +152,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<BaccaratTableGetAllCompletedEventArgs> BaccaratTableGetAllCompleted {
             add {
-                System.EventHandler<BaccaratTableGetAllCompletedEventArgs> handler = this.pa;
+                System.EventHandler<BaccaratTableGetAllCompletedEventArgs> handler = this.baccaratTableGetAllCompleted;
                 System.EventHandler<BaccaratTableGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<BaccaratTableGetAllCompletedEventArgs> combined = ((System.EventHandler<BaccaratTableGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pa, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.baccaratTableGetAllCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<BaccaratTableGetAllCompletedEventArgs> handler = this.pa;
+                System.EventHandler<BaccaratTableGetAllCompletedEventArgs> handler = this.baccaratTableGetAllCompleted;
                 System.EventHandler<BaccaratTableGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<BaccaratTableGetAllCompletedEventArgs> combined = ((System.EventHandler<BaccaratTableGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pa, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.baccaratTableGetAllCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -176,21 +176,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs> BaccaratTableRemoveByTableIdCompleted {
             add {
-                System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs> handler = this.pb;
+                System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs> handler = this.baccaratTableRemoveByTableIdCompleted;
                 System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs> combined = ((System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pb, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.baccaratTableRemoveByTableIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs> handler = this.pb;
+                System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs> handler = this.baccaratTableRemoveByTableIdCompleted;
                 System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs> combined = ((System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pb, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.baccaratTableRemoveByTableIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -200,21 +200,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CardsDrawnLogSaveCompletedEventArgs> CardsDrawnLogSaveCompleted {
             add {
-                System.EventHandler<CardsDrawnLogSaveCompletedEventArgs> handler = this.pc;
+                System.EventHandler<CardsDrawnLogSaveCompletedEventArgs> handler = this.cardsDrawnLogSaveCompleted;
                 System.EventHandler<CardsDrawnLogSaveCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogSaveCompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogSaveCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pc, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogSaveCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CardsDrawnLogSaveCompletedEventArgs> handler = this.pc;
+                System.EventHandler<CardsDrawnLogSaveCompletedEventArgs> handler = this.cardsDrawnLogSaveCompleted;
                 System.EventHandler<CardsDrawnLogSaveCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogSaveCompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogSaveCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pc, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogSaveCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -224,21 +224,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs> CardsDrawnLogGetAllByHandIdCompleted {
             add {
-                System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs> handler = this.pd;
+                System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs> handler = this.cardsDrawnLogGetAllByHandIdCompleted;
                 System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pd, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogGetAllByHandIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs> handler = this.pd;
+                System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs> handler = this.cardsDrawnLogGetAllByHandIdCompleted;
                 System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pd, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogGetAllByHandIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -248,21 +248,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs> CardsDrawnLogGetAllByTableIdCompleted {
             add {
-                System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs> handler = this.pe;
+                System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs> handler = this.cardsDrawnLogGetAllByTableIdCompleted;
                 System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pe, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogGetAllByTableIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs> handler = this.pe;
+                System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs> handler = this.cardsDrawnLogGetAllByTableIdCompleted;
                 System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pe, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogGetAllByTableIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -272,21 +272,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs> CardsDrawnLogGetQueryParamsCompleted {
             add {
-                System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs> handler = this.pf;
+                System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs> handler = this.cardsDrawnLogGetQueryParamsCompleted;
                 System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pf, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogGetQueryParamsCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs> handler = this.pf;
+                System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs> handler = this.cardsDrawnLogGetQueryParamsCompleted;
                 System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pf, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogGetQueryParamsCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -296,21 +296,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs> CardsDrawnLogViewGetQueryParamsCompleted {
             add {
-                System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs> handler = this.pg;
+                System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs> handler = this.cardsDrawnLogViewGetQueryParamsCompleted;
                 System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pg, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogViewGetQueryParamsCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs> handler = this.pg;
+                System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs> handler = this.cardsDrawnLogViewGetQueryParamsCompleted;
                 System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pg, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogViewGetQueryParamsCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -321,21 +321,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs> CardsDrawnLogViewGetQueryParams2Completed {
             add {
-                System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs> handler = this.ph;
+                System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs> handler = this.cardsDrawnLogViewGetQueryParams2Completed;
                 System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ph, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogViewGetQueryParams2Completed, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs> handler = this.ph;
+                System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs> handler = this.cardsDrawnLogViewGetQueryParams2Completed;
                 System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs> combined = ((System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ph, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.cardsDrawnLogViewGetQueryParams2Completed, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -345,21 +345,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CommunicationLogSaveCompletedEventArgs> CommunicationLogSaveCompleted {
             add {
-                System.EventHandler<CommunicationLogSaveCompletedEventArgs> handler = this.pi;
+                System.EventHandler<CommunicationLogSaveCompletedEventArgs> handler = this.communicationLogSaveCompleted;
                 System.EventHandler<CommunicationLogSaveCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogSaveCompletedEventArgs> combined = ((System.EventHandler<CommunicationLogSaveCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pi, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogSaveCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CommunicationLogSaveCompletedEventArgs> handler = this.pi;
+                System.EventHandler<CommunicationLogSaveCompletedEventArgs> handler = this.communicationLogSaveCompleted;
                 System.EventHandler<CommunicationLogSaveCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogSaveCompletedEventArgs> combined = ((System.EventHandler<CommunicationLogSaveCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pi, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogSaveCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -369,21 +369,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs> CommunicationLogGetAllByTableIdCompleted {
             add {
-                System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs> handler = this.pj;
+                System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs> handler = this.communicationLogGetAllByTableIdCompleted;
                 System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs> combined = ((System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pj, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogGetAllByTableIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs> handler = this.pj;
+                System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs> handler = this.communicationLogGetAllByTableIdCompleted;
                 System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs> combined = ((System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pj, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogGetAllByTableIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -393,21 +393,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CommunicationLogGetAllCompletedEventArgs> CommunicationLogGetAllCompleted {
             add {
-                System.EventHandler<CommunicationLogGetAllCompletedEventArgs> handler = this.pk;
+                System.EventHandler<CommunicationLogGetAllCompletedEventArgs> handler = this.communicationLogGetAllCompleted;
                 System.EventHandler<CommunicationLogGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogGetAllCompletedEventArgs> combined = ((System.EventHandler<CommunicationLogGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pk, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogGetAllCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CommunicationLogGetAllCompletedEventArgs> handler = this.pk;
+                System.EventHandler<CommunicationLogGetAllCompletedEventArgs> handler = this.communicationLogGetAllCompleted;
                 System.EventHandler<CommunicationLogGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogGetAllCompletedEventArgs> combined = ((System.EventHandler<CommunicationLogGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pk, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogGetAllCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -417,21 +417,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs> CommunicationLogGetQueryParamsCompleted {
             add {
-                System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs> handler = this.pl;
+                System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs> handler = this.communicationLogGetQueryParamsCompleted;
                 System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs> combined = ((System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pl, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogGetQueryParamsCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs> handler = this.pl;
+                System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs> handler = this.communicationLogGetQueryParamsCompleted;
                 System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs> combined = ((System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pl, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogGetQueryParamsCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -441,21 +441,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs> CommunicationLogViewGetQueryParamsCompleted {
             add {
-                System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs> handler = this.pm;
+                System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs> handler = this.communicationLogViewGetQueryParamsCompleted;
                 System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs> combined = ((System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pm, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogViewGetQueryParamsCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs> handler = this.pm;
+                System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs> handler = this.communicationLogViewGetQueryParamsCompleted;
                 System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs> combined = ((System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pm, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogViewGetQueryParamsCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -466,21 +466,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs> CommunicationLogViewGetQueryParams2Completed {
             add {
-                System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs> handler = this.pn;
+                System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs> handler = this.communicationLogViewGetQueryParams2Completed;
                 System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs> combined = ((System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pn, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogViewGetQueryParams2Completed, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs> handler = this.pn;
+                System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs> handler = this.communicationLogViewGetQueryParams2Completed;
                 System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs> combined = ((System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pn, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.communicationLogViewGetQueryParams2Completed, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -490,21 +490,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<ErrorLogSaveCompletedEventArgs> ErrorLogSaveCompleted {
             add {
-                System.EventHandler<ErrorLogSaveCompletedEventArgs> handler = this.po;
+                System.EventHandler<ErrorLogSaveCompletedEventArgs> handler = this.errorLogSaveCompleted;
                 System.EventHandler<ErrorLogSaveCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<ErrorLogSaveCompletedEventArgs> combined = ((System.EventHandler<ErrorLogSaveCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.po, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.errorLogSaveCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<ErrorLogSaveCompletedEventArgs> handler = this.po;
+                System.EventHandler<ErrorLogSaveCompletedEventArgs> handler = this.errorLogSaveCompleted;
                 System.EventHandler<ErrorLogSaveCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<ErrorLogSaveCompletedEventArgs> combined = ((System.EventHandler<ErrorLogSaveCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.po, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.errorLogSaveCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -514,21 +514,21 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs> ErrorLogGetAllByTableIdCompleted {
             add {
-                System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs> handler = this.pp;
+                System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs> handler = this.errorLogGetAllByTableIdCompleted;
                 System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs> combined = ((System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pp, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.errorLogGetAllByTableIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs> handler = this.pp;
+                System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs> handler = this.errorLogGetAllByTableIdCompleted;
                 System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs> combined = ((System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pp, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.errorLogGetAllByTableIdCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }
@@ -538,23 +538,23 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// </summary>
         public event System.EventHandler<ErrorLogGetAllCompletedEventArgs> ErrorLogGetAllCompleted {
             add {
-                System.EventHandler<ErrorLogGetAllCompletedEventArgs> handler = this.pq;
+                System.EventHandler<ErrorLogGetAllCompletedEventArgs> handler = this.errorLogGetAllCompleted;
                 System.EventHandler<ErrorLogGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<ErrorLogGetAllCompletedEventArgs> combined = ((System.EventHandler<ErrorLogGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pq, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.errorLogGetAllCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
             remove {
-                System.EventHandler<ErrorLogGetAllCompletedEventArgs> handler = this.pq;
+                System.EventHandler<ErrorLogGetAllCompletedEventArgs> handler = this.errorLogGetAllCompleted;
                 System.EventHandler<ErrorLogGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = handler;
                     System.EventHandler<ErrorLogGetAllCompletedEventArgs> combined = ((System.EventHandler<ErrorLogGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     // As in every remove accessor above, the loop ends only once the swap succeeds
                     // against an unchanged snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.pq, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.errorLogGetAllCompleted, combined, comparand);
                 } while (!object.ReferenceEquals(handler, comparand));
             }
         }

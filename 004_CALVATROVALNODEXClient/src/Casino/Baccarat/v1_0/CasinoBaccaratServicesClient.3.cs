@@ -41,108 +41,108 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         public event System.EventHandler<ErrorLogGetQueryParamsCompletedEventArgs> ErrorLogGetQueryParamsCompleted {
             // Each event owns its own backing field; pairing an event with the wrong field would
             // deliver one operation's completion to another operation's subscribers.
-            add { AddCompletedHandler(ref pr, value); }
-            remove { RemoveCompletedHandler(ref pr, value); }
+            add { AddCompletedHandler(ref errorLogGetQueryParamsCompleted, value); }
+            remove { RemoveCompletedHandler(ref errorLogGetQueryParamsCompleted, value); }
         }
         
         public event System.EventHandler<ErrorLogViewGetQueryParamsCompletedEventArgs> ErrorLogViewGetQueryParamsCompleted {
-            add { AddCompletedHandler(ref ps, value); }
-            remove { RemoveCompletedHandler(ref ps, value); }
+            add { AddCompletedHandler(ref errorLogViewGetQueryParamsCompleted, value); }
+            remove { RemoveCompletedHandler(ref errorLogViewGetQueryParamsCompleted, value); }
         }
         
         public event System.EventHandler<ErrorLogViewGetQueryParams2CompletedEventArgs> ErrorLogViewGetQueryParams2Completed {
-            add { AddCompletedHandler(ref pt, value); }
-            remove { RemoveCompletedHandler(ref pt, value); }
+            add { AddCompletedHandler(ref errorLogViewGetQueryParams2Completed, value); }
+            remove { RemoveCompletedHandler(ref errorLogViewGetQueryParams2Completed, value); }
         }
         
         public event System.EventHandler<GameResultLogSaveCompletedEventArgs> GameResultLogSaveCompleted {
-            add { AddCompletedHandler(ref pu, value); }
-            remove { RemoveCompletedHandler(ref pu, value); }
+            add { AddCompletedHandler(ref gameResultLogSaveCompleted, value); }
+            remove { RemoveCompletedHandler(ref gameResultLogSaveCompleted, value); }
         }
         
         public event System.EventHandler<GameResultLogSave2CompletedEventArgs> GameResultLogSave2Completed {
-            add { AddCompletedHandler(ref pv, value); }
-            remove { RemoveCompletedHandler(ref pv, value); }
+            add { AddCompletedHandler(ref gameResultLogSave2Completed, value); }
+            remove { RemoveCompletedHandler(ref gameResultLogSave2Completed, value); }
         }
         
         public event System.EventHandler<GameResultLogSave3CompletedEventArgs> GameResultLogSave3Completed {
-            add { AddCompletedHandler(ref pw, value); }
-            remove { RemoveCompletedHandler(ref pw, value); }
+            add { AddCompletedHandler(ref gameResultLogSave3Completed, value); }
+            remove { RemoveCompletedHandler(ref gameResultLogSave3Completed, value); }
         }
         
         public event System.EventHandler<GameResultLogGetAllByTableIdCompletedEventArgs> GameResultLogGetAllByTableIdCompleted {
-            add { AddCompletedHandler(ref px, value); }
-            remove { RemoveCompletedHandler(ref px, value); }
+            add { AddCompletedHandler(ref gameResultLogGetAllByTableIdCompleted, value); }
+            remove { RemoveCompletedHandler(ref gameResultLogGetAllByTableIdCompleted, value); }
         }
         
         public event System.EventHandler<GameResultLogGetAllCompletedEventArgs> GameResultLogGetAllCompleted {
-            add { AddCompletedHandler(ref py, value); }
-            remove { RemoveCompletedHandler(ref py, value); }
+            add { AddCompletedHandler(ref gameResultLogGetAllCompleted, value); }
+            remove { RemoveCompletedHandler(ref gameResultLogGetAllCompleted, value); }
         }
         
         public event System.EventHandler<GameResultLogGetQueryParamsCompletedEventArgs> GameResultLogGetQueryParamsCompleted {
-            add { AddCompletedHandler(ref pz, value); }
-            remove { RemoveCompletedHandler(ref pz, value); }
+            add { AddCompletedHandler(ref gameResultLogGetQueryParamsCompleted, value); }
+            remove { RemoveCompletedHandler(ref gameResultLogGetQueryParamsCompleted, value); }
         }
         
         public event System.EventHandler<GameResultLogViewGetQueryParamsCompletedEventArgs> GameResultLogViewGetQueryParamsCompleted {
-            add { AddCompletedHandler(ref qa, value); }
-            remove { RemoveCompletedHandler(ref qa, value); }
+            add { AddCompletedHandler(ref gameResultLogViewGetQueryParamsCompleted, value); }
+            remove { RemoveCompletedHandler(ref gameResultLogViewGetQueryParamsCompleted, value); }
         }
         
         public event System.EventHandler<GameResultLogViewGetQueryParams2CompletedEventArgs> GameResultLogViewGetQueryParams2Completed {
-            add { AddCompletedHandler(ref qb, value); }
-            remove { RemoveCompletedHandler(ref qb, value); }
+            add { AddCompletedHandler(ref gameResultLogViewGetQueryParams2Completed, value); }
+            remove { RemoveCompletedHandler(ref gameResultLogViewGetQueryParams2Completed, value); }
         }
         
         public event System.EventHandler<GameResultOverviewSummaryQueryCompletedEventArgs> GameResultOverviewSummaryQueryCompleted {
-            add { AddCompletedHandler(ref qc, value); }
-            remove { RemoveCompletedHandler(ref qc, value); }
+            add { AddCompletedHandler(ref gameResultOverviewSummaryQueryCompleted, value); }
+            remove { RemoveCompletedHandler(ref gameResultOverviewSummaryQueryCompleted, value); }
         }
         
         public event System.EventHandler<LockLogSaveCompletedEventArgs> LockLogSaveCompleted {
-            add { AddCompletedHandler(ref qd, value); }
-            remove { RemoveCompletedHandler(ref qd, value); }
+            add { AddCompletedHandler(ref lockLogSaveCompleted, value); }
+            remove { RemoveCompletedHandler(ref lockLogSaveCompleted, value); }
         }
         
         public event System.EventHandler<LockLogGetAllByTableIdCompletedEventArgs> LockLogGetAllByTableIdCompleted {
-            add { AddCompletedHandler(ref qe, value); }
-            remove { RemoveCompletedHandler(ref qe, value); }
+            add { AddCompletedHandler(ref lockLogGetAllByTableIdCompleted, value); }
+            remove { RemoveCompletedHandler(ref lockLogGetAllByTableIdCompleted, value); }
         }
         
         public event System.EventHandler<LockLogGetAllCompletedEventArgs> LockLogGetAllCompleted {
-            add { AddCompletedHandler(ref qf, value); }
-            remove { RemoveCompletedHandler(ref qf, value); }
+            add { AddCompletedHandler(ref lockLogGetAllCompleted, value); }
+            remove { RemoveCompletedHandler(ref lockLogGetAllCompleted, value); }
         }
         
         public event System.EventHandler<LockLogGetQueryParamsCompletedEventArgs> LockLogGetQueryParamsCompleted {
-            add { AddCompletedHandler(ref qg, value); }
-            remove { RemoveCompletedHandler(ref qg, value); }
+            add { AddCompletedHandler(ref lockLogGetQueryParamsCompleted, value); }
+            remove { RemoveCompletedHandler(ref lockLogGetQueryParamsCompleted, value); }
         }
         
         public event System.EventHandler<LockLogViewGetQueryParamsCompletedEventArgs> LockLogViewGetQueryParamsCompleted {
-            add { AddCompletedHandler(ref qh, value); }
-            remove { RemoveCompletedHandler(ref qh, value); }
+            add { AddCompletedHandler(ref lockLogViewGetQueryParamsCompleted, value); }
+            remove { RemoveCompletedHandler(ref lockLogViewGetQueryParamsCompleted, value); }
         }
         
         public event System.EventHandler<LockLogViewGetQueryParams2CompletedEventArgs> LockLogViewGetQueryParams2Completed {
-            add { AddCompletedHandler(ref qi, value); }
-            remove { RemoveCompletedHandler(ref qi, value); }
+            add { AddCompletedHandler(ref lockLogViewGetQueryParams2Completed, value); }
+            remove { RemoveCompletedHandler(ref lockLogViewGetQueryParams2Completed, value); }
         }
         
         public event System.EventHandler<ResetLogSaveCompletedEventArgs> ResetLogSaveCompleted {
-            add { AddCompletedHandler(ref qj, value); }
-            remove { RemoveCompletedHandler(ref qj, value); }
+            add { AddCompletedHandler(ref resetLogSaveCompleted, value); }
+            remove { RemoveCompletedHandler(ref resetLogSaveCompleted, value); }
         }
         
         public event System.EventHandler<ResetLogGetAllByTableIdCompletedEventArgs> ResetLogGetAllByTableIdCompleted {
-            add { AddCompletedHandler(ref qk, value); }
-            remove { RemoveCompletedHandler(ref qk, value); }
+            add { AddCompletedHandler(ref resetLogGetAllByTableIdCompleted, value); }
+            remove { RemoveCompletedHandler(ref resetLogGetAllByTableIdCompleted, value); }
         }
         
         public event System.EventHandler<ResetLogGetAllCompletedEventArgs> ResetLogGetAllCompleted {
-            add { AddCompletedHandler(ref ql, value); }
-            remove { RemoveCompletedHandler(ref ql, value); }
+            add { AddCompletedHandler(ref resetLogGetAllCompleted, value); }
+            remove { RemoveCompletedHandler(ref resetLogGetAllCompleted, value); }
         }
     }
 }

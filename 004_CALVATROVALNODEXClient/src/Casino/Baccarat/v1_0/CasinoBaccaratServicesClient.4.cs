@@ -14,7 +14,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
             // Read the field once before the loop. Each later pass reuses the value
             // CompareExchange returned, so the field is never read a second time between the check
             // and the write.
-            System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs> ResetLogGetQueryParamsCompleted2 = this.qm;
+            System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs> ResetLogGetQueryParamsCompleted2 = this.resetLogGetQueryParamsCompleted;
             System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs> ResetLogGetQueryParamsCompleted3;
             // This loop adds a handler without a lock. For example, thread A and thread B both
             // read an empty field. A's exchange succeeds and stores [A]. B's exchange sees [A]
@@ -32,7 +32,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 // CompareExchange stores the new list only if the field still holds the snapshot
                 // taken in this pass. It returns whatever the field held just before the call.
                 // That return value is how the loop tells whether the write took effect.
-                ResetLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs>>(ref this.qm, ResetLogGetQueryParamsCompleted4, ResetLogGetQueryParamsCompleted3);
+                ResetLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs>>(ref this.resetLogGetQueryParamsCompleted, ResetLogGetQueryParamsCompleted4, ResetLogGetQueryParamsCompleted3);
             } while ((object)ResetLogGetQueryParamsCompleted2 != (object)ResetLogGetQueryParamsCompleted3);
         }
         // The remove accessor uses the same retry loop as add. The only difference is Remove in
@@ -40,7 +40,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
         remove {
             // Take the first snapshot of the field for removal here. Later passes use the value
             // returned by the exchange.
-            System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs> ResetLogGetQueryParamsCompleted2 = this.qm;
+            System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs> ResetLogGetQueryParamsCompleted2 = this.resetLogGetQueryParamsCompleted;
             System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs> ResetLogGetQueryParamsCompleted3;
             do {
                 ResetLogGetQueryParamsCompleted3 = ResetLogGetQueryParamsCompleted2;
@@ -50,7 +50,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs> ResetLogGetQueryParamsCompleted4 = (System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(ResetLogGetQueryParamsCompleted3, value);
                 // When this exchange loses a race, the retry removes from the newer list. A
                 // handler another thread added meanwhile is therefore kept.
-                ResetLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs>>(ref this.qm, ResetLogGetQueryParamsCompleted4, ResetLogGetQueryParamsCompleted3);
+                ResetLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs>>(ref this.resetLogGetQueryParamsCompleted, ResetLogGetQueryParamsCompleted4, ResetLogGetQueryParamsCompleted3);
             } while ((object)ResetLogGetQueryParamsCompleted2 != (object)ResetLogGetQueryParamsCompleted3);
         }
     }
@@ -61,7 +61,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs> ResetLogViewGetQueryParamsCompleted {
         add {
-            System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs> ResetLogViewGetQueryParamsCompleted2 = this.qn;
+            System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs> ResetLogViewGetQueryParamsCompleted2 = this.resetLogViewGetQueryParamsCompleted;
             System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs> ResetLogViewGetQueryParamsCompleted3;
             do {
                 ResetLogViewGetQueryParamsCompleted3 = ResetLogViewGetQueryParamsCompleted2;
@@ -70,11 +70,11 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs> ResetLogViewGetQueryParamsCompleted4 = (System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(ResetLogViewGetQueryParamsCompleted3, value);
                 // The exchange succeeds only when the field still equals the snapshot; if not, the
                 // loop runs again with the value it returned.
-                ResetLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs>>(ref this.qn, ResetLogViewGetQueryParamsCompleted4, ResetLogViewGetQueryParamsCompleted3);
+                ResetLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs>>(ref this.resetLogViewGetQueryParamsCompleted, ResetLogViewGetQueryParamsCompleted4, ResetLogViewGetQueryParamsCompleted3);
             } while ((object)ResetLogViewGetQueryParamsCompleted2 != (object)ResetLogViewGetQueryParamsCompleted3);
         }
         remove {
-            System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs> ResetLogViewGetQueryParamsCompleted2 = this.qn;
+            System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs> ResetLogViewGetQueryParamsCompleted2 = this.resetLogViewGetQueryParamsCompleted;
             System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs> ResetLogViewGetQueryParamsCompleted3;
             do {
                 ResetLogViewGetQueryParamsCompleted3 = ResetLogViewGetQueryParamsCompleted2;
@@ -83,7 +83,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs> ResetLogViewGetQueryParamsCompleted4 = (System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(ResetLogViewGetQueryParamsCompleted3, value);
                 // After a lost race, the retry removes from the newer list, so concurrent
                 // subscriptions are kept.
-                ResetLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs>>(ref this.qn, ResetLogViewGetQueryParamsCompleted4, ResetLogViewGetQueryParamsCompleted3);
+                ResetLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs>>(ref this.resetLogViewGetQueryParamsCompleted, ResetLogViewGetQueryParamsCompleted4, ResetLogViewGetQueryParamsCompleted3);
             } while ((object)ResetLogViewGetQueryParamsCompleted2 != (object)ResetLogViewGetQueryParamsCompleted3);
         }
     }
@@ -93,18 +93,18 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs> ResetLogViewGetQueryParams2Completed {
         add {
-            System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs> ResetLogViewGetQueryParams2Completed2 = this.qo;
+            System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs> ResetLogViewGetQueryParams2Completed2 = this.resetLogViewGetQueryParams2Completed;
             System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs> ResetLogViewGetQueryParams2Completed3;
             do {
                 ResetLogViewGetQueryParams2Completed3 = ResetLogViewGetQueryParams2Completed2;
                 // A null value leaves the list as it is. The add then changes nothing.
                 System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs> ResetLogViewGetQueryParams2Completed4 = (System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs>)System.Delegate.Combine(ResetLogViewGetQueryParams2Completed3, value);
                 // Exchange the new list in only if nothing changed since the snapshot.
-                ResetLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs>>(ref this.qo, ResetLogViewGetQueryParams2Completed4, ResetLogViewGetQueryParams2Completed3);
+                ResetLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs>>(ref this.resetLogViewGetQueryParams2Completed, ResetLogViewGetQueryParams2Completed4, ResetLogViewGetQueryParams2Completed3);
             } while ((object)ResetLogViewGetQueryParams2Completed2 != (object)ResetLogViewGetQueryParams2Completed3);
         }
         remove {
-            System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs> ResetLogViewGetQueryParams2Completed2 = this.qo;
+            System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs> ResetLogViewGetQueryParams2Completed2 = this.resetLogViewGetQueryParams2Completed;
             System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs> ResetLogViewGetQueryParams2Completed3;
             do {
                 ResetLogViewGetQueryParams2Completed3 = ResetLogViewGetQueryParams2Completed2;
@@ -112,7 +112,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs> ResetLogViewGetQueryParams2Completed4 = (System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs>)System.Delegate.Remove(ResetLogViewGetQueryParams2Completed3, value);
                 // The retry keeps handlers that other threads added between this pass's read and
                 // its write.
-                ResetLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs>>(ref this.qo, ResetLogViewGetQueryParams2Completed4, ResetLogViewGetQueryParams2Completed3);
+                ResetLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs>>(ref this.resetLogViewGetQueryParams2Completed, ResetLogViewGetQueryParams2Completed4, ResetLogViewGetQueryParams2Completed3);
             } while ((object)ResetLogViewGetQueryParams2Completed2 != (object)ResetLogViewGetQueryParams2Completed3);
         }
     }
@@ -122,7 +122,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<StandByLogSaveCompletedEventArgs> StandByLogSaveCompleted {
         add {
-            System.EventHandler<StandByLogSaveCompletedEventArgs> StandByLogSaveCompleted2 = this.qp;
+            System.EventHandler<StandByLogSaveCompletedEventArgs> StandByLogSaveCompleted2 = this.standByLogSaveCompleted;
             System.EventHandler<StandByLogSaveCompletedEventArgs> StandByLogSaveCompleted3;
             do {
                 StandByLogSaveCompleted3 = StandByLogSaveCompleted2;
@@ -131,11 +131,11 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 System.EventHandler<StandByLogSaveCompletedEventArgs> StandByLogSaveCompleted4 = (System.EventHandler<StandByLogSaveCompletedEventArgs>)System.Delegate.Combine(StandByLogSaveCompleted3, value);
                 // A returned value that differs from the snapshot means another thread wrote
                 // first, so this pass must retry.
-                StandByLogSaveCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogSaveCompletedEventArgs>>(ref this.qp, StandByLogSaveCompleted4, StandByLogSaveCompleted3);
+                StandByLogSaveCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogSaveCompletedEventArgs>>(ref this.standByLogSaveCompleted, StandByLogSaveCompleted4, StandByLogSaveCompleted3);
             } while ((object)StandByLogSaveCompleted2 != (object)StandByLogSaveCompleted3);
         }
         remove {
-            System.EventHandler<StandByLogSaveCompletedEventArgs> StandByLogSaveCompleted2 = this.qp;
+            System.EventHandler<StandByLogSaveCompletedEventArgs> StandByLogSaveCompleted2 = this.standByLogSaveCompleted;
             System.EventHandler<StandByLogSaveCompletedEventArgs> StandByLogSaveCompleted3;
             do {
                 StandByLogSaveCompleted3 = StandByLogSaveCompleted2;
@@ -144,7 +144,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 System.EventHandler<StandByLogSaveCompletedEventArgs> StandByLogSaveCompleted4 = (System.EventHandler<StandByLogSaveCompletedEventArgs>)System.Delegate.Remove(StandByLogSaveCompleted3, value);
                 // Only the exchange publishes the result, so a reader sees either the old list or
                 // the new one, never a partial one.
-                StandByLogSaveCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogSaveCompletedEventArgs>>(ref this.qp, StandByLogSaveCompleted4, StandByLogSaveCompleted3);
+                StandByLogSaveCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogSaveCompletedEventArgs>>(ref this.standByLogSaveCompleted, StandByLogSaveCompleted4, StandByLogSaveCompleted3);
             } while ((object)StandByLogSaveCompleted2 != (object)StandByLogSaveCompleted3);
         }
     }
@@ -154,7 +154,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs> StandByLogGetAllByTableIdCompleted {
         add {
-            System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs> StandByLogGetAllByTableIdCompleted2 = this.qq;
+            System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs> StandByLogGetAllByTableIdCompleted2 = this.standByLogGetAllByTableIdCompleted;
             System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs> StandByLogGetAllByTableIdCompleted3;
             do {
                 StandByLogGetAllByTableIdCompleted3 = StandByLogGetAllByTableIdCompleted2;
@@ -163,11 +163,11 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs> StandByLogGetAllByTableIdCompleted4 = (System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs>)System.Delegate.Combine(StandByLogGetAllByTableIdCompleted3, value);
                 // Retry until no other thread has changed the field between the read and the
                 // write.
-                StandByLogGetAllByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs>>(ref this.qq, StandByLogGetAllByTableIdCompleted4, StandByLogGetAllByTableIdCompleted3);
+                StandByLogGetAllByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs>>(ref this.standByLogGetAllByTableIdCompleted, StandByLogGetAllByTableIdCompleted4, StandByLogGetAllByTableIdCompleted3);
             } while ((object)StandByLogGetAllByTableIdCompleted2 != (object)StandByLogGetAllByTableIdCompleted3);
         }
         remove {
-            System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs> StandByLogGetAllByTableIdCompleted2 = this.qq;
+            System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs> StandByLogGetAllByTableIdCompleted2 = this.standByLogGetAllByTableIdCompleted;
             System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs> StandByLogGetAllByTableIdCompleted3;
             do {
                 StandByLogGetAllByTableIdCompleted3 = StandByLogGetAllByTableIdCompleted2;
@@ -175,7 +175,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs> StandByLogGetAllByTableIdCompleted4 = (System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs>)System.Delegate.Remove(StandByLogGetAllByTableIdCompleted3, value);
                 // Same retry rule as add: the loop ends once the exchange returns the snapshot it
                 // was given.
-                StandByLogGetAllByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs>>(ref this.qq, StandByLogGetAllByTableIdCompleted4, StandByLogGetAllByTableIdCompleted3);
+                StandByLogGetAllByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs>>(ref this.standByLogGetAllByTableIdCompleted, StandByLogGetAllByTableIdCompleted4, StandByLogGetAllByTableIdCompleted3);
             } while ((object)StandByLogGetAllByTableIdCompleted2 != (object)StandByLogGetAllByTableIdCompleted3);
         }
     }
@@ -185,25 +185,25 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<StandByLogGetAllCompletedEventArgs> StandByLogGetAllCompleted {
         add {
-            System.EventHandler<StandByLogGetAllCompletedEventArgs> StandByLogGetAllCompleted2 = this.qr;
+            System.EventHandler<StandByLogGetAllCompletedEventArgs> StandByLogGetAllCompleted2 = this.standByLogGetAllCompleted;
             System.EventHandler<StandByLogGetAllCompletedEventArgs> StandByLogGetAllCompleted3;
             do {
                 StandByLogGetAllCompleted3 = StandByLogGetAllCompleted2;
                 // A duplicate value is appended again rather than ignored.
                 System.EventHandler<StandByLogGetAllCompletedEventArgs> StandByLogGetAllCompleted4 = (System.EventHandler<StandByLogGetAllCompletedEventArgs>)System.Delegate.Combine(StandByLogGetAllCompleted3, value);
                 // The exchange reports the field's prior value, which drives the loop condition.
-                StandByLogGetAllCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetAllCompletedEventArgs>>(ref this.qr, StandByLogGetAllCompleted4, StandByLogGetAllCompleted3);
+                StandByLogGetAllCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetAllCompletedEventArgs>>(ref this.standByLogGetAllCompleted, StandByLogGetAllCompleted4, StandByLogGetAllCompleted3);
             } while ((object)StandByLogGetAllCompleted2 != (object)StandByLogGetAllCompleted3);
         }
         remove {
-            System.EventHandler<StandByLogGetAllCompletedEventArgs> StandByLogGetAllCompleted2 = this.qr;
+            System.EventHandler<StandByLogGetAllCompletedEventArgs> StandByLogGetAllCompleted2 = this.standByLogGetAllCompleted;
             System.EventHandler<StandByLogGetAllCompletedEventArgs> StandByLogGetAllCompleted3;
             do {
                 StandByLogGetAllCompleted3 = StandByLogGetAllCompleted2;
                 // Remove takes out one occurrence per call, the last one in the list.
                 System.EventHandler<StandByLogGetAllCompletedEventArgs> StandByLogGetAllCompleted4 = (System.EventHandler<StandByLogGetAllCompletedEventArgs>)System.Delegate.Remove(StandByLogGetAllCompleted3, value);
                 // A lost race only costs another pass; no handler added concurrently is dropped.
-                StandByLogGetAllCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetAllCompletedEventArgs>>(ref this.qr, StandByLogGetAllCompleted4, StandByLogGetAllCompleted3);
+                StandByLogGetAllCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetAllCompletedEventArgs>>(ref this.standByLogGetAllCompleted, StandByLogGetAllCompleted4, StandByLogGetAllCompleted3);
             } while ((object)StandByLogGetAllCompleted2 != (object)StandByLogGetAllCompleted3);
         }
     }
@@ -213,7 +213,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs> StandByLogGetQueryParamsCompleted {
         add {
-            System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs> StandByLogGetQueryParamsCompleted2 = this.qs;
+            System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs> StandByLogGetQueryParamsCompleted2 = this.standByLogGetQueryParamsCompleted;
             System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs> StandByLogGetQueryParamsCompleted3;
             do {
                 StandByLogGetQueryParamsCompleted3 = StandByLogGetQueryParamsCompleted2;
@@ -221,11 +221,11 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 // on the next pass.
                 System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs> StandByLogGetQueryParamsCompleted4 = (System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(StandByLogGetQueryParamsCompleted3, value);
                 // This write succeeds only if the field still holds the snapshot.
-                StandByLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs>>(ref this.qs, StandByLogGetQueryParamsCompleted4, StandByLogGetQueryParamsCompleted3);
+                StandByLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs>>(ref this.standByLogGetQueryParamsCompleted, StandByLogGetQueryParamsCompleted4, StandByLogGetQueryParamsCompleted3);
             } while ((object)StandByLogGetQueryParamsCompleted2 != (object)StandByLogGetQueryParamsCompleted3);
         }
         remove {
-            System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs> StandByLogGetQueryParamsCompleted2 = this.qs;
+            System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs> StandByLogGetQueryParamsCompleted2 = this.standByLogGetQueryParamsCompleted;
             System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs> StandByLogGetQueryParamsCompleted3;
             do {
                 StandByLogGetQueryParamsCompleted3 = StandByLogGetQueryParamsCompleted2;
@@ -233,7 +233,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 // subscribers.
                 System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs> StandByLogGetQueryParamsCompleted4 = (System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(StandByLogGetQueryParamsCompleted3, value);
                 // Retry on conflict so removal applies to the latest list.
-                StandByLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs>>(ref this.qs, StandByLogGetQueryParamsCompleted4, StandByLogGetQueryParamsCompleted3);
+                StandByLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs>>(ref this.standByLogGetQueryParamsCompleted, StandByLogGetQueryParamsCompleted4, StandByLogGetQueryParamsCompleted3);
             } while ((object)StandByLogGetQueryParamsCompleted2 != (object)StandByLogGetQueryParamsCompleted3);
         }
     }
@@ -243,7 +243,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs> StandByLogViewGetQueryParamsCompleted {
         add {
-            System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs> StandByLogViewGetQueryParamsCompleted2 = this.qt;
+            System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs> StandByLogViewGetQueryParamsCompleted2 = this.standByLogViewGetQueryParamsCompleted;
             System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs> StandByLogViewGetQueryParamsCompleted3;
             do {
                 StandByLogViewGetQueryParamsCompleted3 = StandByLogViewGetQueryParamsCompleted2;
@@ -251,18 +251,18 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs> StandByLogViewGetQueryParamsCompleted4 = (System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(StandByLogViewGetQueryParamsCompleted3, value);
                 // The reference comparison in the loop condition decides whether this write took
                 // effect.
-                StandByLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs>>(ref this.qt, StandByLogViewGetQueryParamsCompleted4, StandByLogViewGetQueryParamsCompleted3);
+                StandByLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs>>(ref this.standByLogViewGetQueryParamsCompleted, StandByLogViewGetQueryParamsCompleted4, StandByLogViewGetQueryParamsCompleted3);
             } while ((object)StandByLogViewGetQueryParamsCompleted2 != (object)StandByLogViewGetQueryParamsCompleted3);
         }
         remove {
-            System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs> StandByLogViewGetQueryParamsCompleted2 = this.qt;
+            System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs> StandByLogViewGetQueryParamsCompleted2 = this.standByLogViewGetQueryParamsCompleted;
             System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs> StandByLogViewGetQueryParamsCompleted3;
             do {
                 StandByLogViewGetQueryParamsCompleted3 = StandByLogViewGetQueryParamsCompleted2;
                 // An unmatched value leaves the list unchanged.
                 System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs> StandByLogViewGetQueryParamsCompleted4 = (System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(StandByLogViewGetQueryParamsCompleted3, value);
                 // The loop ends once the exchange confirms the field still held the snapshot.
-                StandByLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs>>(ref this.qt, StandByLogViewGetQueryParamsCompleted4, StandByLogViewGetQueryParamsCompleted3);
+                StandByLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs>>(ref this.standByLogViewGetQueryParamsCompleted, StandByLogViewGetQueryParamsCompleted4, StandByLogViewGetQueryParamsCompleted3);
             } while ((object)StandByLogViewGetQueryParamsCompleted2 != (object)StandByLogViewGetQueryParamsCompleted3);
         }
     }
@@ -272,7 +272,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs> StandByLogViewGetQueryParams2Completed {
         add {
-            System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs> StandByLogViewGetQueryParams2Completed2 = this.qu;
+            System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs> StandByLogViewGetQueryParams2Completed2 = this.standByLogViewGetQueryParams2Completed;
             System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs> StandByLogViewGetQueryParams2Completed3;
             do {
                 StandByLogViewGetQueryParams2Completed3 = StandByLogViewGetQueryParams2Completed2;
@@ -280,18 +280,18 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 // built by the one that failed.
                 System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs> StandByLogViewGetQueryParams2Completed4 = (System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs>)System.Delegate.Combine(StandByLogViewGetQueryParams2Completed3, value);
                 // Publish the list only if no other thread changed the field since the read.
-                StandByLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs>>(ref this.qu, StandByLogViewGetQueryParams2Completed4, StandByLogViewGetQueryParams2Completed3);
+                StandByLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs>>(ref this.standByLogViewGetQueryParams2Completed, StandByLogViewGetQueryParams2Completed4, StandByLogViewGetQueryParams2Completed3);
             } while ((object)StandByLogViewGetQueryParams2Completed2 != (object)StandByLogViewGetQueryParams2Completed3);
         }
         remove {
-            System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs> StandByLogViewGetQueryParams2Completed2 = this.qu;
+            System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs> StandByLogViewGetQueryParams2Completed2 = this.standByLogViewGetQueryParams2Completed;
             System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs> StandByLogViewGetQueryParams2Completed3;
             do {
                 StandByLogViewGetQueryParams2Completed3 = StandByLogViewGetQueryParams2Completed2;
                 // Remove keeps earlier copies of a handler that was subscribed more than once.
                 System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs> StandByLogViewGetQueryParams2Completed4 = (System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs>)System.Delegate.Remove(StandByLogViewGetQueryParams2Completed3, value);
                 // Same conflict retry as the add accessor.
-                StandByLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs>>(ref this.qu, StandByLogViewGetQueryParams2Completed4, StandByLogViewGetQueryParams2Completed3);
+                StandByLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs>>(ref this.standByLogViewGetQueryParams2Completed, StandByLogViewGetQueryParams2Completed4, StandByLogViewGetQueryParams2Completed3);
             } while ((object)StandByLogViewGetQueryParams2Completed2 != (object)StandByLogViewGetQueryParams2Completed3);
         }
     }
@@ -301,7 +301,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<AlertLogSaveCompletedEventArgs> AlertLogSaveCompleted {
         add {
-            System.EventHandler<AlertLogSaveCompletedEventArgs> AlertLogSaveCompleted2 = this.qv;
+            System.EventHandler<AlertLogSaveCompletedEventArgs> AlertLogSaveCompleted2 = this.alertLogSaveCompleted;
             System.EventHandler<AlertLogSaveCompletedEventArgs> AlertLogSaveCompleted3;
             do {
                 AlertLogSaveCompleted3 = AlertLogSaveCompleted2;
@@ -309,18 +309,18 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 System.EventHandler<AlertLogSaveCompletedEventArgs> AlertLogSaveCompleted4 = (System.EventHandler<AlertLogSaveCompletedEventArgs>)System.Delegate.Combine(AlertLogSaveCompleted3, value);
                 // A returned value different from the snapshot means a concurrent write, so the
                 // loop repeats.
-                AlertLogSaveCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogSaveCompletedEventArgs>>(ref this.qv, AlertLogSaveCompleted4, AlertLogSaveCompleted3);
+                AlertLogSaveCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogSaveCompletedEventArgs>>(ref this.alertLogSaveCompleted, AlertLogSaveCompleted4, AlertLogSaveCompleted3);
             } while ((object)AlertLogSaveCompleted2 != (object)AlertLogSaveCompleted3);
         }
         remove {
-            System.EventHandler<AlertLogSaveCompletedEventArgs> AlertLogSaveCompleted2 = this.qv;
+            System.EventHandler<AlertLogSaveCompletedEventArgs> AlertLogSaveCompleted2 = this.alertLogSaveCompleted;
             System.EventHandler<AlertLogSaveCompletedEventArgs> AlertLogSaveCompleted3;
             do {
                 AlertLogSaveCompleted3 = AlertLogSaveCompleted2;
                 // Remove may return null when the last handler goes.
                 System.EventHandler<AlertLogSaveCompletedEventArgs> AlertLogSaveCompleted4 = (System.EventHandler<AlertLogSaveCompletedEventArgs>)System.Delegate.Remove(AlertLogSaveCompleted3, value);
                 // The retry keeps concurrent subscriptions intact.
-                AlertLogSaveCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogSaveCompletedEventArgs>>(ref this.qv, AlertLogSaveCompleted4, AlertLogSaveCompleted3);
+                AlertLogSaveCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogSaveCompletedEventArgs>>(ref this.alertLogSaveCompleted, AlertLogSaveCompleted4, AlertLogSaveCompleted3);
             } while ((object)AlertLogSaveCompleted2 != (object)AlertLogSaveCompleted3);
         }
     }
@@ -330,7 +330,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs> AlertLogGetAllByTableIdCompleted {
         add {
-            System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs> AlertLogGetAllByTableIdCompleted2 = this.qw;
+            System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs> AlertLogGetAllByTableIdCompleted2 = this.alertLogGetAllByTableIdCompleted;
             System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs> AlertLogGetAllByTableIdCompleted3;
             do {
                 AlertLogGetAllByTableIdCompleted3 = AlertLogGetAllByTableIdCompleted2;
@@ -338,18 +338,18 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 // exchange returned.
                 System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs> AlertLogGetAllByTableIdCompleted4 = (System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs>)System.Delegate.Combine(AlertLogGetAllByTableIdCompleted3, value);
                 // Write only when the field is unchanged since the snapshot.
-                AlertLogGetAllByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs>>(ref this.qw, AlertLogGetAllByTableIdCompleted4, AlertLogGetAllByTableIdCompleted3);
+                AlertLogGetAllByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs>>(ref this.alertLogGetAllByTableIdCompleted, AlertLogGetAllByTableIdCompleted4, AlertLogGetAllByTableIdCompleted3);
             } while ((object)AlertLogGetAllByTableIdCompleted2 != (object)AlertLogGetAllByTableIdCompleted3);
         }
         remove {
-            System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs> AlertLogGetAllByTableIdCompleted2 = this.qw;
+            System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs> AlertLogGetAllByTableIdCompleted2 = this.alertLogGetAllByTableIdCompleted;
             System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs> AlertLogGetAllByTableIdCompleted3;
             do {
                 AlertLogGetAllByTableIdCompleted3 = AlertLogGetAllByTableIdCompleted2;
                 // A handler that is not present leaves the list as it is.
                 System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs> AlertLogGetAllByTableIdCompleted4 = (System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs>)System.Delegate.Remove(AlertLogGetAllByTableIdCompleted3, value);
                 // Repeat until the exchange succeeds.
-                AlertLogGetAllByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs>>(ref this.qw, AlertLogGetAllByTableIdCompleted4, AlertLogGetAllByTableIdCompleted3);
+                AlertLogGetAllByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs>>(ref this.alertLogGetAllByTableIdCompleted, AlertLogGetAllByTableIdCompleted4, AlertLogGetAllByTableIdCompleted3);
             } while ((object)AlertLogGetAllByTableIdCompleted2 != (object)AlertLogGetAllByTableIdCompleted3);
         }
     }
@@ -359,7 +359,7 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<AlertLogGetAllCompletedEventArgs> AlertLogGetAllCompleted {
         add {
-            System.EventHandler<AlertLogGetAllCompletedEventArgs> AlertLogGetAllCompleted2 = this.qx;
+            System.EventHandler<AlertLogGetAllCompletedEventArgs> AlertLogGetAllCompleted2 = this.alertLogGetAllCompleted;
             System.EventHandler<AlertLogGetAllCompletedEventArgs> AlertLogGetAllCompleted3;
             do {
                 AlertLogGetAllCompleted3 = AlertLogGetAllCompleted2;
@@ -367,18 +367,18 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
                 System.EventHandler<AlertLogGetAllCompletedEventArgs> AlertLogGetAllCompleted4 = (System.EventHandler<AlertLogGetAllCompletedEventArgs>)System.Delegate.Combine(AlertLogGetAllCompleted3, value);
                 // The exchange returns the prior value, which the loop condition checks against
                 // the snapshot.
-                AlertLogGetAllCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetAllCompletedEventArgs>>(ref this.qx, AlertLogGetAllCompleted4, AlertLogGetAllCompleted3);
+                AlertLogGetAllCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetAllCompletedEventArgs>>(ref this.alertLogGetAllCompleted, AlertLogGetAllCompleted4, AlertLogGetAllCompleted3);
             } while ((object)AlertLogGetAllCompleted2 != (object)AlertLogGetAllCompleted3);
         }
         remove {
-            System.EventHandler<AlertLogGetAllCompletedEventArgs> AlertLogGetAllCompleted2 = this.qx;
+            System.EventHandler<AlertLogGetAllCompletedEventArgs> AlertLogGetAllCompleted2 = this.alertLogGetAllCompleted;
             System.EventHandler<AlertLogGetAllCompletedEventArgs> AlertLogGetAllCompleted3;
             do {
                 AlertLogGetAllCompleted3 = AlertLogGetAllCompleted2;
                 // One call removes one occurrence.
                 System.EventHandler<AlertLogGetAllCompletedEventArgs> AlertLogGetAllCompleted4 = (System.EventHandler<AlertLogGetAllCompletedEventArgs>)System.Delegate.Remove(AlertLogGetAllCompleted3, value);
                 // A lost race leads to another pass over the newer list.
-                AlertLogGetAllCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetAllCompletedEventArgs>>(ref this.qx, AlertLogGetAllCompleted4, AlertLogGetAllCompleted3);
+                AlertLogGetAllCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetAllCompletedEventArgs>>(ref this.alertLogGetAllCompleted, AlertLogGetAllCompleted4, AlertLogGetAllCompleted3);
             } while ((object)AlertLogGetAllCompleted2 != (object)AlertLogGetAllCompleted3);
         }
     }
@@ -388,25 +388,25 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs> AlertLogGetQueryParamsCompleted {
         add {
-            System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs> AlertLogGetQueryParamsCompleted2 = this.qy;
+            System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs> AlertLogGetQueryParamsCompleted2 = this.alertLogGetQueryParamsCompleted;
             System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs> AlertLogGetQueryParamsCompleted3;
             do {
                 AlertLogGetQueryParamsCompleted3 = AlertLogGetQueryParamsCompleted2;
                 // A null value leaves the list unchanged.
                 System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs> AlertLogGetQueryParamsCompleted4 = (System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(AlertLogGetQueryParamsCompleted3, value);
                 // Publish only if no other thread wrote in between.
-                AlertLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs>>(ref this.qy, AlertLogGetQueryParamsCompleted4, AlertLogGetQueryParamsCompleted3);
+                AlertLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs>>(ref this.alertLogGetQueryParamsCompleted, AlertLogGetQueryParamsCompleted4, AlertLogGetQueryParamsCompleted3);
             } while ((object)AlertLogGetQueryParamsCompleted2 != (object)AlertLogGetQueryParamsCompleted3);
         }
         remove {
-            System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs> AlertLogGetQueryParamsCompleted2 = this.qy;
+            System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs> AlertLogGetQueryParamsCompleted2 = this.alertLogGetQueryParamsCompleted;
             System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs> AlertLogGetQueryParamsCompleted3;
             do {
                 AlertLogGetQueryParamsCompleted3 = AlertLogGetQueryParamsCompleted2;
                 // The result is null once no handlers remain.
                 System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs> AlertLogGetQueryParamsCompleted4 = (System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(AlertLogGetQueryParamsCompleted3, value);
                 // Retry on conflict.
-                AlertLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs>>(ref this.qy, AlertLogGetQueryParamsCompleted4, AlertLogGetQueryParamsCompleted3);
+                AlertLogGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs>>(ref this.alertLogGetQueryParamsCompleted, AlertLogGetQueryParamsCompleted4, AlertLogGetQueryParamsCompleted3);
             } while ((object)AlertLogGetQueryParamsCompleted2 != (object)AlertLogGetQueryParamsCompleted3);
         }
     }
@@ -416,25 +416,25 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs> AlertLogViewGetQueryParamsCompleted {
         add {
-            System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs> AlertLogViewGetQueryParamsCompleted2 = this.qz;
+            System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs> AlertLogViewGetQueryParamsCompleted2 = this.alertLogViewGetQueryParamsCompleted;
             System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs> AlertLogViewGetQueryParamsCompleted3;
             do {
                 AlertLogViewGetQueryParamsCompleted3 = AlertLogViewGetQueryParamsCompleted2;
                 // Build the new list from the snapshot.
                 System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs> AlertLogViewGetQueryParamsCompleted4 = (System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(AlertLogViewGetQueryParamsCompleted3, value);
                 // Exchange only if the field still holds that snapshot.
-                AlertLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs>>(ref this.qz, AlertLogViewGetQueryParamsCompleted4, AlertLogViewGetQueryParamsCompleted3);
+                AlertLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs>>(ref this.alertLogViewGetQueryParamsCompleted, AlertLogViewGetQueryParamsCompleted4, AlertLogViewGetQueryParamsCompleted3);
             } while ((object)AlertLogViewGetQueryParamsCompleted2 != (object)AlertLogViewGetQueryParamsCompleted3);
         }
         remove {
-            System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs> AlertLogViewGetQueryParamsCompleted2 = this.qz;
+            System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs> AlertLogViewGetQueryParamsCompleted2 = this.alertLogViewGetQueryParamsCompleted;
             System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs> AlertLogViewGetQueryParamsCompleted3;
             do {
                 AlertLogViewGetQueryParamsCompleted3 = AlertLogViewGetQueryParamsCompleted2;
                 // Unsubscribing a handler that is not present changes nothing.
                 System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs> AlertLogViewGetQueryParamsCompleted4 = (System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(AlertLogViewGetQueryParamsCompleted3, value);
                 // Repeat until the write succeeds.
-                AlertLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs>>(ref this.qz, AlertLogViewGetQueryParamsCompleted4, AlertLogViewGetQueryParamsCompleted3);
+                AlertLogViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs>>(ref this.alertLogViewGetQueryParamsCompleted, AlertLogViewGetQueryParamsCompleted4, AlertLogViewGetQueryParamsCompleted3);
             } while ((object)AlertLogViewGetQueryParamsCompleted2 != (object)AlertLogViewGetQueryParamsCompleted3);
         }
     }
@@ -444,25 +444,25 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs> AlertLogViewGetQueryParams2Completed {
         add {
-            System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs> AlertLogViewGetQueryParams2Completed2 = this.ra;
+            System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs> AlertLogViewGetQueryParams2Completed2 = this.alertLogViewGetQueryParams2Completed;
             System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs> AlertLogViewGetQueryParams2Completed3;
             do {
                 AlertLogViewGetQueryParams2Completed3 = AlertLogViewGetQueryParams2Completed2;
                 // Combine returns a new list on each pass.
                 System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs> AlertLogViewGetQueryParams2Completed4 = (System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs>)System.Delegate.Combine(AlertLogViewGetQueryParams2Completed3, value);
                 // A concurrent writer forces another pass.
-                AlertLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs>>(ref this.ra, AlertLogViewGetQueryParams2Completed4, AlertLogViewGetQueryParams2Completed3);
+                AlertLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs>>(ref this.alertLogViewGetQueryParams2Completed, AlertLogViewGetQueryParams2Completed4, AlertLogViewGetQueryParams2Completed3);
             } while ((object)AlertLogViewGetQueryParams2Completed2 != (object)AlertLogViewGetQueryParams2Completed3);
         }
         remove {
-            System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs> AlertLogViewGetQueryParams2Completed2 = this.ra;
+            System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs> AlertLogViewGetQueryParams2Completed2 = this.alertLogViewGetQueryParams2Completed;
             System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs> AlertLogViewGetQueryParams2Completed3;
             do {
                 AlertLogViewGetQueryParams2Completed3 = AlertLogViewGetQueryParams2Completed2;
                 // Remove drops the last matching entry.
                 System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs> AlertLogViewGetQueryParams2Completed4 = (System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs>)System.Delegate.Remove(AlertLogViewGetQueryParams2Completed3, value);
                 // Retry so that concurrent additions survive.
-                AlertLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs>>(ref this.ra, AlertLogViewGetQueryParams2Completed4, AlertLogViewGetQueryParams2Completed3);
+                AlertLogViewGetQueryParams2Completed2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs>>(ref this.alertLogViewGetQueryParams2Completed, AlertLogViewGetQueryParams2Completed4, AlertLogViewGetQueryParams2Completed3);
             } while ((object)AlertLogViewGetQueryParams2Completed2 != (object)AlertLogViewGetQueryParams2Completed3);
         }
     }
@@ -472,25 +472,25 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<RemoveExpiredRecordsCompletedEventArgs> RemoveExpiredRecordsCompleted {
         add {
-            System.EventHandler<RemoveExpiredRecordsCompletedEventArgs> RemoveExpiredRecordsCompleted2 = this.rb;
+            System.EventHandler<RemoveExpiredRecordsCompletedEventArgs> RemoveExpiredRecordsCompleted2 = this.removeExpiredRecordsCompleted;
             System.EventHandler<RemoveExpiredRecordsCompletedEventArgs> RemoveExpiredRecordsCompleted3;
             do {
                 RemoveExpiredRecordsCompleted3 = RemoveExpiredRecordsCompleted2;
                 // Combine the snapshot with value; a null value changes nothing.
                 System.EventHandler<RemoveExpiredRecordsCompletedEventArgs> RemoveExpiredRecordsCompleted4 = (System.EventHandler<RemoveExpiredRecordsCompletedEventArgs>)System.Delegate.Combine(RemoveExpiredRecordsCompleted3, value);
                 // Write only if the field is unchanged.
-                RemoveExpiredRecordsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<RemoveExpiredRecordsCompletedEventArgs>>(ref this.rb, RemoveExpiredRecordsCompleted4, RemoveExpiredRecordsCompleted3);
+                RemoveExpiredRecordsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<RemoveExpiredRecordsCompletedEventArgs>>(ref this.removeExpiredRecordsCompleted, RemoveExpiredRecordsCompleted4, RemoveExpiredRecordsCompleted3);
             } while ((object)RemoveExpiredRecordsCompleted2 != (object)RemoveExpiredRecordsCompleted3);
         }
         remove {
-            System.EventHandler<RemoveExpiredRecordsCompletedEventArgs> RemoveExpiredRecordsCompleted2 = this.rb;
+            System.EventHandler<RemoveExpiredRecordsCompletedEventArgs> RemoveExpiredRecordsCompleted2 = this.removeExpiredRecordsCompleted;
             System.EventHandler<RemoveExpiredRecordsCompletedEventArgs> RemoveExpiredRecordsCompleted3;
             do {
                 RemoveExpiredRecordsCompleted3 = RemoveExpiredRecordsCompleted2;
                 // Removing the only handler stores null.
                 System.EventHandler<RemoveExpiredRecordsCompletedEventArgs> RemoveExpiredRecordsCompleted4 = (System.EventHandler<RemoveExpiredRecordsCompletedEventArgs>)System.Delegate.Remove(RemoveExpiredRecordsCompleted3, value);
                 // Retry on conflict.
-                RemoveExpiredRecordsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<RemoveExpiredRecordsCompletedEventArgs>>(ref this.rb, RemoveExpiredRecordsCompleted4, RemoveExpiredRecordsCompleted3);
+                RemoveExpiredRecordsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<RemoveExpiredRecordsCompletedEventArgs>>(ref this.removeExpiredRecordsCompleted, RemoveExpiredRecordsCompleted4, RemoveExpiredRecordsCompleted3);
             } while ((object)RemoveExpiredRecordsCompleted2 != (object)RemoveExpiredRecordsCompleted3);
         }
     }
@@ -500,25 +500,25 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs> TableSurveillanceGetByTableIdCompleted {
         add {
-            System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs> TableSurveillanceGetByTableIdCompleted2 = this.rc;
+            System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs> TableSurveillanceGetByTableIdCompleted2 = this.tableSurveillanceGetByTableIdCompleted;
             System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs> TableSurveillanceGetByTableIdCompleted3;
             do {
                 TableSurveillanceGetByTableIdCompleted3 = TableSurveillanceGetByTableIdCompleted2;
                 // A duplicate value is appended again.
                 System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs> TableSurveillanceGetByTableIdCompleted4 = (System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs>)System.Delegate.Combine(TableSurveillanceGetByTableIdCompleted3, value);
                 // The returned prior value decides whether the loop retries.
-                TableSurveillanceGetByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs>>(ref this.rc, TableSurveillanceGetByTableIdCompleted4, TableSurveillanceGetByTableIdCompleted3);
+                TableSurveillanceGetByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs>>(ref this.tableSurveillanceGetByTableIdCompleted, TableSurveillanceGetByTableIdCompleted4, TableSurveillanceGetByTableIdCompleted3);
             } while ((object)TableSurveillanceGetByTableIdCompleted2 != (object)TableSurveillanceGetByTableIdCompleted3);
         }
         remove {
-            System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs> TableSurveillanceGetByTableIdCompleted2 = this.rc;
+            System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs> TableSurveillanceGetByTableIdCompleted2 = this.tableSurveillanceGetByTableIdCompleted;
             System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs> TableSurveillanceGetByTableIdCompleted3;
             do {
                 TableSurveillanceGetByTableIdCompleted3 = TableSurveillanceGetByTableIdCompleted2;
                 // An unmatched value leaves the list unchanged.
                 System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs> TableSurveillanceGetByTableIdCompleted4 = (System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs>)System.Delegate.Remove(TableSurveillanceGetByTableIdCompleted3, value);
                 // Repeat until the exchange succeeds.
-                TableSurveillanceGetByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs>>(ref this.rc, TableSurveillanceGetByTableIdCompleted4, TableSurveillanceGetByTableIdCompleted3);
+                TableSurveillanceGetByTableIdCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs>>(ref this.tableSurveillanceGetByTableIdCompleted, TableSurveillanceGetByTableIdCompleted4, TableSurveillanceGetByTableIdCompleted3);
             } while ((object)TableSurveillanceGetByTableIdCompleted2 != (object)TableSurveillanceGetByTableIdCompleted3);
         }
     }
@@ -528,25 +528,25 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<LogRecordCountGetCompletedEventArgs> LogRecordCountGetCompleted {
         add {
-            System.EventHandler<LogRecordCountGetCompletedEventArgs> LogRecordCountGetCompleted2 = this.rd;
+            System.EventHandler<LogRecordCountGetCompletedEventArgs> LogRecordCountGetCompleted2 = this.logRecordCountGetCompleted;
             System.EventHandler<LogRecordCountGetCompletedEventArgs> LogRecordCountGetCompleted3;
             do {
                 LogRecordCountGetCompleted3 = LogRecordCountGetCompleted2;
                 // Build the combined list without touching the field.
                 System.EventHandler<LogRecordCountGetCompletedEventArgs> LogRecordCountGetCompleted4 = (System.EventHandler<LogRecordCountGetCompletedEventArgs>)System.Delegate.Combine(LogRecordCountGetCompleted3, value);
                 // Publish only if the field still equals the snapshot.
-                LogRecordCountGetCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<LogRecordCountGetCompletedEventArgs>>(ref this.rd, LogRecordCountGetCompleted4, LogRecordCountGetCompleted3);
+                LogRecordCountGetCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<LogRecordCountGetCompletedEventArgs>>(ref this.logRecordCountGetCompleted, LogRecordCountGetCompleted4, LogRecordCountGetCompleted3);
             } while ((object)LogRecordCountGetCompleted2 != (object)LogRecordCountGetCompleted3);
         }
         remove {
-            System.EventHandler<LogRecordCountGetCompletedEventArgs> LogRecordCountGetCompleted2 = this.rd;
+            System.EventHandler<LogRecordCountGetCompletedEventArgs> LogRecordCountGetCompleted2 = this.logRecordCountGetCompleted;
             System.EventHandler<LogRecordCountGetCompletedEventArgs> LogRecordCountGetCompleted3;
             do {
                 LogRecordCountGetCompleted3 = LogRecordCountGetCompleted2;
                 // One call removes one occurrence.
                 System.EventHandler<LogRecordCountGetCompletedEventArgs> LogRecordCountGetCompleted4 = (System.EventHandler<LogRecordCountGetCompletedEventArgs>)System.Delegate.Remove(LogRecordCountGetCompleted3, value);
                 // Retry so that concurrent changes are kept.
-                LogRecordCountGetCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<LogRecordCountGetCompletedEventArgs>>(ref this.rd, LogRecordCountGetCompleted4, LogRecordCountGetCompleted3);
+                LogRecordCountGetCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<LogRecordCountGetCompletedEventArgs>>(ref this.logRecordCountGetCompleted, LogRecordCountGetCompleted4, LogRecordCountGetCompleted3);
             } while ((object)LogRecordCountGetCompleted2 != (object)LogRecordCountGetCompleted3);
         }
     }
@@ -556,25 +556,25 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs> GameResultSummaryGetByTableIdDateRangeCompleted {
         add {
-            System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs> GameResultSummaryGetByTableIdDateRangeCompleted2 = this.re;
+            System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs> GameResultSummaryGetByTableIdDateRangeCompleted2 = this.gameResultSummaryGetByTableIdDateRangeCompleted;
             System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs> GameResultSummaryGetByTableIdDateRangeCompleted3;
             do {
                 GameResultSummaryGetByTableIdDateRangeCompleted3 = GameResultSummaryGetByTableIdDateRangeCompleted2;
                 // A null value leaves the list as it is.
                 System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs> GameResultSummaryGetByTableIdDateRangeCompleted4 = (System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs>)System.Delegate.Combine(GameResultSummaryGetByTableIdDateRangeCompleted3, value);
                 // Exchange, and retry if another thread wrote first.
-                GameResultSummaryGetByTableIdDateRangeCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs>>(ref this.re, GameResultSummaryGetByTableIdDateRangeCompleted4, GameResultSummaryGetByTableIdDateRangeCompleted3);
+                GameResultSummaryGetByTableIdDateRangeCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs>>(ref this.gameResultSummaryGetByTableIdDateRangeCompleted, GameResultSummaryGetByTableIdDateRangeCompleted4, GameResultSummaryGetByTableIdDateRangeCompleted3);
             } while ((object)GameResultSummaryGetByTableIdDateRangeCompleted2 != (object)GameResultSummaryGetByTableIdDateRangeCompleted3);
         }
         remove {
-            System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs> GameResultSummaryGetByTableIdDateRangeCompleted2 = this.re;
+            System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs> GameResultSummaryGetByTableIdDateRangeCompleted2 = this.gameResultSummaryGetByTableIdDateRangeCompleted;
             System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs> GameResultSummaryGetByTableIdDateRangeCompleted3;
             do {
                 GameResultSummaryGetByTableIdDateRangeCompleted3 = GameResultSummaryGetByTableIdDateRangeCompleted2;
                 // Removing the last handler yields null.
                 System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs> GameResultSummaryGetByTableIdDateRangeCompleted4 = (System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs>)System.Delegate.Remove(GameResultSummaryGetByTableIdDateRangeCompleted3, value);
                 // Repeat until the write succeeds.
-                GameResultSummaryGetByTableIdDateRangeCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs>>(ref this.re, GameResultSummaryGetByTableIdDateRangeCompleted4, GameResultSummaryGetByTableIdDateRangeCompleted3);
+                GameResultSummaryGetByTableIdDateRangeCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs>>(ref this.gameResultSummaryGetByTableIdDateRangeCompleted, GameResultSummaryGetByTableIdDateRangeCompleted4, GameResultSummaryGetByTableIdDateRangeCompleted3);
             } while ((object)GameResultSummaryGetByTableIdDateRangeCompleted2 != (object)GameResultSummaryGetByTableIdDateRangeCompleted3);
         }
     }
@@ -584,25 +584,25 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs> GameResultSummaryGetQueryParamsCompleted {
         add {
-            System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs> GameResultSummaryGetQueryParamsCompleted2 = this.rf;
+            System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs> GameResultSummaryGetQueryParamsCompleted2 = this.gameResultSummaryGetQueryParamsCompleted;
             System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs> GameResultSummaryGetQueryParamsCompleted3;
             do {
                 GameResultSummaryGetQueryParamsCompleted3 = GameResultSummaryGetQueryParamsCompleted2;
                 // Combine returns a new list; the snapshot is kept for the comparison.
                 System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs> GameResultSummaryGetQueryParamsCompleted4 = (System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(GameResultSummaryGetQueryParamsCompleted3, value);
                 // Write only if nothing changed since the read.
-                GameResultSummaryGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs>>(ref this.rf, GameResultSummaryGetQueryParamsCompleted4, GameResultSummaryGetQueryParamsCompleted3);
+                GameResultSummaryGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs>>(ref this.gameResultSummaryGetQueryParamsCompleted, GameResultSummaryGetQueryParamsCompleted4, GameResultSummaryGetQueryParamsCompleted3);
             } while ((object)GameResultSummaryGetQueryParamsCompleted2 != (object)GameResultSummaryGetQueryParamsCompleted3);
         }
         remove {
-            System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs> GameResultSummaryGetQueryParamsCompleted2 = this.rf;
+            System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs> GameResultSummaryGetQueryParamsCompleted2 = this.gameResultSummaryGetQueryParamsCompleted;
             System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs> GameResultSummaryGetQueryParamsCompleted3;
             do {
                 GameResultSummaryGetQueryParamsCompleted3 = GameResultSummaryGetQueryParamsCompleted2;
                 // An unsubscribed value changes nothing.
                 System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs> GameResultSummaryGetQueryParamsCompleted4 = (System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(GameResultSummaryGetQueryParamsCompleted3, value);
                 // Retry on conflict.
-                GameResultSummaryGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs>>(ref this.rf, GameResultSummaryGetQueryParamsCompleted4, GameResultSummaryGetQueryParamsCompleted3);
+                GameResultSummaryGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs>>(ref this.gameResultSummaryGetQueryParamsCompleted, GameResultSummaryGetQueryParamsCompleted4, GameResultSummaryGetQueryParamsCompleted3);
             } while ((object)GameResultSummaryGetQueryParamsCompleted2 != (object)GameResultSummaryGetQueryParamsCompleted3);
         }
     }
@@ -612,25 +612,25 @@ public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBa
     /// </summary>
     public event System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs> GameResultSummaryViewGetQueryParamsCompleted {
         add {
-            System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs> GameResultSummaryViewGetQueryParamsCompleted2 = this.rg;
+            System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs> GameResultSummaryViewGetQueryParamsCompleted2 = this.gameResultSummaryViewGetQueryParamsCompleted;
             System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs> GameResultSummaryViewGetQueryParamsCompleted3;
             do {
                 GameResultSummaryViewGetQueryParamsCompleted3 = GameResultSummaryViewGetQueryParamsCompleted2;
                 // Each pass builds a fresh list from the current snapshot.
                 System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs> GameResultSummaryViewGetQueryParamsCompleted4 = (System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(GameResultSummaryViewGetQueryParamsCompleted3, value);
                 // A concurrent writer makes the loop run again.
-                GameResultSummaryViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs>>(ref this.rg, GameResultSummaryViewGetQueryParamsCompleted4, GameResultSummaryViewGetQueryParamsCompleted3);
+                GameResultSummaryViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs>>(ref this.gameResultSummaryViewGetQueryParamsCompleted, GameResultSummaryViewGetQueryParamsCompleted4, GameResultSummaryViewGetQueryParamsCompleted3);
             } while ((object)GameResultSummaryViewGetQueryParamsCompleted2 != (object)GameResultSummaryViewGetQueryParamsCompleted3);
         }
         remove {
-            System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs> GameResultSummaryViewGetQueryParamsCompleted2 = this.rg;
+            System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs> GameResultSummaryViewGetQueryParamsCompleted2 = this.gameResultSummaryViewGetQueryParamsCompleted;
             System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs> GameResultSummaryViewGetQueryParamsCompleted3;
             do {
                 GameResultSummaryViewGetQueryParamsCompleted3 = GameResultSummaryViewGetQueryParamsCompleted2;
                 // Remove takes out the last matching entry.
                 System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs> GameResultSummaryViewGetQueryParamsCompleted4 = (System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(GameResultSummaryViewGetQueryParamsCompleted3, value);
                 // Repeat until the exchange returns the snapshot it was given.
-                GameResultSummaryViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs>>(ref this.rg, GameResultSummaryViewGetQueryParamsCompleted4, GameResultSummaryViewGetQueryParamsCompleted3);
+                GameResultSummaryViewGetQueryParamsCompleted2 = System.Threading.Interlocked.CompareExchange<System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs>>(ref this.gameResultSummaryViewGetQueryParamsCompleted, GameResultSummaryViewGetQueryParamsCompleted4, GameResultSummaryViewGetQueryParamsCompleted3);
             } while ((object)GameResultSummaryViewGetQueryParamsCompleted2 != (object)GameResultSummaryViewGetQueryParamsCompleted3);
         }
     }

@@ -10,7 +10,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs> GameResultSummaryViewGetQueryParams2Completed {
             add {
-                System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs> current = this.rh;
+                System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs> current = this.gameResultSummaryViewGetQueryParams2Completed;
                 System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs> original;
                 do {
                     original = current;
@@ -18,20 +18,20 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
                     // thread changed the field after the snapshot was taken, the returned value
                     // differs from the snapshot, nothing is written, and the loop retries from the
                     // newer value.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rh, (System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.gameResultSummaryViewGetQueryParams2Completed, (System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             // Removal mirrors addition. Delegate.Remove drops the last matching entry in the
             // invocation list, returns the list unchanged when the handler is absent, and returns
             // null when the last handler goes, which leaves the event with no subscribers.
             remove {
-                System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs> current = this.rh;
+                System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs> current = this.gameResultSummaryViewGetQueryParams2Completed;
                 System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs> original;
                 do {
                     original = current;
                     // The swap succeeds only when the field still equals the snapshot, so a
                     // concurrent add is never overwritten by a stale removal result.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rh, (System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.gameResultSummaryViewGetQueryParams2Completed, (System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -42,22 +42,22 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<TableStatisticGetAllCompletedEventArgs> TableStatisticGetAllCompleted {
             add {
-                System.EventHandler<TableStatisticGetAllCompletedEventArgs> current = this.ri;
+                System.EventHandler<TableStatisticGetAllCompletedEventArgs> current = this.tableStatisticGetAllCompleted;
                 System.EventHandler<TableStatisticGetAllCompletedEventArgs> original;
                 do {
                     original = current;
                     // The retry condition compares references rather than delegate equality,
                     // because an equal but distinct delegate would still mean another thread
                     // replaced the list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ri, (System.EventHandler<TableStatisticGetAllCompletedEventArgs>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.tableStatisticGetAllCompleted, (System.EventHandler<TableStatisticGetAllCompletedEventArgs>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<TableStatisticGetAllCompletedEventArgs> current = this.ri;
+                System.EventHandler<TableStatisticGetAllCompletedEventArgs> current = this.tableStatisticGetAllCompleted;
                 System.EventHandler<TableStatisticGetAllCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ri, (System.EventHandler<TableStatisticGetAllCompletedEventArgs>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.tableStatisticGetAllCompleted, (System.EventHandler<TableStatisticGetAllCompletedEventArgs>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -68,19 +68,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs> TableStatisticsGetQueryParamsCompleted {
             add {
-                System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs> current = this.rj;
+                System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs> current = this.tableStatisticsGetQueryParamsCompleted;
                 System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rj, (System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.tableStatisticsGetQueryParamsCompleted, (System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs> current = this.rj;
+                System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs> current = this.tableStatisticsGetQueryParamsCompleted;
                 System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rj, (System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.tableStatisticsGetQueryParamsCompleted, (System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -92,19 +92,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs> TableStatisticsGetQueryParams2Completed {
             add {
-                System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs> current = this.rk;
+                System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs> current = this.tableStatisticsGetQueryParams2Completed;
                 System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rk, (System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.tableStatisticsGetQueryParams2Completed, (System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs> current = this.rk;
+                System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs> current = this.tableStatisticsGetQueryParams2Completed;
                 System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rk, (System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.tableStatisticsGetQueryParams2Completed, (System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -114,19 +114,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<HandWagerLogSaveCompletedEventArgs> HandWagerLogSaveCompleted {
             add {
-                System.EventHandler<HandWagerLogSaveCompletedEventArgs> current = this.rl;
+                System.EventHandler<HandWagerLogSaveCompletedEventArgs> current = this.handWagerLogSaveCompleted;
                 System.EventHandler<HandWagerLogSaveCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rl, (System.EventHandler<HandWagerLogSaveCompletedEventArgs>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogSaveCompleted, (System.EventHandler<HandWagerLogSaveCompletedEventArgs>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<HandWagerLogSaveCompletedEventArgs> current = this.rl;
+                System.EventHandler<HandWagerLogSaveCompletedEventArgs> current = this.handWagerLogSaveCompleted;
                 System.EventHandler<HandWagerLogSaveCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rl, (System.EventHandler<HandWagerLogSaveCompletedEventArgs>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogSaveCompleted, (System.EventHandler<HandWagerLogSaveCompletedEventArgs>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -136,19 +136,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs> HandWagerLogGetAllByHandIdCompleted {
             add {
-                System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs> current = this.rm;
+                System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs> current = this.handWagerLogGetAllByHandIdCompleted;
                 System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rm, (System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogGetAllByHandIdCompleted, (System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs> current = this.rm;
+                System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs> current = this.handWagerLogGetAllByHandIdCompleted;
                 System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rm, (System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogGetAllByHandIdCompleted, (System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -158,19 +158,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs> HandWagerLogGetAllByTableIdCompleted {
             add {
-                System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs> current = this.rn;
+                System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs> current = this.handWagerLogGetAllByTableIdCompleted;
                 System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rn, (System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogGetAllByTableIdCompleted, (System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs> current = this.rn;
+                System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs> current = this.handWagerLogGetAllByTableIdCompleted;
                 System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rn, (System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogGetAllByTableIdCompleted, (System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -180,19 +180,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<HandWagerLogGetAllCompletedEventArgs> HandWagerLogGetAllCompleted {
             add {
-                System.EventHandler<HandWagerLogGetAllCompletedEventArgs> current = this.ro;
+                System.EventHandler<HandWagerLogGetAllCompletedEventArgs> current = this.handWagerLogGetAllCompleted;
                 System.EventHandler<HandWagerLogGetAllCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ro, (System.EventHandler<HandWagerLogGetAllCompletedEventArgs>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogGetAllCompleted, (System.EventHandler<HandWagerLogGetAllCompletedEventArgs>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<HandWagerLogGetAllCompletedEventArgs> current = this.ro;
+                System.EventHandler<HandWagerLogGetAllCompletedEventArgs> current = this.handWagerLogGetAllCompleted;
                 System.EventHandler<HandWagerLogGetAllCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ro, (System.EventHandler<HandWagerLogGetAllCompletedEventArgs>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogGetAllCompleted, (System.EventHandler<HandWagerLogGetAllCompletedEventArgs>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -202,19 +202,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<HandWagerLogRemoveCompletedEventArgs> HandWagerLogRemoveCompleted {
             add {
-                System.EventHandler<HandWagerLogRemoveCompletedEventArgs> current = this.rp;
+                System.EventHandler<HandWagerLogRemoveCompletedEventArgs> current = this.handWagerLogRemoveCompleted;
                 System.EventHandler<HandWagerLogRemoveCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rp, (System.EventHandler<HandWagerLogRemoveCompletedEventArgs>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogRemoveCompleted, (System.EventHandler<HandWagerLogRemoveCompletedEventArgs>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<HandWagerLogRemoveCompletedEventArgs> current = this.rp;
+                System.EventHandler<HandWagerLogRemoveCompletedEventArgs> current = this.handWagerLogRemoveCompleted;
                 System.EventHandler<HandWagerLogRemoveCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rp, (System.EventHandler<HandWagerLogRemoveCompletedEventArgs>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogRemoveCompleted, (System.EventHandler<HandWagerLogRemoveCompletedEventArgs>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -224,19 +224,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs> HandWagerLogGetQueryParamsCompleted {
             add {
-                System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs> current = this.rq;
+                System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs> current = this.handWagerLogGetQueryParamsCompleted;
                 System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rq, (System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogGetQueryParamsCompleted, (System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs> current = this.rq;
+                System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs> current = this.handWagerLogGetQueryParamsCompleted;
                 System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rq, (System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogGetQueryParamsCompleted, (System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -246,19 +246,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs> HandWagerLogViewGetQueryParamsCompleted {
             add {
-                System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs> current = this.rr;
+                System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs> current = this.handWagerLogViewGetQueryParamsCompleted;
                 System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rr, (System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogViewGetQueryParamsCompleted, (System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs> current = this.rr;
+                System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs> current = this.handWagerLogViewGetQueryParamsCompleted;
                 System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rr, (System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.handWagerLogViewGetQueryParamsCompleted, (System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -269,19 +269,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<QueryGetAllCompletedEventArgs1> QueryGetAllCompleted {
             add {
-                System.EventHandler<QueryGetAllCompletedEventArgs1> current = this.rs;
+                System.EventHandler<QueryGetAllCompletedEventArgs1> current = this.queryGetAllCompleted;
                 System.EventHandler<QueryGetAllCompletedEventArgs1> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rs, (System.EventHandler<QueryGetAllCompletedEventArgs1>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryGetAllCompleted, (System.EventHandler<QueryGetAllCompletedEventArgs1>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<QueryGetAllCompletedEventArgs1> current = this.rs;
+                System.EventHandler<QueryGetAllCompletedEventArgs1> current = this.queryGetAllCompleted;
                 System.EventHandler<QueryGetAllCompletedEventArgs1> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rs, (System.EventHandler<QueryGetAllCompletedEventArgs1>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryGetAllCompleted, (System.EventHandler<QueryGetAllCompletedEventArgs1>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -291,19 +291,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<QueryGetByIdCompletedEventArgs1> QueryGetByIdCompleted {
             add {
-                System.EventHandler<QueryGetByIdCompletedEventArgs1> current = this.rt;
+                System.EventHandler<QueryGetByIdCompletedEventArgs1> current = this.queryGetByIdCompleted;
                 System.EventHandler<QueryGetByIdCompletedEventArgs1> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rt, (System.EventHandler<QueryGetByIdCompletedEventArgs1>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryGetByIdCompleted, (System.EventHandler<QueryGetByIdCompletedEventArgs1>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<QueryGetByIdCompletedEventArgs1> current = this.rt;
+                System.EventHandler<QueryGetByIdCompletedEventArgs1> current = this.queryGetByIdCompleted;
                 System.EventHandler<QueryGetByIdCompletedEventArgs1> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rt, (System.EventHandler<QueryGetByIdCompletedEventArgs1>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryGetByIdCompleted, (System.EventHandler<QueryGetByIdCompletedEventArgs1>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -313,19 +313,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<QuerySaveCompletedEventArgs1> QuerySaveCompleted {
             add {
-                System.EventHandler<QuerySaveCompletedEventArgs1> current = this.ru;
+                System.EventHandler<QuerySaveCompletedEventArgs1> current = this.querySaveCompleted;
                 System.EventHandler<QuerySaveCompletedEventArgs1> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ru, (System.EventHandler<QuerySaveCompletedEventArgs1>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.querySaveCompleted, (System.EventHandler<QuerySaveCompletedEventArgs1>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<QuerySaveCompletedEventArgs1> current = this.ru;
+                System.EventHandler<QuerySaveCompletedEventArgs1> current = this.querySaveCompleted;
                 System.EventHandler<QuerySaveCompletedEventArgs1> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ru, (System.EventHandler<QuerySaveCompletedEventArgs1>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.querySaveCompleted, (System.EventHandler<QuerySaveCompletedEventArgs1>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -335,19 +335,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<QueryRemoveCompletedEventArgs1> QueryRemoveCompleted {
             add {
-                System.EventHandler<QueryRemoveCompletedEventArgs1> current = this.rv;
+                System.EventHandler<QueryRemoveCompletedEventArgs1> current = this.queryRemoveCompleted;
                 System.EventHandler<QueryRemoveCompletedEventArgs1> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rv, (System.EventHandler<QueryRemoveCompletedEventArgs1>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryRemoveCompleted, (System.EventHandler<QueryRemoveCompletedEventArgs1>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<QueryRemoveCompletedEventArgs1> current = this.rv;
+                System.EventHandler<QueryRemoveCompletedEventArgs1> current = this.queryRemoveCompleted;
                 System.EventHandler<QueryRemoveCompletedEventArgs1> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rv, (System.EventHandler<QueryRemoveCompletedEventArgs1>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryRemoveCompleted, (System.EventHandler<QueryRemoveCompletedEventArgs1>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -357,19 +357,19 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// </summary>
         public event System.EventHandler<QueryCountQueryCompletedEventArgs1> QueryCountQueryCompleted {
             add {
-                System.EventHandler<QueryCountQueryCompletedEventArgs1> current = this.rw;
+                System.EventHandler<QueryCountQueryCompletedEventArgs1> current = this.queryCountQueryCompleted;
                 System.EventHandler<QueryCountQueryCompletedEventArgs1> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rw, (System.EventHandler<QueryCountQueryCompletedEventArgs1>)System.Delegate.Combine(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryCountQueryCompleted, (System.EventHandler<QueryCountQueryCompletedEventArgs1>)System.Delegate.Combine(original, value), original);
                 } while ((object)current != (object)original);
             }
             remove {
-                System.EventHandler<QueryCountQueryCompletedEventArgs1> current = this.rw;
+                System.EventHandler<QueryCountQueryCompletedEventArgs1> current = this.queryCountQueryCompleted;
                 System.EventHandler<QueryCountQueryCompletedEventArgs1> original;
                 do {
                     original = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.rw, (System.EventHandler<QueryCountQueryCompletedEventArgs1>)System.Delegate.Remove(original, value), original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryCountQueryCompleted, (System.EventHandler<QueryCountQueryCompletedEventArgs1>)System.Delegate.Remove(original, value), original);
                 } while ((object)current != (object)original);
             }
         }
@@ -424,13 +424,13 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// that context, for example a UI thread. Nothing is raised when there is no handler.
         /// </summary>
         private void OnBaccaratTableSaveCompleted(object state) {
-            if ((this.ox != null)) {
+            if ((this.baccaratTableSaveCompleted != null)) {
                 // The state is always the completion args built by InvokeAsync, carrying the
                 // results, the error, the cancellation flag and the user state.
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
                 // Errors are not thrown here. They travel in the event args, so a handler must
                 // check Error before it reads the result.
-                this.ox(this, new BaccaratTableSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.baccaratTableSaveCompleted(this, new BaccaratTableSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -511,9 +511,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0
         /// in the args rather than thrown.
         /// </summary>
         private void OnBaccaratTableGetByFamiliarIdCompleted(object state) {
-            if ((this.oy != null)) {
+            if ((this.baccaratTableGetByFamiliarIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.oy(this, new BaccaratTableGetByFamiliarIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.baccaratTableGetByFamiliarIdCompleted(this, new BaccaratTableGetByFamiliarIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -79,12 +79,12 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         private void OnBaccaratTableGetByTableIdCompleted(object state) {
             // With no handler attached, the result and any error of the call are dropped without
             // notice. Subscribe before calling the Async method, or the outcome is lost.
-            if ((this.oz != null)) {
+            if ((this.baccaratTableGetByTableIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
                 // A failed or cancelled call does not throw here. The failure is carried in
                 // e.Error and e.Cancelled, and handlers must check those before reading the
                 // result.
-                this.oz(this, new BaccaratTableGetByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.baccaratTableGetByTableIdCompleted(this, new BaccaratTableGetByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -157,9 +157,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// BaccaratTableGetAllCompleted.
         /// </summary>
         private void OnBaccaratTableGetAllCompleted(object state) {
-            if ((this.pa != null)) {
+            if ((this.baccaratTableGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pa(this, new BaccaratTableGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.baccaratTableGetAllCompleted(this, new BaccaratTableGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// BaccaratTableRemoveByTableIdCompleted.
         /// </summary>
         private void OnBaccaratTableRemoveByTableIdCompleted(object state) {
-            if ((this.pb != null)) {
+            if ((this.baccaratTableRemoveByTableIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pb(this, new BaccaratTableRemoveByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.baccaratTableRemoveByTableIdCompleted(this, new BaccaratTableRemoveByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -303,9 +303,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// The save outcome is dropped when no handler is attached to CardsDrawnLogSaveCompleted.
         /// </summary>
         private void OnCardsDrawnLogSaveCompleted(object state) {
-            if ((this.pc != null)) {
+            if ((this.cardsDrawnLogSaveCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pc(this, new CardsDrawnLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cardsDrawnLogSaveCompleted(this, new CardsDrawnLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// The result is lost when no handler is attached to CardsDrawnLogGetAllByHandIdCompleted.
         /// </summary>
         private void OnCardsDrawnLogGetAllByHandIdCompleted(object state) {
-            if ((this.pd != null)) {
+            if ((this.cardsDrawnLogGetAllByHandIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pd(this, new CardsDrawnLogGetAllByHandIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cardsDrawnLogGetAllByHandIdCompleted(this, new CardsDrawnLogGetAllByHandIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// The result is lost when no handler is attached to CardsDrawnLogGetAllByTableIdCompleted.
         /// </summary>
         private void OnCardsDrawnLogGetAllByTableIdCompleted(object state) {
-            if ((this.pe != null)) {
+            if ((this.cardsDrawnLogGetAllByTableIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pe(this, new CardsDrawnLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cardsDrawnLogGetAllByTableIdCompleted(this, new CardsDrawnLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -531,9 +531,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// CardsDrawnLogGetQueryParamsCompleted.
         /// </summary>
         private void OnCardsDrawnLogGetQueryParamsCompleted(object state) {
-            if ((this.pf != null)) {
+            if ((this.cardsDrawnLogGetQueryParamsCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pf(this, new CardsDrawnLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cardsDrawnLogGetQueryParamsCompleted(this, new CardsDrawnLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

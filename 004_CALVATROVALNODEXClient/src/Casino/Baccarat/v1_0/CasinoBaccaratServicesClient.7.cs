@@ -99,12 +99,12 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// is subscribed, the result and any error are dropped without notice.
         /// </summary>
         private void OnCardsDrawnLogViewGetQueryParamsCompleted(object state) {
-            if ((this.pg != null)) {
+            if ((this.cardsDrawnLogViewGetQueryParamsCompleted != null)) {
                 // state is always the InvokeAsyncCompletedEventArgs that InvokeAsync passes to the
                 // completion callback. A service or channel fault arrives in e.Error instead of
                 // being thrown.
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pg(this, new CardsDrawnLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cardsDrawnLogViewGetQueryParamsCompleted(this, new CardsDrawnLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// are discarded.
         /// </summary>
         private void OnCardsDrawnLogViewGetQueryParams2Completed(object state) {
-            if ((this.ph != null)) {
+            if ((this.cardsDrawnLogViewGetQueryParams2Completed != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ph(this, new CardsDrawnLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cardsDrawnLogViewGetQueryParams2Completed(this, new CardsDrawnLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// discarded.
         /// </summary>
         private void OnCommunicationLogSaveCompleted(object state) {
-            if ((this.pi != null)) {
+            if ((this.communicationLogSaveCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pi(this, new CommunicationLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.communicationLogSaveCompleted(this, new CommunicationLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// discarded.
         /// </summary>
         private void OnCommunicationLogGetAllByTableIdCompleted(object state) {
-            if ((this.pj != null)) {
+            if ((this.communicationLogGetAllByTableIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pj(this, new CommunicationLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.communicationLogGetAllByTableIdCompleted(this, new CommunicationLogGetAllByTableIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         /// discarded.
         /// </summary>
         private void OnCommunicationLogGetAllCompleted(object state) {
-            if ((this.pk != null)) {
+            if ((this.communicationLogGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pk(this, new CommunicationLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.communicationLogGetAllCompleted(this, new CommunicationLogGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -5,9 +5,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
     public partial class CasinoBaccaratServicesClient : System.ServiceModel.ClientBase<ICasinoBaccaratServices>, ICasinoBaccaratServices {
         
         private void OnErrorLogGetQueryParamsCompleted(object state) {
-            if ((this.pr != null)) {
+            if ((this.errorLogGetQueryParamsCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pr(this, new ErrorLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.errorLogGetQueryParamsCompleted(this, new ErrorLogGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -74,9 +74,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnErrorLogViewGetQueryParamsCompleted(object state) {
-            if ((this.ps != null)) {
+            if ((this.errorLogViewGetQueryParamsCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ps(this, new ErrorLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.errorLogViewGetQueryParamsCompleted(this, new ErrorLogViewGetQueryParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnErrorLogViewGetQueryParams2Completed(object state) {
-            if ((this.pt != null)) {
+            if ((this.errorLogViewGetQueryParams2Completed != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pt(this, new ErrorLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.errorLogViewGetQueryParams2Completed(this, new ErrorLogViewGetQueryParams2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnGameResultLogSaveCompleted(object state) {
-            if ((this.pu != null)) {
+            if ((this.gameResultLogSaveCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pu(this, new GameResultLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gameResultLogSaveCompleted(this, new GameResultLogSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnGameResultLogSave2Completed(object state) {
-            if ((this.pv != null)) {
+            if ((this.gameResultLogSave2Completed != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pv(this, new GameResultLogSave2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gameResultLogSave2Completed(this, new GameResultLogSave2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         }
         
         private void OnGameResultLogSave3Completed(object state) {
-            if ((this.pw != null)) {
+            if ((this.gameResultLogSave3Completed != null)) {
                 System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoBaccaratServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.pw(this, new GameResultLogSave3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gameResultLogSave3Completed(this, new GameResultLogSave3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

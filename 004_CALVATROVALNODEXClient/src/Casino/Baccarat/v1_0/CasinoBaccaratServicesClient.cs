@@ -243,160 +243,160 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0 {
         private EndOperationDelegate onEndQueryCountQueryDelegate;
         private System.Threading.SendOrPostCallback onQueryCountQueryCompletedDelegate;
 
-        private System.EventHandler<BaccaratTableSaveCompletedEventArgs> ox;
+        private System.EventHandler<BaccaratTableSaveCompletedEventArgs> baccaratTableSaveCompleted;
 
-        private System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs> oy;
+        private System.EventHandler<BaccaratTableGetByFamiliarIdCompletedEventArgs> baccaratTableGetByFamiliarIdCompleted;
 
-        private System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs> oz;
+        private System.EventHandler<BaccaratTableGetByTableIdCompletedEventArgs> baccaratTableGetByTableIdCompleted;
 
-        private System.EventHandler<BaccaratTableGetAllCompletedEventArgs> pa;
+        private System.EventHandler<BaccaratTableGetAllCompletedEventArgs> baccaratTableGetAllCompleted;
 
-        private System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs> pb;
+        private System.EventHandler<BaccaratTableRemoveByTableIdCompletedEventArgs> baccaratTableRemoveByTableIdCompleted;
 
-        private System.EventHandler<CardsDrawnLogSaveCompletedEventArgs> pc;
+        private System.EventHandler<CardsDrawnLogSaveCompletedEventArgs> cardsDrawnLogSaveCompleted;
 
-        private System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs> pd;
+        private System.EventHandler<CardsDrawnLogGetAllByHandIdCompletedEventArgs> cardsDrawnLogGetAllByHandIdCompleted;
 
-        private System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs> pe;
+        private System.EventHandler<CardsDrawnLogGetAllByTableIdCompletedEventArgs> cardsDrawnLogGetAllByTableIdCompleted;
 
-        private System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs> pf;
+        private System.EventHandler<CardsDrawnLogGetQueryParamsCompletedEventArgs> cardsDrawnLogGetQueryParamsCompleted;
 
-        private System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs> pg;
+        private System.EventHandler<CardsDrawnLogViewGetQueryParamsCompletedEventArgs> cardsDrawnLogViewGetQueryParamsCompleted;
 
-        private System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs> ph;
+        private System.EventHandler<CardsDrawnLogViewGetQueryParams2CompletedEventArgs> cardsDrawnLogViewGetQueryParams2Completed;
 
-        private System.EventHandler<CommunicationLogSaveCompletedEventArgs> pi;
+        private System.EventHandler<CommunicationLogSaveCompletedEventArgs> communicationLogSaveCompleted;
 
-        private System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs> pj;
+        private System.EventHandler<CommunicationLogGetAllByTableIdCompletedEventArgs> communicationLogGetAllByTableIdCompleted;
 
-        private System.EventHandler<CommunicationLogGetAllCompletedEventArgs> pk;
+        private System.EventHandler<CommunicationLogGetAllCompletedEventArgs> communicationLogGetAllCompleted;
 
-        private System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs> pl;
+        private System.EventHandler<CommunicationLogGetQueryParamsCompletedEventArgs> communicationLogGetQueryParamsCompleted;
 
-        private System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs> pm;
+        private System.EventHandler<CommunicationLogViewGetQueryParamsCompletedEventArgs> communicationLogViewGetQueryParamsCompleted;
 
-        private System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs> pn;
+        private System.EventHandler<CommunicationLogViewGetQueryParams2CompletedEventArgs> communicationLogViewGetQueryParams2Completed;
 
-        private System.EventHandler<ErrorLogSaveCompletedEventArgs> po;
+        private System.EventHandler<ErrorLogSaveCompletedEventArgs> errorLogSaveCompleted;
 
-        private System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs> pp;
+        private System.EventHandler<ErrorLogGetAllByTableIdCompletedEventArgs> errorLogGetAllByTableIdCompleted;
 
-        private System.EventHandler<ErrorLogGetAllCompletedEventArgs> pq;
+        private System.EventHandler<ErrorLogGetAllCompletedEventArgs> errorLogGetAllCompleted;
 
-        private System.EventHandler<ErrorLogGetQueryParamsCompletedEventArgs> pr;
+        private System.EventHandler<ErrorLogGetQueryParamsCompletedEventArgs> errorLogGetQueryParamsCompleted;
 
-        private System.EventHandler<ErrorLogViewGetQueryParamsCompletedEventArgs> ps;
+        private System.EventHandler<ErrorLogViewGetQueryParamsCompletedEventArgs> errorLogViewGetQueryParamsCompleted;
 
-        private System.EventHandler<ErrorLogViewGetQueryParams2CompletedEventArgs> pt;
+        private System.EventHandler<ErrorLogViewGetQueryParams2CompletedEventArgs> errorLogViewGetQueryParams2Completed;
 
-        private System.EventHandler<GameResultLogSaveCompletedEventArgs> pu;
+        private System.EventHandler<GameResultLogSaveCompletedEventArgs> gameResultLogSaveCompleted;
 
-        private System.EventHandler<GameResultLogSave2CompletedEventArgs> pv;
+        private System.EventHandler<GameResultLogSave2CompletedEventArgs> gameResultLogSave2Completed;
 
-        private System.EventHandler<GameResultLogSave3CompletedEventArgs> pw;
+        private System.EventHandler<GameResultLogSave3CompletedEventArgs> gameResultLogSave3Completed;
 
-        private System.EventHandler<GameResultLogGetAllByTableIdCompletedEventArgs> px;
+        private System.EventHandler<GameResultLogGetAllByTableIdCompletedEventArgs> gameResultLogGetAllByTableIdCompleted;
 
-        private System.EventHandler<GameResultLogGetAllCompletedEventArgs> py;
+        private System.EventHandler<GameResultLogGetAllCompletedEventArgs> gameResultLogGetAllCompleted;
 
-        private System.EventHandler<GameResultLogGetQueryParamsCompletedEventArgs> pz;
+        private System.EventHandler<GameResultLogGetQueryParamsCompletedEventArgs> gameResultLogGetQueryParamsCompleted;
 
-        private System.EventHandler<GameResultLogViewGetQueryParamsCompletedEventArgs> qa;
+        private System.EventHandler<GameResultLogViewGetQueryParamsCompletedEventArgs> gameResultLogViewGetQueryParamsCompleted;
 
-        private System.EventHandler<GameResultLogViewGetQueryParams2CompletedEventArgs> qb;
+        private System.EventHandler<GameResultLogViewGetQueryParams2CompletedEventArgs> gameResultLogViewGetQueryParams2Completed;
 
-        private System.EventHandler<GameResultOverviewSummaryQueryCompletedEventArgs> qc;
+        private System.EventHandler<GameResultOverviewSummaryQueryCompletedEventArgs> gameResultOverviewSummaryQueryCompleted;
 
-        private System.EventHandler<LockLogSaveCompletedEventArgs> qd;
+        private System.EventHandler<LockLogSaveCompletedEventArgs> lockLogSaveCompleted;
 
-        private System.EventHandler<LockLogGetAllByTableIdCompletedEventArgs> qe;
+        private System.EventHandler<LockLogGetAllByTableIdCompletedEventArgs> lockLogGetAllByTableIdCompleted;
 
-        private System.EventHandler<LockLogGetAllCompletedEventArgs> qf;
+        private System.EventHandler<LockLogGetAllCompletedEventArgs> lockLogGetAllCompleted;
 
-        private System.EventHandler<LockLogGetQueryParamsCompletedEventArgs> qg;
+        private System.EventHandler<LockLogGetQueryParamsCompletedEventArgs> lockLogGetQueryParamsCompleted;
 
-        private System.EventHandler<LockLogViewGetQueryParamsCompletedEventArgs> qh;
+        private System.EventHandler<LockLogViewGetQueryParamsCompletedEventArgs> lockLogViewGetQueryParamsCompleted;
 
-        private System.EventHandler<LockLogViewGetQueryParams2CompletedEventArgs> qi;
+        private System.EventHandler<LockLogViewGetQueryParams2CompletedEventArgs> lockLogViewGetQueryParams2Completed;
 
-        private System.EventHandler<ResetLogSaveCompletedEventArgs> qj;
+        private System.EventHandler<ResetLogSaveCompletedEventArgs> resetLogSaveCompleted;
 
-        private System.EventHandler<ResetLogGetAllByTableIdCompletedEventArgs> qk;
+        private System.EventHandler<ResetLogGetAllByTableIdCompletedEventArgs> resetLogGetAllByTableIdCompleted;
 
-        private System.EventHandler<ResetLogGetAllCompletedEventArgs> ql;
+        private System.EventHandler<ResetLogGetAllCompletedEventArgs> resetLogGetAllCompleted;
 
-        private System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs> qm;
+        private System.EventHandler<ResetLogGetQueryParamsCompletedEventArgs> resetLogGetQueryParamsCompleted;
 
-        private System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs> qn;
+        private System.EventHandler<ResetLogViewGetQueryParamsCompletedEventArgs> resetLogViewGetQueryParamsCompleted;
 
-        private System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs> qo;
+        private System.EventHandler<ResetLogViewGetQueryParams2CompletedEventArgs> resetLogViewGetQueryParams2Completed;
 
-        private System.EventHandler<StandByLogSaveCompletedEventArgs> qp;
+        private System.EventHandler<StandByLogSaveCompletedEventArgs> standByLogSaveCompleted;
 
-        private System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs> qq;
+        private System.EventHandler<StandByLogGetAllByTableIdCompletedEventArgs> standByLogGetAllByTableIdCompleted;
 
-        private System.EventHandler<StandByLogGetAllCompletedEventArgs> qr;
+        private System.EventHandler<StandByLogGetAllCompletedEventArgs> standByLogGetAllCompleted;
 
-        private System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs> qs;
+        private System.EventHandler<StandByLogGetQueryParamsCompletedEventArgs> standByLogGetQueryParamsCompleted;
 
-        private System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs> qt;
+        private System.EventHandler<StandByLogViewGetQueryParamsCompletedEventArgs> standByLogViewGetQueryParamsCompleted;
 
-        private System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs> qu;
+        private System.EventHandler<StandByLogViewGetQueryParams2CompletedEventArgs> standByLogViewGetQueryParams2Completed;
 
-        private System.EventHandler<AlertLogSaveCompletedEventArgs> qv;
+        private System.EventHandler<AlertLogSaveCompletedEventArgs> alertLogSaveCompleted;
 
-        private System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs> qw;
+        private System.EventHandler<AlertLogGetAllByTableIdCompletedEventArgs> alertLogGetAllByTableIdCompleted;
 
-        private System.EventHandler<AlertLogGetAllCompletedEventArgs> qx;
+        private System.EventHandler<AlertLogGetAllCompletedEventArgs> alertLogGetAllCompleted;
 
-        private System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs> qy;
+        private System.EventHandler<AlertLogGetQueryParamsCompletedEventArgs> alertLogGetQueryParamsCompleted;
 
-        private System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs> qz;
+        private System.EventHandler<AlertLogViewGetQueryParamsCompletedEventArgs> alertLogViewGetQueryParamsCompleted;
 
-        private System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs> ra;
+        private System.EventHandler<AlertLogViewGetQueryParams2CompletedEventArgs> alertLogViewGetQueryParams2Completed;
 
-        private System.EventHandler<RemoveExpiredRecordsCompletedEventArgs> rb;
+        private System.EventHandler<RemoveExpiredRecordsCompletedEventArgs> removeExpiredRecordsCompleted;
 
-        private System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs> rc;
+        private System.EventHandler<TableSurveillanceGetByTableIdCompletedEventArgs> tableSurveillanceGetByTableIdCompleted;
 
-        private System.EventHandler<LogRecordCountGetCompletedEventArgs> rd;
+        private System.EventHandler<LogRecordCountGetCompletedEventArgs> logRecordCountGetCompleted;
 
-        private System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs> re;
+        private System.EventHandler<GameResultSummaryGetByTableIdDateRangeCompletedEventArgs> gameResultSummaryGetByTableIdDateRangeCompleted;
 
-        private System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs> rf;
+        private System.EventHandler<GameResultSummaryGetQueryParamsCompletedEventArgs> gameResultSummaryGetQueryParamsCompleted;
 
-        private System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs> rg;
+        private System.EventHandler<GameResultSummaryViewGetQueryParamsCompletedEventArgs> gameResultSummaryViewGetQueryParamsCompleted;
 
-        private System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs> rh;
+        private System.EventHandler<GameResultSummaryViewGetQueryParams2CompletedEventArgs> gameResultSummaryViewGetQueryParams2Completed;
 
-        private System.EventHandler<TableStatisticGetAllCompletedEventArgs> ri;
+        private System.EventHandler<TableStatisticGetAllCompletedEventArgs> tableStatisticGetAllCompleted;
 
-        private System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs> rj;
+        private System.EventHandler<TableStatisticsGetQueryParamsCompletedEventArgs> tableStatisticsGetQueryParamsCompleted;
 
-        private System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs> rk;
+        private System.EventHandler<TableStatisticsGetQueryParams2CompletedEventArgs> tableStatisticsGetQueryParams2Completed;
 
-        private System.EventHandler<HandWagerLogSaveCompletedEventArgs> rl;
+        private System.EventHandler<HandWagerLogSaveCompletedEventArgs> handWagerLogSaveCompleted;
 
-        private System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs> rm;
+        private System.EventHandler<HandWagerLogGetAllByHandIdCompletedEventArgs> handWagerLogGetAllByHandIdCompleted;
 
-        private System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs> rn;
+        private System.EventHandler<HandWagerLogGetAllByTableIdCompletedEventArgs> handWagerLogGetAllByTableIdCompleted;
 
-        private System.EventHandler<HandWagerLogGetAllCompletedEventArgs> ro;
+        private System.EventHandler<HandWagerLogGetAllCompletedEventArgs> handWagerLogGetAllCompleted;
 
-        private System.EventHandler<HandWagerLogRemoveCompletedEventArgs> rp;
+        private System.EventHandler<HandWagerLogRemoveCompletedEventArgs> handWagerLogRemoveCompleted;
 
-        private System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs> rq;
+        private System.EventHandler<HandWagerLogGetQueryParamsCompletedEventArgs> handWagerLogGetQueryParamsCompleted;
 
-        private System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs> rr;
+        private System.EventHandler<HandWagerLogViewGetQueryParamsCompletedEventArgs> handWagerLogViewGetQueryParamsCompleted;
 
-        private System.EventHandler<QueryGetAllCompletedEventArgs1> rs;
+        private System.EventHandler<QueryGetAllCompletedEventArgs1> queryGetAllCompleted;
 
-        private System.EventHandler<QueryGetByIdCompletedEventArgs1> rt;
+        private System.EventHandler<QueryGetByIdCompletedEventArgs1> queryGetByIdCompleted;
 
-        private System.EventHandler<QuerySaveCompletedEventArgs1> ru;
+        private System.EventHandler<QuerySaveCompletedEventArgs1> querySaveCompleted;
 
-        private System.EventHandler<QueryRemoveCompletedEventArgs1> rv;
+        private System.EventHandler<QueryRemoveCompletedEventArgs1> queryRemoveCompleted;
 
-        private System.EventHandler<QueryCountQueryCompletedEventArgs1> rw;
+        private System.EventHandler<QueryCountQueryCompletedEventArgs1> queryCountQueryCompleted;
     }
 }

@@ -215,9 +215,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalQueryGetAllCompleted(object state) {
-            if ((this.to != null)) {
+            if ((this.journalQueryGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.to(this, new JournalQueryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalQueryGetAllCompleted(this, new JournalQueryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalQueryGetByIdCompleted(object state) {
-            if ((this.tp != null)) {
+            if ((this.journalQueryGetByIdCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.tp(this, new JournalQueryGetByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalQueryGetByIdCompleted(this, new JournalQueryGetByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalQuerySaveCompleted(object state) {
-            if ((this.tq != null)) {
+            if ((this.journalQuerySaveCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.tq(this, new JournalQuerySaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalQuerySaveCompleted(this, new JournalQuerySaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -370,9 +370,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalQueryRemoveCompleted(object state) {
-            if ((this.tr != null)) {
+            if ((this.journalQueryRemoveCompleted != null)) {
                 System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.tr(this, new JournalQueryRemoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalQueryRemoveCompleted(this, new JournalQueryRemoveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -29,9 +29,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalEventCountQueryCompleted(object state) {
-            if ((this.ts != null)) {
+            if ((this.journalEventCountQueryCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ts(this, new JournalEventCountQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalEventCountQueryCompleted(this, new JournalEventCountQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -93,9 +93,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalRatingSubmitQueryCompleted(object state) {
-            if ((this.tt != null)) {
+            if ((this.journalRatingSubmitQueryCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.tt(this, new JournalRatingSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalRatingSubmitQueryCompleted(this, new JournalRatingSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalRatingSubmitQuery2Completed(object state) {
-            if ((this.tu != null)) {
+            if ((this.journalRatingSubmitQuery2Completed != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.tu(this, new JournalRatingSubmitQuery2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalRatingSubmitQuery2Completed(this, new JournalRatingSubmitQuery2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalSummarySubmitQueryCompleted(object state) {
-            if ((this.tv != null)) {
+            if ((this.journalSummarySubmitQueryCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.tv(this, new JournalSummarySubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalSummarySubmitQueryCompleted(this, new JournalSummarySubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnLanmedorDrsSubmitQueryCompleted(object state) {
-            if ((this.tw != null)) {
+            if ((this.lanmedorDrsSubmitQueryCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.tw(this, new LanmedorDrsSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.lanmedorDrsSubmitQueryCompleted(this, new LanmedorDrsSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

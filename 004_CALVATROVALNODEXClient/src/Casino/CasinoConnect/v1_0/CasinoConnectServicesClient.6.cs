@@ -34,9 +34,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
         }
 
         private void OnJournalAlertSubmitQueryCompleted(object state) {
-            if ((this.tx != null)) {
+            if ((this.journalAlertSubmitQueryCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.tx(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.JournalAlertSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalAlertSubmitQueryCompleted(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.JournalAlertSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -100,9 +100,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
         }
 
         private void OnCountdownValueSubmitQueryCompleted(object state) {
-            if ((this.ty != null)) {
+            if ((this.countdownValueSubmitQueryCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ty(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownValueSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.countdownValueSubmitQueryCompleted(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownValueSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -166,9 +166,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
         }
 
         private void OnCountdownMessageSubmitQueryCompleted(object state) {
-            if ((this.tz != null)) {
+            if ((this.countdownMessageSubmitQueryCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.tz(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownMessageSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.countdownMessageSubmitQueryCompleted(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownMessageSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -227,9 +227,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
         }
 
         private void OnCountdownSurveillanceGetByGamingDeviceCompleted(object state) {
-            if ((this.ua != null)) {
+            if ((this.countdownSurveillanceGetByGamingDeviceCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ua(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownSurveillanceGetByGamingDeviceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.countdownSurveillanceGetByGamingDeviceCompleted(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.CountdownSurveillanceGetByGamingDeviceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -288,9 +288,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0
         }
 
         private void OnNovomaticEventViewSubmitQueryCompleted(object state) {
-            if ((this.ub != null)) {
+            if ((this.novomaticEventViewSubmitQueryCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ub(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.NovomaticEventViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.novomaticEventViewSubmitQueryCompleted(this, new CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.NovomaticEventViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -49,9 +49,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalRatingAddCompleted(object state) {
-            if ((this.uc != null)) {
+            if ((this.journalRatingAddCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.uc(this, new JournalRatingAddCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalRatingAddCompleted(this, new JournalRatingAddCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnCurrencyCounterSaveCompleted(object state) {
-            if ((this.ud != null)) {
+            if ((this.currencyCounterSaveCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ud(this, new CurrencyCounterSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.currencyCounterSaveCompleted(this, new CurrencyCounterSaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnCurrencySummaryViewSubmitQueryCompleted(object state) {
-            if ((this.ue != null)) {
+            if ((this.currencySummaryViewSubmitQueryCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ue(this, new CurrencySummaryViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.currencySummaryViewSubmitQueryCompleted(this, new CurrencySummaryViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnCurrencyDataGetAllByRecordIdCompleted(object state) {
-            if ((this.uf != null)) {
+            if ((this.currencyDataGetAllByRecordIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.uf(this, new CurrencyDataGetAllByRecordIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.currencyDataGetAllByRecordIdCompleted(this, new CurrencyDataGetAllByRecordIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         }
         
         private void OnJournalMessageEventAddCompleted(object state) {
-            if ((this.ug != null)) {
+            if ((this.journalMessageEventAddCompleted != null)) {
                 System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ICasinoConnectServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.ug(this, new JournalMessageEventAddCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalMessageEventAddCompleted(this, new JournalMessageEventAddCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

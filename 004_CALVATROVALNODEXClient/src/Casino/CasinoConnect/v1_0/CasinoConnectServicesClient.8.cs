@@ -14,9 +14,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         /// so a call made with no subscriber finishes without raising anything.
         /// </summary>
         private void OnJournalMessageEventViewSubmitQueryCompleted(object state) {
-            if ((this.uh != null)) {
+            if ((this.journalMessageEventViewSubmitQueryCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.uh(this, new JournalMessageEventViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.journalMessageEventViewSubmitQueryCompleted(this, new JournalMessageEventViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>
@@ -104,9 +104,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0 {
         /// is set, and the Results are then not meant to be read by handlers.
         /// </summary>
         private void OnTitoRecordViewSubmitQueryCompleted(object state) {
-            if ((this.ui != null)) {
+            if ((this.titoRecordViewSubmitQueryCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ui(this, new TitoRecordViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.titoRecordViewSubmitQueryCompleted(this, new TitoRecordViewSubmitQueryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>
