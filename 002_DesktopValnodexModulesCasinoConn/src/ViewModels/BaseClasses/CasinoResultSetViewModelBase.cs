@@ -73,10 +73,10 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.BaseClasses
 				(IAssociable)GamingDeviceRepository.GetByUniqueId(data.GamingDeviceUniqueId)
 			};
 
-			var foo = this.ReturnAssociableForDataRow(data);
-			if (foo != null)
+			var rowAssociable = this.ReturnAssociableForDataRow(data);
+			if (rowAssociable != null)
 			{
-				list.Add(foo);
+				list.Add(rowAssociable);
 			}
 
 			return list.ToArray();
