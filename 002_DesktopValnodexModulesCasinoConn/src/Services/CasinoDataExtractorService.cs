@@ -154,8 +154,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
                 return new MetaDataItem() { TimeStamp = summary.DataTimeStamp, Message = summary.EventSummary };
             });
             var l2 = l1.ToList();
-            var odb = l2.ToArray();
-            item.MetaDataItems = odb;
+            item.MetaDataItems = l2.ToArray();
 
             return item;
         }
