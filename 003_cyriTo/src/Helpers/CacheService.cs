@@ -293,8 +293,7 @@ namespace cyriTo.Helpers
             using (var stream = new MemoryStream(Encoding.Unicode.GetBytes(json)))
             {
                 var serializer = new DataContractJsonSerializer(typeof (T));
-                var returnData = (T) serializer.ReadObject(stream);
-                return returnData;
+                return (T) serializer.ReadObject(stream);
             }
         }
 

@@ -355,8 +355,7 @@ namespace cyriTo.Helpers
                 using (new CALVATRO.VALNODEX.ServiceTypes.SingleGlobalInstance(_cacheName, _singletonTimeOut))
                 {
                     var cache = GetList();
-                    var found = ContainsKey(cache, keyBytes);
-                    return found;
+                    return ContainsKey(cache, keyBytes);
                 }
             }
             catch (Exception e)

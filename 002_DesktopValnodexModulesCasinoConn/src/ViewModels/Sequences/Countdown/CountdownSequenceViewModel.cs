@@ -275,11 +275,10 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Countdown
                 foreach (var datapoint in SequenceData)
                 {
                     var td = datapoint as CountdownValueViewItem;
-                    var t = td as ITimeStamped;
-                    if (t is CountdownValueViewItem)
+                    if (td != null)
                     {
                         //Draw graphs for only DATA_POINT_COUNT datapoints as graphing stutters..
-                        data.Add(t as CountdownValueViewItem);
+                        data.Add(td);
                         numCountdownValueItems++;
                     }
 
