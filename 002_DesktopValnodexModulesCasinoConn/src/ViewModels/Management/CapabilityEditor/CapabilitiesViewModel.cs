@@ -387,10 +387,10 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Capabilit
 
 		private void UpdateEntityChanges()
 		{
-			// UpdateEntityItem runs concurrently across the selected entities. It must finish
-			// before PrepareChanges reads IsDirty, and ForAll blocks until every call has
-			// returned.
-			SelectedEntities.OfType<IEntityCapabilitiesViewModel>().AsParallel().ForAll(x => x.UpdateEntityItem());
+			// UpdateEntityItem runs on this thread, one selected entity after another: its IsDirty
+			// setter adds to PendingSave and raises notifications for the view. Every call has
+			// returned before PrepareChanges reads IsDirty.
+			SelectedEntities.OfType<IEntityCapabilitiesViewModel>().ToList().ForEach(x => x.UpdateEntityItem());
 		}
 
 		#endregion Commands
