@@ -296,13 +296,25 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Capabilit
 				foreach(var cci in PendingSave.ToList())
 				{
 					BusyMessage = $"Saving {cci.FamiliarName}";
-					if (cci.CasinoEntityType == CasinoEntityTypeEnum.GamingDevice)
+					bool saved = false;
+					try
 					{
-						await _gamingDevices.SaveEntity(cci);
+						if (cci.CasinoEntityType == CasinoEntityTypeEnum.GamingDevice)
+						{
+							saved = await _gamingDevices.SaveEntity(cci);
+						}
+						else if (cci.CasinoEntityType == CasinoEntityTypeEnum.Location)
+						{
+							saved = await _locationRepository.SaveEntity(cci);
+						}
 					}
-					else if (cci.CasinoEntityType == CasinoEntityTypeEnum.Location)
+					catch (Exception)
 					{
-						await _locationRepository.SaveEntity(cci);
+					}
+					// A save that failed or threw, or an item of neither type, stays queued and dirty.
+					if (!saved)
+					{
+						continue;
 					}
 
 					// Matches by reference, so only the same item instance that was queued is
@@ -311,8 +323,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Capabilit
 					IEntityCapabilitiesViewModel ecvm = AvailableEntities.FirstOrDefault(x => x.Entity == cci);
 					if (ecvm != null)
 					{
-						// Clears the entity's dirty mark once its item has been sent to a
-						// repository.
+						// Clears the entity's dirty mark once a repository has saved its item.
 						ecvm.IsDirty = false;
 					}
 					PendingSave.Remove(cci);
