@@ -348,15 +348,15 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Capabilit
 			IsBusy = true;
 			BusyMessage = @"Refreshing Gaming Devices...";
 			_gamingDevices.Refresh();
-			// Polls every 500 ms until the repository reports 100%. Devices are refreshed fully
-			// before locations start. If a repository never reaches 100, this loop does not end.
-			while (_gamingDevices.PercentComplete < 100)
+			// Polls every 500 ms until the repository reports 100% or stops loading short of it (a
+			// failed page, or no records at all). Devices are refreshed fully before locations start.
+			while (_gamingDevices.IsBusy && _gamingDevices.PercentComplete < 100)
 			{
 				BusyMessage = $@"Gaming Devices refresh {_gamingDevices.PercentComplete}% complete";
 				await TaskEx.Delay(500);
 			}
 			_locationRepository.Refresh();
-			while (_locationRepository.PercentComplete < 100)
+			while (_locationRepository.IsBusy && _locationRepository.PercentComplete < 100)
 			{
 				BusyMessage = $@"Gaming Locations refresh {_locationRepository.PercentComplete}% complete";
 				await TaskEx.Delay(500);
