@@ -232,9 +232,9 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.Services
 
     public TAssociableViewModel[] QueryAllAssociableViewModels<TAssociableViewModel>() where TAssociableViewModel : class, IAssociableViewModel
     {
-      // Only gaming devices are enumerated, so locations never appear here. The Where drops null
-      // arrays returned for unsupported types, not null entries inside them.
-      var associables = _casinoGamingDeviceRepository.SelectMany( item => QueryAllAssociableViewModel<TAssociableViewModel>( item.UniqueId ) ).Where( vm => vm != null ).ToList();
+      // Only gaming devices are enumerated, so locations never appear here. A null array, returned
+      // for unsupported types, counts as empty; the Where drops null entries inside the arrays.
+      var associables = _casinoGamingDeviceRepository.SelectMany( item => QueryAllAssociableViewModel<TAssociableViewModel>( item.UniqueId ) ?? new TAssociableViewModel[0] ).Where( vm => vm != null ).ToList();
 
       return associables.ToArray();
     }
