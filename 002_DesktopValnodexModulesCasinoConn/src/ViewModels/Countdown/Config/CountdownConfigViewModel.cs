@@ -42,7 +42,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Countdown.Config
 			SelectedShoes = new ObservableCollection<object>();
 			ShoeTypes = new ObservableCollection<ElectronicShoeTypeEnum>();
 
-			SelectedShoes.Add(ShoeTypes);
+			_ShoeTypes.ForEach(ShoeTypes.Add);
 			// The plug-in builds this view model while the repository is still loading, so the shoes
 			// are read again each time the repository changes.
 			casinoGamingDeviceRepository.CollectionChanged += (sender, e) => PopulateAttributes();
