@@ -22,8 +22,8 @@ using Microsoft.Practices.Unity;
 namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.TransactionHistory
 {
     /// <summary>
-    /// Lists the journal transactions within twelve hours either side of an event and links each
-    /// row to the gaming device's camera associables.
+    /// Lists the journal events of one transaction within twelve hours either side of an event and
+    /// links each row to the gaming device's camera associables.
     /// </summary>
     public class TransactionHistoryViewModel : ViewAttachedViewModelBase<ITransactionHistoryView>, ITransactionHistoryViewModel
     {
@@ -98,8 +98,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Transa
         #region method(s)
 
         /// <summary>
-        /// Only eventDateTime is used to build the query. The device ID, transaction ID and type do
-        /// not narrow the results.
+        /// Queries the events of one transaction, by its ID and type, on one gaming device around
+        /// eventDateTime.
         /// </summary>
         public void BuildData(Guid gamingDeviceUniqueId, DateTime eventDateTime, string transactionId, byte transactionType)
         {
@@ -107,8 +107,13 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.JournalEvents.Transa
             if (_casinoConnectManager == null)
                 return;
 
-            // The list is never filled, so the query always gets an empty event-type array.
-            var eventTypes = new List<string>();
+            // The where clauses that narrow the query to the device's transaction.
+            var eventTypes = new List<string>
+            {
+                string.Format("GamingDeviceUniqueId == Guid(\"{0}\")", gamingDeviceUniqueId),
+                string.Format("OriginalTransactionId == \"{0}\"", transactionId),
+                string.Format("TransactionTypeId == {0}", transactionType)
+            };
 
             // On success the grid is cleared first and then refilled. The new rows are built in a
             // separate list and added with a single AddRange.
