@@ -398,8 +398,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                     // after all other fields are filled.
                     var latest = JournalItems.OrderBy(x => x.DataTimeStamp).Last();
 
-                    // The rating counts as void only when the most recent RatingState event has
-                    // value 1. With no RatingState events the value is 0, so IsVoid is false.
+                    // The rating counts as void only when the most recent RatingVoided event has
+                    // value 1. With no RatingVoided events the value is 0, so IsVoid is false.
                     IsVoid = JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.RatingVoided)
                         .OrderBy(x => x.DataTimeStamp)
                         .Select(x => x.ValueNumeric).LastOrDefault() == 1;
@@ -441,7 +441,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
                     // This follows the same change-only rule as the employee above, applied to the
-                    // authorising employee action events.
+                    // authorising employee events.
                     if ((_lastAuthEmployee == null && auEmpEntity != 0) ||
                         (_lastAuthEmployee != null && _lastAuthEmployee.CasinoConnectEntityId != auEmpEntity))
                     {
@@ -482,7 +482,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                     #endregion Patron
 
                     #region Times
-                    // The seat number is the latest RatingSeatNumber value, truncated to int. With
+                    // The seat number is the latest Seat value, truncated to int. With
                     // no such events it is 0.
                     SeatNumber =
                         (int)
@@ -583,8 +583,8 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Sequences.Rating
                             .Select(x => x.ValueNumeric)
                             .LastOrDefault();
 
-                    // The result is the comparison of the newest RatingClosed value with 1, as
-                    // written. With no such events the value is 0, so the comparison yields true.
+                    // The rating is closed unless the newest IsOpenItem value is 1. With no such
+                    // events the value is 0, so the rating counts as closed.
                     IsRatingClosed =
                         JournalItems.Where(x => x.LookupType == CasinoConnectLookupTypesEnum.IsOpenItem)
                             .OrderBy(x => x.DataTimeStamp)
