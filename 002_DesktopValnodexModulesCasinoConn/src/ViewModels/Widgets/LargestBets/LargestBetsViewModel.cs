@@ -98,9 +98,12 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Widgets.LargestBets
                         var result = r.AggregateItems
                             .OrderByDescending(y => Int64.Parse(y.Name.Split(new[] { "-" }, StringSplitOptions.None)[1], NumberStyles.AllowThousands))
                             .FirstOrDefault();
-                        // Returns without clearing IsBusy when no bucket exists.
+                        // With no bucket there is nothing to fetch, so the refresh ends here.
                         if (result == null)
+                        {
+                            IsBusy = false;
                             return;
+                        }
                         var parts = new List<string>();
                         parts.AddRange(result.QueryParts);
                         _casinoConnectManager.JournalRatingSubmitQuery(tempNew, tempOld, null, parts.ToArray(), 5, 0,
@@ -110,10 +113,15 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Widgets.LargestBets
                     _casinoConnectManager.AggregateSubmitQuery("JournalRatingViewItem", oldestTime, newestTime, null,
                         whereClause, "Bet:20", onAggregateCompleted, error);
                 }
+                else
+                {
+                    _isRunning = false;
+                    IsBusy = false;
+                }
             };
 
-            // Fetches only the single most recent event. When none exists, the chain stops and
-            // _isRunning stays set.
+            // Fetches only the single most recent event. When none exists, the chain stops there
+            // and the next timer tick or time change tries again.
             _casinoConnectManager.JournalEventSubmitQuery(null, null, null, null, 1, 0, 1, "DataTimeStamp Desc",
                 onCompleted, error);
         }
