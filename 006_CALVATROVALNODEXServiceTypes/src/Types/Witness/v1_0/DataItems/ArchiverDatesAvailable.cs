@@ -14,13 +14,13 @@ namespace CALVATRO.VALNODEX.ServiceTypes.Types.Witness.v1_0.DataItems
         /// UTC dates range for a particular archiver . 
         /// </summary>
         [DataMember]
-        private DateTime[] UTCDatesAvailable { get; set; }
+        public DateTime[] UTCDatesAvailable { get; set; }
 
         /// <summary>
         /// Identifier of the archive. 
         /// </summary>
         [DataMember]
-        private Guid ArchiveID { get; set; }
+        public Guid ArchiveID { get; set; }
 
         /// <summary>
         /// Creates an empty instance.

@@ -20,7 +20,7 @@ namespace CALVATRO.VALNODEX.ServiceTypes.Types.Witness.v1_0.DataItems
         /// Hrs available in thesrelected day 
         /// </summary>
         [DataMember]
-        private int [] UTCHours { get; set; }
+        public int [] UTCHours { get; set; }
 
         /// <summary>
         /// Creates an empty instance.
