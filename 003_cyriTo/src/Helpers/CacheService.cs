@@ -156,7 +156,10 @@ namespace cyriTo.Helpers
 
         private async Task CacheUpdateOptions(string cacheKey, CacheOptionsInternal c, object cacheData)
         {
-            c.ExpireTime = DateTime.UtcNow.Add(c.CacheOptions.Span);
+            if (c.CacheOptions.Strategy == CacheStrategy.Sliding)
+            {
+                c.ExpireTime = DateTime.UtcNow.Add(c.CacheOptions.Span);
+            }
 
             var file = cacheKey + CacheFileIndexExt;
             var indexPath = Path.Combine(_baseStoragePath, file);
