@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using cyriTo.Helpers;
 using Xunit;
 
@@ -21,6 +22,26 @@ namespace cyriTo.Tests
             });
 
             Assert.Equal("second", read);
+        }
+
+        [Fact]
+        public void An_absolute_key_read_before_it_expires_still_expires_its_span_after_the_write()
+        {
+            var key = Guid.NewGuid().ToString("N");
+            var cache = new CacheService("10.0.0.1");
+            var options = new CacheOptions(CacheStrategy.Absolute, TimeSpan.FromSeconds(2));
+
+            var reads = UiThread.Run(async () =>
+            {
+                await cache.SetDataAsync(key, "data", options);
+                await Task.Delay(1300);
+                var early = await cache.GetDataAsync<string>(key);
+                await Task.Delay(1300);
+                return Tuple.Create(early, await cache.GetDataAsync<string>(key));
+            });
+
+            Assert.Equal("data", reads.Item1);
+            Assert.Null(reads.Item2);
         }
     }
 }
