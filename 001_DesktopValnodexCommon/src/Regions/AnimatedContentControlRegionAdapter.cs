@@ -52,7 +52,7 @@ namespace Desktop.Valnodex.Common.Regions
         /// <summary>
         /// Creates a new instance of <see cref="IRegion"/>.
         /// </summary>
-        /// <returns>A new instance of <see cref="SingleActiveRegion"/>.</returns>
+        /// <returns>A new instance of <see cref="AnimatedSingleActiveRegion"/>.</returns>
         /// <remarks>subclass the standard region behavior to create the state of animations between views added and removed</remarks>
         protected override IRegion CreateRegion()
         {

@@ -6,7 +6,7 @@ namespace Desktop.Valnodex.Common.Regions
     /// <summary>
     /// A single active region that activates the new view before deactivating the previously active one.
     /// </summary>
-    public class AnimatedSingleActiveRegion : SingleActiveRegion
+    public class AnimatedSingleActiveRegion : Region
     {
         /// <summary>
         /// The previous view is captured before base.Activate changes ActiveViews. It is

@@ -7,7 +7,7 @@ namespace cyriTo.Regions
     /// <summary>
     /// Keeps one active view, deactivating the previous one only after the new one is active.
     /// </summary>
-    public class AnimatedSingleActiveRegion : SingleActiveRegion
+    public class AnimatedSingleActiveRegion : Region
     {
         #region Overrides
 
