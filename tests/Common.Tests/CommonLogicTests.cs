@@ -9,6 +9,7 @@ using Desktop.Valnodex.Common.Containers;
 using Desktop.Valnodex.Common.Services;
 using Desktop.Valnodex.Common.Controllers;
 using Desktop.Valnodex.Common.Events;
+using Desktop.Valnodex.Common.Regions;
 using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
 using Microsoft.Practices.Prism.Events;
 using Unity;
@@ -145,6 +146,23 @@ namespace Common.Tests
             {
                 SynchronizationContext.SetSynchronizationContext(context);
             }
+        }
+
+        [Fact]
+        public void AnimatedSingleActiveRegion_activates_the_new_view_before_it_deactivates_the_old_one()
+        {
+            var region = new AnimatedSingleActiveRegion();
+            object first = "first", second = "second";
+            region.Add(first);
+            region.Add(second);
+            region.Activate(first);
+            var changes = new List<string>();
+            region.ActiveViews.CollectionChanged += (sender, e) => changes.Add(e.Action + " " + (e.NewItems ?? e.OldItems)[0]);
+
+            region.Activate(second);
+
+            Assert.Equal(new[] { "Add second", "Remove first" }, changes);
+            Assert.Equal(new[] { second }, region.ActiveViews);
         }
     }
 }
