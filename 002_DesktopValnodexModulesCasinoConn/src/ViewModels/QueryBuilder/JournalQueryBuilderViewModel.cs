@@ -240,7 +240,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.QueryBuilder
                 try
                 {
                     Expression = SerializationHelper.BinaryDeserializeText(
-                        Convert.FromBase64String(m_selectedQueryItem.QueryEditorData)) as Expression;
+                        Convert.FromBase64String(m_selectedQueryItem.QueryEditorData), Expression.SavedTypes) as Expression;
                 }
                 catch
                 {

@@ -159,13 +159,14 @@ namespace CALVATRO.VALNODEX.ServiceTypes.v1_0.Helpers
         }
 
         /// <summary>
-        /// Reads back an object that BinarySerializeObject wrote.
+        /// Reads back an object that BinarySerializeObject wrote, creating only the known types
+        /// given and those their fields declare (see KnownTypesBinder); any other type is refused.
         /// </summary>
-        public static object BinaryDeserializeText(byte[] data)
+        public static object BinaryDeserializeText(byte[] data, params Type[] knownTypes)
         {
             using (var stream = new MemoryStream(data))
             {
-                return new BinaryFormatter().Deserialize(stream);
+                return new BinaryFormatter { Binder = new KnownTypesBinder(knownTypes) }.Deserialize(stream);
             }
         }
     }
