@@ -1,15 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Threading;
 using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Helpers;
 using Desktop.Valnodex.Common.Collections;
 using Desktop.Valnodex.Common.Containers;
 using Desktop.Valnodex.Common.Services;
 using Desktop.Valnodex.Common.Controllers;
 using Desktop.Valnodex.Common.Events;
 using Desktop.Valnodex.Common.Regions;
+using Desktop.Valnodex.Controls.QueryBuilder;
 using CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers;
 using Microsoft.Practices.Prism.Events;
 using Unity;
@@ -163,6 +166,20 @@ namespace Common.Tests
 
             Assert.Equal(new[] { "Add second", "Remove first" }, changes);
             Assert.Equal(new[] { second }, region.ActiveViews);
+        }
+
+        [Fact]
+        public void A_saved_query_expression_reads_back_and_bytes_of_another_type_are_refused()
+        {
+            var expression = new Expression();
+            expression.Filters.Add(new RecordFilter { Field = new QueryField("Amount", typeof(decimal?), null), Operator = ">", Value = "10" });
+            expression.Filters.Add(new RecordFilter { Field = new QueryField("TransactionTypeId", typeof(ushort), "TransactionTypeId"), Value = "3", LookupData = new Dictionary<string, object> { { "3", "Jackpot" } } });
+
+            var read = (Expression)SerializationHelper.BinaryDeserializeText(SerializationHelper.BinarySerializeObject(expression), Expression.SavedTypes);
+
+            Assert.Equal(expression.ToString(), read.ToString());
+            Assert.Equal("Jackpot", read.Filters[1].LookupData["3"]);
+            Assert.Throws<SerializationException>(() => SerializationHelper.BinaryDeserializeText(SerializationHelper.BinarySerializeObject(new Version(1, 2)), Expression.SavedTypes));
         }
     }
 }
