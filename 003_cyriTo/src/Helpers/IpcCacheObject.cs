@@ -9,6 +9,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
 using System.Text;
 using CALVATRO.VALNODEX.ServiceTypes;
+using CALVATRO.VALNODEX.ServiceTypes.v1_0.Helpers;
 
 namespace cyriTo.Helpers
 {
@@ -718,7 +719,7 @@ namespace cyriTo.Helpers
             {
                 using (var ms = new MemoryStream(binaryData))
                 {
-                    var bf = new BinaryFormatter();
+                    var bf = new BinaryFormatter { Binder = new KnownTypesBinder(typeof(T)) };
                     return bf.Deserialize(ms);
                 }
             }
