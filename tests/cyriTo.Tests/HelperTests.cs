@@ -1,6 +1,7 @@
 using System;
 using cyriTo.Containers;
 using cyriTo.Helpers;
+using CALVATRO.VALNODEX.ServiceTypes;
 using Xunit;
 
 namespace cyriTo.Tests
@@ -45,6 +46,30 @@ namespace cyriTo.Tests
 
             Assert.Equal("kept", read[0]);
             Assert.Null(read[1]);
+        }
+
+        [Serializable]
+        public class CachedValue
+        {
+            public object Value;
+            public ConsoleColor Color;
+        }
+
+        [Fact]
+        public void The_shared_cache_reads_back_its_objects_and_refuses_one_holding_another_type()
+        {
+            var name = Guid.NewGuid().ToString("N");
+            using (var cache = new IpcCacheObject<CachedValue>(name))
+            using (var otherProcess = new IpcCacheObject<CachedValue>(name))
+            {
+                otherProcess.Add("kept", new CachedValue { Value = "text", Color = ConsoleColor.Red }, CacheExpireTypeEnum.Absolute, TimeSpan.FromMinutes(1));
+                otherProcess.Add("other", new CachedValue { Value = new Version(1, 2) }, CacheExpireTypeEnum.Absolute, TimeSpan.FromMinutes(1));
+
+                var kept = cache.Get("kept");
+                Assert.Equal("text", kept.Value);
+                Assert.Equal(ConsoleColor.Red, kept.Color);
+                Assert.Null(cache.Get("other"));
+            }
         }
     }
 }
