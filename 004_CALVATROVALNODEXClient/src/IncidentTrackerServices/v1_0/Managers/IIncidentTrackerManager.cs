@@ -35,9 +35,9 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
 		 IQueueItem MasterIncidentGetQueryParams(string[] queryParams, int? maxRecords, int? page, int? recordsPerPage, string orderBy, Action<MasterIncidentQueryResults> callback, Action<Exception> failureCallback);
 		 IQueueItem IncidentAttributesGetAll( Guid masterIncidentID, Action<ICollection<IncidentAttributeItem>> callback, Action<Exception> failureCallback );
 		 /// <summary>
-		 /// This overload takes the attribute items to match in addition to the master incident ID.
+		 /// Saves the attribute items for the master incident and returns the resulting list.
 		 /// </summary>
-		 IQueueItem IncidentAttributesGetAll(Guid masterIncidentID, IncidentAttributeItem[] attributeItems, Action<ICollection<IncidentAttributeItem>> callback, Action<Exception> failureCallback);
+		 IQueueItem IncidentAttributesSave(Guid masterIncidentID, IncidentAttributeItem[] attributeItems, Action<ICollection<IncidentAttributeItem>> callback, Action<Exception> failureCallback);
 		 /// <summary>
 		 /// Removes by passing the attribute items themselves rather than an ID.
 		 /// </summary>

@@ -138,10 +138,10 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
 				begin, callback, failureCallback, CommandQueuePriority.Medium);
 		}
 
-		public IQueueItem IncidentAttributesGetAll(Guid masterIncidentID, IncidentAttributeItem[] attributeItems, Action<ICollection<IncidentAttributeItem>> callback, Action<Exception> failureCallback)
+		public IQueueItem IncidentAttributesSave(Guid masterIncidentID, IncidentAttributeItem[] attributeItems, Action<ICollection<IncidentAttributeItem>> callback, Action<Exception> failureCallback)
 		{
-			// This overload sends the given attributes for the master incident and returns the
-			// resulting list through callback.
+			// Saves the given attributes for the master incident and returns the resulting list
+			// through callback.
 			Action<object> begin = completed => IncidentTrackerServices.IncidentAttributesSaveAsync(ServicePacket, masterIncidentID, attributeItems, completed);
 
 			return CommandBuilder<IncidentAttributesSaveCompletedEventArgs, IncidentAttributeList, ICollection<IncidentAttributeItem>>(IncidentTrackerServices,

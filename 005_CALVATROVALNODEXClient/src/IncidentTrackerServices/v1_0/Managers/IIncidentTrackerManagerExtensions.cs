@@ -234,17 +234,17 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         /// This overload also passes an attribute array to the manager. The array is handed over as
         /// is, and this method adds no null or empty check.
         /// </summary>
-        public static Task<ICollection<IncidentAttributeItem>> IncidentAttributesGetAllAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid masterIncidentID, IncidentAttributeItem[] attributeItems)
+        public static Task<ICollection<IncidentAttributeItem>> IncidentAttributesSaveAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid masterIncidentID, IncidentAttributeItem[] attributeItems)
         {
             CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
-            return IncidentAttributesGetAllAsync(iincidenttrackermanager, masterIncidentID, attributeItems, cancellationTokenSource);
+            return IncidentAttributesSaveAsync(iincidenttrackermanager, masterIncidentID, attributeItems, cancellationTokenSource);
         }
 
         /// <summary>
         /// This follows the same pattern as the ID-only overload. The array reaches the manager
         /// only when the lambda runs, so changes made to it before then are seen by the call.
         /// </summary>
-        public static Task<ICollection<IncidentAttributeItem>> IncidentAttributesGetAllAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid masterIncidentID, IncidentAttributeItem[] attributeItems, CancellationTokenSource cancellationTokenSource)
+        public static Task<ICollection<IncidentAttributeItem>> IncidentAttributesSaveAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid masterIncidentID, IncidentAttributeItem[] attributeItems, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
             cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
@@ -263,7 +263,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
 
                 // The array is captured by the lambda, not copied, so it is read at the time the
                 // request is queued.
-                queueItemWrapper.QueueItem = iincidenttrackermanager.IncidentAttributesGetAll(masterIncidentID, attributeItems, onResult, onException);
+                queueItemWrapper.QueueItem = iincidenttrackermanager.IncidentAttributesSave(masterIncidentID, attributeItems, onResult, onException);
 
                 // return a task, not the task's result
                 return t.Task;
