@@ -30,7 +30,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         {
             // A linked source makes the check below see the caller's token. With no token, a fresh
             // source is never cancelled, so the check always passes.
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // This check throws OperationCanceledException synchronously to the caller, before any
@@ -62,7 +62,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             GameResultSummaryGetByTableIdDateRangeAsync(this ICasinoBaccaratManager icasinobaccaratmanager,
                 int baccaratTableId, DateTime oldestTime, DateTime newestTime, CancellationToken? tokenarg)
         {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // Throws before queueing if the token is already cancelled.
@@ -89,7 +89,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                 DateTime oldestTime, DateTime newestTime, string[] queryParameters,
                     Int32? maxRecords, Int32? page, Int32? recordsPerPage, string orderBy, CancellationToken? tokenarg)
         {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // Throws before queueing if the token is already cancelled.
@@ -113,7 +113,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                 DateTime oldestTime, DateTime newestTime, string[] queryParameters,
                     Int32? maxRecords, Int32? page, Int32? recordsPerPage, string orderBy, CancellationToken? tokenarg)
         {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // Throws before queueing if the token is already cancelled.
@@ -137,7 +137,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                 DateTime oldestTime, DateTime newestTime, Nullable<Guid> queryId, string[] queryParameters,
                     Int32? maxRecords, Int32? page, Int32? recordsPerPage, string orderBy, CancellationToken? tokenarg)
         {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // Throws before queueing if the token is already cancelled.
@@ -160,7 +160,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             HandWagerLogGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager,
                 DateTime oldestTime, DateTime newestTime, CancellationToken? tokenarg)
         {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // Throws before queueing if the token is already cancelled.
@@ -184,7 +184,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             HandWagerLogGetAllByHandIdAsync(this ICasinoBaccaratManager icasinobaccaratmanager,
                 Int32 baccaratTableId, Guid handId, CancellationToken? tokenarg)
         {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // Throws before queueing if the token is already cancelled.
@@ -207,7 +207,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             HandWagerLogGetAllByTableIdAsync(this ICasinoBaccaratManager icasinobaccaratmanager,
                 Int32 baccaratTableId, DateTime oldestTime, DateTime newestTime, CancellationToken? tokenarg)
         {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // Throws before queueing if the token is already cancelled.
@@ -231,7 +231,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                 DateTime oldestTime, DateTime newestTime, string[] queryParameters,
                     Int32? maxRecords, Int32? page, Int32? recordsPerPage, string orderBy, CancellationToken? tokenarg)
         {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // Throws before queueing if the token is already cancelled.
@@ -257,7 +257,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                 Int32 baccaratTableId, Guid handId, byte playerNumber, byte betIntention,
                     CancellationToken? tokenarg)
         {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // This is a write, so a token that is already cancelled stops it here before anything
@@ -282,7 +282,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                 Int32 baccaratTableId, Guid handId, byte playerNumber, byte betIntention,
                     Decimal wagerAmount, DateTime dataTimeStamp, CancellationToken? tokenarg)
         {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // As with removal, cancelling after this point does not withdraw the queued save.
@@ -307,7 +307,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                 DateTime oldestTime, DateTime newestTime, string[] queryParameters,
                     Int32? maxRecords, Int32? page, Int32? recordsPerPage, string orderBy, CancellationToken? tokenarg)
         {
-            var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
+            using var cancellationTokenSource = tokenarg.HasValue ? CancellationTokenSource.CreateLinkedTokenSource(tokenarg.Value) : new CancellationTokenSource();
             var queueItemWrapper = new QueueItemWrapper();
 
             // Throws before queueing if the token is already cancelled.
