@@ -1648,8 +1648,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 		public BaccaratTableItem BaccaratTableSaveSync(BaccaratTableItem baccaratTable, Action<Exception> failureCallback)
 		{
 			// A Failed response is reported through failureCallback and returns null. An exception
-			// thrown by the call is caught and also returns null, but failureCallback is not
-			// invoked for it. The caller sees only the null.
+			// thrown by the call is caught, passed to failureCallback, and also returns null.
 			try
 			{
 				// This is a blocking call on the calling thread through the synchronous proxy
@@ -1666,7 +1665,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 				return res.ReturnValue;
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				if(failureCallback != null)
+					failureCallback(ex);
+			}
 		
 			return null;
 		}
@@ -1680,8 +1683,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 		/// <returns>Returns a ICollection<BaccaratTableItem></returns>
 		public ICollection<BaccaratTableItem> BaccaratTableGetAllSync(Action<Exception> failureCallback)
 		{
-			// A Failed response invokes failureCallback and returns null. A thrown exception
-			// returns null without any callback.
+			// A Failed response or a thrown exception invokes failureCallback and returns null.
 			try
 			{
 				var res = CasinoBaccaratServices.BaccaratTableGetAll(ServicePacket);
@@ -1696,7 +1698,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 				return res.ReturnValue;
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				if(failureCallback != null)
+					failureCallback(ex);
+			}
 		
 			return null;
 		}
@@ -1739,7 +1745,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 				return res.ReturnValue;
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				if(failureCallback != null)
+					failureCallback(ex);
+			}
 		
 			return null;
 		}
@@ -1774,9 +1784,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 			}
 			catch (Exception ex)
 			{
-				// This is the only sync method here that forwards a thrown exception to
-				// failureCallback. A service-side failure (res.Failed) and a thrown exception both
-				// end by returning null.
+				// A service-side failure (res.Failed) and a thrown exception both reach
+				// failureCallback and end by returning null.
 				if(failureCallback != null)
 					failureCallback(ex);
 			}
@@ -1800,8 +1809,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 			try
 			{
 				// The timestamp is converted to UTC here, while the async GameResultLogSave
-				// forwards it as given. Thrown exceptions return null without invoking
-				// failureCallback.
+				// forwards it as given.
 				var res = CasinoBaccaratServices.GameResultLogSave(ServicePacket, baccaratTableId, dataTimeStamp.ToUniversalTime(), gameResult, gameNatural, gamePair);
 
 				if(res.Failed)
@@ -1814,7 +1822,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 				return res.ReturnValue;
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				if(failureCallback != null)
+					failureCallback(ex);
+			}
 		
 			return null;
 		}
@@ -1837,8 +1849,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 			try
 			{
 				// The timestamp is converted to UTC before sending. pairProbability is forwarded
-				// unchanged. Only Failed responses reach failureCallback; thrown exceptions just
-				// return null.
+				// unchanged.
 				var res = CasinoBaccaratServices.GameResultLogSave2(ServicePacket, baccaratTableId, dataTimeStamp.ToUniversalTime(), gameResult, gameNatural, gamePair, pairProbability);
 
 				if(res.Failed)
@@ -1851,7 +1862,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 				return res.ReturnValue;
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				if(failureCallback != null)
+					failureCallback(ex);
+			}
 
 			return null;
 		}
@@ -1882,7 +1897,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 				return res.ReturnValue;
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				if(failureCallback != null)
+					failureCallback(ex);
+			}
 
 			return null;
 		}
@@ -1913,7 +1932,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 				return res.ReturnValue;
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				if(failureCallback != null)
+					failureCallback(ex);
+			}
 		
 			return null;
 		}
@@ -1932,7 +1955,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 			try
 			{
 				// The timestamp is converted to UTC, while the async LockLogSave sends it
-				// unchanged. Thrown exceptions return null with no callback.
+				// unchanged.
 				var res = CasinoBaccaratServices.LockLogSave(ServicePacket, baccaratTableId, dataTimeStamp.ToUniversalTime(), locked);
 
 				if(res.Failed)
@@ -1945,7 +1968,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 				return res.ReturnValue;
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				if(failureCallback != null)
+					failureCallback(ex);
+			}
 		
 			return null;
 		}
@@ -1976,7 +2003,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 				return res.ReturnValue;
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				if(failureCallback != null)
+					failureCallback(ex);
+			}
 		
 			return null;
 		}
@@ -2007,7 +2038,11 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
 				return res.ReturnValue;
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				if(failureCallback != null)
+					failureCallback(ex);
+			}
 		
 			return null;
 		}
