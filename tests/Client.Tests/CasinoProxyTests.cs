@@ -2,7 +2,10 @@ using System;
 using System.ServiceModel;
 using System.Threading;
 using CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0;
+using CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers;
 using CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Casino.Baccarat.v1_0.DataItems;
+using CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems;
 using CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities;
 using Xunit;
 
@@ -42,6 +45,23 @@ namespace Client.Tests
 
             Assert.True(done.Wait(TimeSpan.FromSeconds(30)));
             Assert.NotNull(args.Error);
+        }
+
+        [Fact]
+        public void BaccaratSyncSave_ReportsAFailedCallThroughItsFailureCallback()
+        {
+            var plugin = new PluginInstalledItem
+            {
+                Name = "Baccarat",
+                PluginServiceLocations = new[] { new PluginServiceLocationItem { ServiceURIKey = "MAIN", ResolvedURI = Nowhere.Uri.ToString() } }
+            };
+#pragma warning disable 618
+            var manager = new CasinoBaccaratManager(new Uri("http://127.0.0.1:9/"), plugin, Guid.NewGuid(), null);
+#pragma warning restore 618
+            Exception failure = null;
+
+            Assert.Null(manager.BaccaratTableSaveSync(new BaccaratTableItem(), ex => failure = ex));
+            Assert.NotNull(failure);
         }
     }
 }
