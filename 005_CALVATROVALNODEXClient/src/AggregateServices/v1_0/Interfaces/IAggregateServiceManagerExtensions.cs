@@ -30,7 +30,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
             // Registered before the request is queued, so cancelling before or during the call
             // still reaches the wrapper; if the item is not yet assigned, the callback does
             // nothing.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // TaskEx.Run with a Task-returning lambda unwraps it, so the returned task completes
             // when a service callback fires, not when the lambda returns.
             return TaskEx.Run<TimelineResults>(() =>
@@ -49,7 +49,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
                 // running.
                 queueItemWrapper.QueueItem = iaggregateservicemanager.TimelineEntityQuery(timelineQueryOptions, d, da);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
         public static Task<TimelineEntityTypesItem> TimelineEntityTypeGetAsync(this IAggregateServiceManager iaggregateservicemanager, string queryType, CancellationTokenSource cancellationTokenSource)
         {
             Internal.QueueItemWrapper queueItemWrapper = new Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run<TimelineEntityTypesItem>(() =>
             {
                 cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -75,7 +75,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
 
                 queueItemWrapper.QueueItem = iaggregateservicemanager.TimelineEntityTypeGet(queryType, d, da);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
         public static Task<String[]> AggregateGetNumericFieldsAsync(this IAggregateServiceManager iaggregateservicemanager, String queryType, CancellationTokenSource cancellationTokenSource)
         {
             Internal.QueueItemWrapper queueItemWrapper = new Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             
             
             return TaskEx.Run<String[]>(() =>
@@ -108,7 +108,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
 
                 queueItemWrapper.QueueItem = iaggregateservicemanager.AggregateGetNumericFields(queryType, d, da);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
         public static Task<String[]> GetAggregateFieldsAsync(this IAggregateServiceManager iaggregateservicemanager, String queryType, CancellationTokenSource cancellationTokenSource)
         {
             Internal.QueueItemWrapper queueItemWrapper = new Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<String[]>(() =>
             {
@@ -139,7 +139,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
 
                 queueItemWrapper.QueueItem = iaggregateservicemanager.GetAggregateFields(queryType, d, da);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
            CancellationTokenSource cancellationTokenSource)
         {
             Internal.QueueItemWrapper queueItemWrapper = new Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<AggregateNumericResults>(() =>
             {
@@ -186,7 +186,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
 
                 queueItemWrapper.QueueItem = iaggregateservicemanager.AggregateNumericSubmitQuery(queryType, aggregateColumns, timeOldest, timeNewest, storedQueryId, queryParameters, d, da);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
            CancellationTokenSource cancellationTokenSource)
         {
             Internal.QueueItemWrapper queueItemWrapper = new Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<AggregateReportItem>(() =>
             {
@@ -234,7 +234,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
                 // request.
                 queueItemWrapper.QueueItem = iaggregateservicemanager.AggregateReport(queryType, entities, columnQueries, uptoTime, blockMinuteResolution, iterations, d, da);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
            CancellationTokenSource cancellationTokenSource)
         {
             Internal.QueueItemWrapper queueItemWrapper = new Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<AggregateResults>(() =>
             {
@@ -280,7 +280,7 @@ namespace CALVATRO.VALNODEX.Client.AggregateServices.v1_0.Interfaces
 
                 queueItemWrapper.QueueItem = iaggregateservicemanager.AggregateSubmitQuery(queryType, timeOldest, timeNewest, storedQueryID, queryParameters, aggregateColumns, d, da);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
     }
 }

@@ -46,7 +46,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
             // This registration comes first so a cancel at any later point reaches the wrapper. If
             // the token is already cancelled, CancellationToken.Register runs CancelAction at
             // once, on this thread, before the lambda is even scheduled.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The lambda returns a Task rather than a result, which selects the Func<Task<T>>
             // overload of TaskEx.Run. That overload unwraps the inner task. Returning
@@ -89,7 +89,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
             // Passing the token here lets TaskEx.Run skip the lambda when the token is cancelled
             // before it starts; the task then ends as Canceled. A cancel after the lambda has
             // returned does not complete the returned task on its own.
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
             // This registers before the request is queued, so a cancel at any later point still
             // reaches the wrapper. An already cancelled token runs CancelAction right here.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<bool>> func = () =>
             {
@@ -140,7 +140,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
 
             // TaskEx.Run unwraps the returned Task<bool>, so the caller awaits the manager's
             // answer, not the queuing step.
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<IncidentAttachmentItem> IncidentAttachmentSaveAsync(this IIncidentTrackerManager iincidenttrackermanager, IncidentAttachmentItem incidentAttachmentItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<IncidentAttachmentItem>> func = () =>
             {
@@ -184,7 +184,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
 
             // The result is unwrapped so the task completes when the manager calls back with the
             // saved item.
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -207,7 +207,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<ICollection<IncidentAttributeItem>> IncidentAttributesGetAllAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid masterIncidentID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<ICollection<IncidentAttributeItem>>> func = () =>
             {
@@ -227,7 +227,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -247,7 +247,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<ICollection<IncidentAttributeItem>> IncidentAttributesSaveAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid masterIncidentID, IncidentAttributeItem[] attributeItems, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<ICollection<IncidentAttributeItem>>> func = () =>
             {
@@ -269,7 +269,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<bool> IncidentAttributesRemoveAsync(this IIncidentTrackerManager iincidenttrackermanager, IncidentAttributeItem[] attributeItems, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<bool>> func = () =>
             {
@@ -309,7 +309,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -333,7 +333,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<ICollection<IncidentCommentItem>> IncidentCommentGetAllAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid masterIncidentID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<ICollection<IncidentCommentItem>>> func = () =>
             {
@@ -353,7 +353,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -373,7 +373,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<bool> IncidentCommentRemoveAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid incidentCommentID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<bool>> func = () =>
             {
@@ -393,7 +393,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<IncidentCommentItem> IncidentCommentSaveAsync(this IIncidentTrackerManager iincidenttrackermanager, IncidentCommentItem incidentCommentItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<IncidentCommentItem>> func = () =>
             {
@@ -433,7 +433,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -456,7 +456,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<IncidentMediaItem> IncidentMediaGetAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid mediaID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<IncidentMediaItem>> func = () =>
             {
@@ -476,7 +476,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -496,7 +496,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<ICollection<IncidentMediaItem>> IncidentMediaGetAllAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid masterIncidentID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<ICollection<IncidentMediaItem>>> func = () =>
             {
@@ -516,7 +516,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<bool> IncidentMediaRemoveAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid mediaID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<bool>> func = () =>
             {
@@ -555,7 +555,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -575,7 +575,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<IncidentMediaItem> IncidentMediaSaveAsync(this IIncidentTrackerManager iincidenttrackermanager, IncidentMediaItem mediaItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<IncidentMediaItem>> func = () =>
             {
@@ -595,7 +595,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -618,7 +618,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<IncidentServerItem> IncidentServerGetAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid incidentServerID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<IncidentServerItem>> func = () =>
             {
@@ -638,7 +638,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -658,7 +658,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<ICollection<IncidentServerItem>> IncidentServerGetAllAsync(this IIncidentTrackerManager iincidenttrackermanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<ICollection<IncidentServerItem>>> func = () =>
             {
@@ -678,7 +678,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -697,7 +697,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<bool> IncidentServerRemoveAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid incidentServerID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<bool>> func = () =>
             {
@@ -717,7 +717,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -737,7 +737,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<IncidentServerItem> IncidentServerSaveAsync(this IIncidentTrackerManager iincidenttrackermanager, IncidentServerItem serverItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<IncidentServerItem>> func = () =>
             {
@@ -757,7 +757,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -779,7 +779,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<ICollection<IncidentTypeItem>> IncidentTypeGetAllAsync(this IIncidentTrackerManager iincidenttrackermanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<ICollection<IncidentTypeItem>>> func = () =>
             {
@@ -799,7 +799,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -818,7 +818,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<bool> IncidentTypeRemoveAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid incidentTypeID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<bool>> func = () =>
             {
@@ -838,7 +838,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -858,7 +858,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<IncidentTypeItem> IncidentTypeSaveAsync(this IIncidentTrackerManager iincidenttrackermanager, IncidentTypeItem incidentTypeItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<IncidentTypeItem>> func = () =>
             {
@@ -878,7 +878,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -901,7 +901,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<MasterIncidentItem> MasterIncidentGetAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid masterIncidentID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<MasterIncidentItem>> func = () =>
             {
@@ -921,7 +921,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         
         /// <summary>
@@ -961,7 +961,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                                                                             CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<MasterIncidentQueryResults>> func = () =>
             {
@@ -990,7 +990,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         
 
@@ -1018,7 +1018,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                                                                         CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<ICollection<MasterIncidentPermissionItem>>> func = () =>
             {
@@ -1038,7 +1038,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1065,7 +1065,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                                                                 CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<ICollection<MasterIncidentPermissionItem>>> func = () =>
             {
@@ -1085,7 +1085,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1115,7 +1115,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                                                         CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<bool>> func = () =>
             {
@@ -1137,7 +1137,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1164,7 +1164,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                                                                 CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<MasterIncidentPermissionItem>> func = () =>
             {
@@ -1184,7 +1184,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1203,7 +1203,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<bool> MasterIncidentRemoveAsync(this IIncidentTrackerManager iincidenttrackermanager, Guid masterIncidentID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<bool>> func = () =>
             {
@@ -1223,7 +1223,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1243,7 +1243,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<MasterIncidentItem> MasterIncidentSaveAsync(this IIncidentTrackerManager iincidenttrackermanager, MasterIncidentItem masterIncidentItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<MasterIncidentItem>> func = () =>
             {
@@ -1263,7 +1263,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1283,7 +1283,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<ICollection<MasterIncidentItem>> MasterIncidentsGetAllAsync(this IIncidentTrackerManager iincidenttrackermanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<ICollection<MasterIncidentItem>>> func = () =>
             {
@@ -1303,7 +1303,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 return t.Task;
             };
 
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -1324,7 +1324,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
         public static Task<bool> UpdateDatabaseVersionAsync(this IIncidentTrackerManager iincidenttrackermanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             Func<Task<bool>> func = () =>
             {
@@ -1348,7 +1348,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
             };
 
             // The result is unwrapped so the task completes when the manager reports back.
-            return TaskEx.Run(func, cancellationTokenSource.Token);
+            return TaskEx.Run(func, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
     }
 }

@@ -50,7 +50,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
             // Registered before the request is queued, so a cancel that arrives early runs
             // CancelAction on a wrapper whose QueueItem is still unset; a token that is already
             // cancelled runs it at once.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // TaskEx.Run with a Func<Task<bool>> unwraps the inner task, so the returned task
             // completes when the server callback fires, not when the request is queued.
             return TaskEx.Run<bool>(delegate {
@@ -66,7 +66,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 // request once it exists.
                 queueItemWrapper.QueueItem = iincidenttrackermediamanager.IncidentMediaPrepare(mediaID, f, e); 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
             // Same order as the prepare wrapper: register the cancel hook first, then queue the
             // request.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run<bool>(delegate {
                 cancellationTokenSource.Token.ThrowIfCancellationRequested();
                 TaskCompletionSource<bool> t = new TaskCompletionSource<bool>();
@@ -112,7 +112,7 @@ namespace CALVATRO.VALNODEX.Client.IncidentTrackerServices.v1_0.Managers
                 // The removal request is kept on the wrapper so a later cancel can reach it.
                 queueItemWrapper.QueueItem = iincidenttrackermediamanager.IncidentMediaRemove(mediaID, f, e); 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
     }
 }

@@ -28,7 +28,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
 			var queueItemWrapper = new QueueItemWrapper();
 			// Cancelling invokes the wrapper's CancelAction. If that happens before QueueItem is
 			// assigned, the action runs while QueueItem is still unset.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
 			// TaskEx.Run with a delegate that returns a Task hands back a proxy for the inner
 			// task. The result therefore completes when tcs does, not when the lambda returns.
@@ -50,7 +50,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
             	queueItemWrapper.QueueItem = imediaexportmanager.MediaExportGetAll(eventHandlerItem, eventHandlerException);
             	return tcs.Task;
 
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		
 		/// <summary>
@@ -65,7 +65,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
 		public static Task<MediaExportItem> MediaExportNewAsync(this IMediaExportManager imediaexportmanager, DeviceItem device, System.DateTime startTime, System.DateTime endTime, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
 			return TaskEx.Run(() => {
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -77,7 +77,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
             	queueItemWrapper.QueueItem = imediaexportmanager.MediaExportNew(device, startTime, endTime, eventHandlerItem, eventHandlerException);
             	return tcs.Task;
 
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		
 		/// <summary>
@@ -91,7 +91,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
 		public static Task<MediaExportItem> MediaExportNewAsync(this IMediaExportManager imediaexportmanager, DeviceItem device, System.DateTime startTime, System.DateTime endTime, System.Uri finishedPostback, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
 			return TaskEx.Run(() => {
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -103,7 +103,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
             	queueItemWrapper.QueueItem = imediaexportmanager.MediaExportNew(device, startTime, endTime, finishedPostback, eventHandlerItem, eventHandlerException);
             	return tcs.Task;
 
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		
 		/// <summary>
@@ -118,7 +118,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
 		public static Task<MediaExportItem> MediaExportNewAsync(this IMediaExportManager imediaexportmanager, DeviceItem device, System.DateTime startTime, System.DateTime endTime, MetaDataContainerItem[] metadata, System.Uri finishedPostback, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
 			return TaskEx.Run(() => {
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -130,7 +130,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
             	queueItemWrapper.QueueItem = imediaexportmanager.MediaExportNew(device, startTime, endTime, metadata, finishedPostback, eventHandlerItem, eventHandlerException);
             	return tcs.Task;
 
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		
 		/// <summary>
@@ -145,7 +145,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
 		public static Task<bool> MediaExportRemoveAsync(this IMediaExportManager imediaexportmanager, System.Guid mediaExportID, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
 			return TaskEx.Run(() => {
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -157,7 +157,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
             	queueItemWrapper.QueueItem = imediaexportmanager.MediaExportRemove(mediaExportID, eventHandlerItem, eventHandlerException);
             	return tcs.Task;
 
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		
 		/// <summary>
@@ -172,7 +172,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
 		public static Task<MediaExportItem> MediaExportStatusAsync(this IMediaExportManager imediaexportmanager, System.Guid mediaExportID, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
 			return TaskEx.Run(() => {
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -184,7 +184,7 @@ namespace CALVATRO.VALNODEX.Client.MediaExport.v1_0.Managers
             	queueItemWrapper.QueueItem = imediaexportmanager.MediaExportStatus(mediaExportID, eventHandlerItem, eventHandlerException);
             	return tcs.Task;
 
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 	}
 }

@@ -33,7 +33,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 			// The token is registered against the wrapper rather than the queued item because the
 			// item does not exist yet. The QueueItem property is filled in later, on the pool
 			// thread, so CancelAction has to read it at the moment the cancel happens.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			// The lambda returns a Task, so this is the Func<Task<T>> overload of TaskEx.Run. The
 			// Task<T> it returns is unwrapped and completes when tcs completes, not when the
@@ -64,7 +64,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					// when one of the two handlers runs.
 					queueItemWrapper.QueueItem = iposdataeventmanager.BIQueryGetAll(dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -83,7 +83,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<bool> BIQueryRemoveAsync(this IPOSDataEventManager iposdataeventmanager, Guid queryId, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -95,7 +95,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.BIQueryRemove(queryId, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -114,7 +114,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<BIQueryItem> BIQuerySaveAsync(this IPOSDataEventManager iposdataeventmanager, BIQueryItem queryItem, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -126,7 +126,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.BIQuerySave(queryItem, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -145,7 +145,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<DataEntityItem> DataEntityAddUpdateAsync(this IPOSDataEventManager iposdataeventmanager, DataEntityItem dataEntityItem, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -157,7 +157,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.DataEntityAddUpdate(dataEntityItem, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -172,7 +172,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<DataEntityItem> DataEntityGetAsync(this IPOSDataEventManager iposdataeventmanager, Guid uniqueID, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -184,7 +184,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.DataEntityGet(uniqueID, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -203,7 +203,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<ICollection<DataEntityItem>> DataEntityGetAllAsync(this IPOSDataEventManager iposdataeventmanager, EntityTypeIDEnum optionalDataEntityTypeID, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -215,7 +215,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.DataEntityGetAll(optionalDataEntityTypeID, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -234,7 +234,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<DataEntityItem> DataEntityGetByFamiliarIdAsync(this IPOSDataEventManager iposdataeventmanager, long familiarID, string friendlyName, EntityTypeIDEnum entityTypeID, bool createIfNoExist, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -246,7 +246,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.DataEntityGetByFamiliarId(familiarID, friendlyName, entityTypeID, createIfNoExist, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -266,7 +266,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<DataEntityItem> DataEntityGetByFriendlyNameAsync(this IPOSDataEventManager iposdataeventmanager, long familiarID, string friendlyName, EntityTypeIDEnum entityTypeID, bool createIfNoExist, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -278,7 +278,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.DataEntityGetByFriendlyName(familiarID, friendlyName, entityTypeID, createIfNoExist, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -297,7 +297,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<EntityStatisticResults> EntityStatisticSubmitQueryAsync(this IPOSDataEventManager iposdataeventmanager, short entityTypeId, DateTime timeNewest, DateTime timeOldest, List<string> queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -309,7 +309,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.EntityStatisticSubmitQuery(entityTypeId, timeNewest, timeOldest, queryParameters, maxRecords, page, recordsPerPage, orderBy, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -327,7 +327,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<long> PosDataEventAddAsync(this IPOSDataEventManager iposdataeventmanager, POSDataEventItem posDataEventItem, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -339,7 +339,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.PosDataEventAdd(posDataEventItem, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -358,7 +358,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<bool> PosDataEventAddBatchAsync(this IPOSDataEventManager iposdataeventmanager, POSDataEventItem[] posDataEventItems, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -370,7 +370,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.PosDataEventAddBatch(posDataEventItems, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -389,7 +389,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<POSRecordCountList> SubmitPOSDataEventCountQueryAsync(this IPOSDataEventManager iposdataeventmanager, DateTime timeNewest, DateTime timeOldest, Guid? biQueryID, List<string> queryParameters, uint minuteResolution, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -401,7 +401,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.SubmitPOSDataEventCountQuery(timeNewest, timeOldest, biQueryID, queryParameters, minuteResolution, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -421,7 +421,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<POSQueryResults> SubmitQueryAsync(this IPOSDataEventManager iposdataeventmanager, DateTime timeNewest, DateTime timeOldest, Guid? biQueryID, List<string> queryParameters, long? dataEventID, int? maxRecords, int? page, int? recordsPerPage, string orderBy, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -433,7 +433,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.SubmitQuery(timeNewest, timeOldest, biQueryID, queryParameters, dataEventID, maxRecords, page, recordsPerPage, orderBy, dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		/// <summary>
@@ -452,7 +452,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 		public static Task<bool> UpdateDatabaseVersionAsync(this IPOSDataEventManager iposdataeventmanager, CancellationTokenSource cancellationTokenSource)
 		{
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run(
 				() =>
@@ -464,7 +464,7 @@ namespace CALVATRO.VALNODEX.Client.POSDataEventServices.v1_0.Managers
 					Action<Exception> errorHandler = (ex => tcs.TrySetException(ex));
 					queueItemWrapper.QueueItem = iposdataeventmanager.UpdateDatabaseVersion(dataHandler, errorHandler);
 					return tcs.Task;
-				}, cancellationTokenSource.Token);
+				}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 	}

@@ -34,7 +34,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
             // Registering before the request is queued means a later Cancel on the source reaches
             // the wrapper, which withdraws the queued request. The wrapper only gets its QueueItem
             // inside the Run body, so it may still be empty if cancellation comes first.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // TaskEx.Run is given a function that returns a task, so the returned task is
             // unwrapped: it completes only when tcs completes, not when the request is merely
@@ -59,7 +59,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
 
                 // return the resulting task
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
         public static System.Threading.Tasks.Task<ICollection<PluginInstanceAttributeItem>> PluginInstanceAttributeGetAllAsync(this IPluginInstanceManager iplugininstancemanager, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return System.Threading.Tasks.TaskEx.Run(() => {
                 // Check for cancellation before proceeding
@@ -97,7 +97,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
 
                 // return the resulting task
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
         public static System.Threading.Tasks.Task<PluginInstanceAttributeItem> PluginInstanceAttributeSaveAsync(this IPluginInstanceManager iplugininstancemanager, string attributeName, string valueString, double valueNumeric, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return System.Threading.Tasks.TaskEx.Run(() => {
                 // Check for cancellation before proceeding
@@ -135,7 +135,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
 
                 // return the resulting task
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
         public static System.Threading.Tasks.Task<bool> PluginInstanceDeleteAsync(this IPluginInstanceManager iplugininstancemanager, string serviceAccessKey, Guid pluginInstanceID, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return System.Threading.Tasks.TaskEx.Run(() => {
                 // Check for cancellation before proceeding
@@ -173,7 +173,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
 
                 // return the resulting task
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
         public static System.Threading.Tasks.Task<ICollection<PluginInstanceItem>> PluginInstanceGetAllAsync(this IPluginInstanceManager iplugininstancemanager, string serviceAccessKey, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return System.Threading.Tasks.TaskEx.Run(() => {
                 // Check for cancellation before proceeding
@@ -210,7 +210,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
 
                 // return the resulting task
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
         public static System.Threading.Tasks.Task<PluginInstanceItem> PluginInstanceSaveAsync(this IPluginInstanceManager iplugininstancemanager, string serviceAccessKey, PluginInstanceItem pluginInstanceItem, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return System.Threading.Tasks.TaskEx.Run(() => {
                 // Check for cancellation before proceeding
@@ -247,7 +247,7 @@ namespace CALVATRO.VALNODEX.Client.PluginInstanceServices.v1_0.Managers
 
                 // return the resulting task
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
     }
 }

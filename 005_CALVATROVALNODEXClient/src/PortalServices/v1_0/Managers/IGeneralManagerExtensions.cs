@@ -36,8 +36,8 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             var queueItemWrapper = new QueueItemWrapper();
             // The registration is made before the request is queued, so a cancel that arrives
             // before QueueItem is assigned reaches a wrapper with no queued item yet. The
-            // registration is never disposed, so it lives as long as the token source.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            // registration is disposed once the task has finished.
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             
             // The lambda returns a Task, so TaskEx.Run unwraps it and the returned task finishes
             // only when the manager calls onSuccess or onFailure, not when the lambda returns.
@@ -63,7 +63,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = igeneralmanager.EmailServiceSend(emailItem, onSuccess, onFailure);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<ICollection<CultureItem>> GetAllSupportedCulturesAsync(this IGeneralManager igeneralmanager)
@@ -76,7 +76,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         public static Task<ICollection<CultureItem>> GetAllSupportedCulturesAsync(this IGeneralManager igeneralmanager, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             
             return TaskEx.Run(() =>
             {
@@ -90,7 +90,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = igeneralmanager.GetAllSupportedCultures(onSuccess, onFailure);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<ICollection<TimeZoneItem>> GetAllTimeZonesAsync(this IGeneralManager igeneralmanager)
@@ -103,7 +103,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         public static Task<ICollection<TimeZoneItem>> GetAllTimeZonesAsync(this IGeneralManager igeneralmanager, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             
             return TaskEx.Run(() =>
             {
@@ -117,7 +117,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = igeneralmanager.GetAllTimeZones(onSuccess, onFailure);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<CurrentVersionItem> GetCurrentVersionAsync(this IGeneralManager igeneralmanager, string productName)
@@ -130,7 +130,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         public static Task<CurrentVersionItem> GetCurrentVersionAsync(this IGeneralManager igeneralmanager, string productName, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             
             return TaskEx.Run(() =>
             {
@@ -144,7 +144,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = igeneralmanager.GetCurrentVersion(productName, onSuccess, onFailure);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<string> UpdateDatabasesAsync(this IGeneralManager igeneralmanager, string portalUriStr, string superUsername, string password)
@@ -161,7 +161,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         public static Task<string> UpdateDatabasesAsync(this IGeneralManager igeneralmanager, string portalUriStr, string superUsername, string password, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             
             return TaskEx.Run(() =>
             {
@@ -175,7 +175,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = igeneralmanager.UpdateDatabases(portalUriStr, superUsername, password, onSuccess, onFailure);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<bool> UploadFileToServerAsync(this IGeneralManager igeneralmanager, string fileName, byte[] fileBytes)
@@ -192,7 +192,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         public static Task<bool> UploadFileToServerAsync(this IGeneralManager igeneralmanager, string fileName, byte[] fileBytes, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             
             return TaskEx.Run(() =>
             {
@@ -206,7 +206,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = igeneralmanager.UploadFileToServer(fileName, fileBytes, onSuccess, onFailure);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
     }
 }

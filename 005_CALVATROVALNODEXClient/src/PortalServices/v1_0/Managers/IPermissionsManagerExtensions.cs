@@ -51,7 +51,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             // action run while QueueItem is still unset; the queued request is reached only
             // through the wrapper once it is assigned below. If the token is already cancelled,
             // Register runs the cancel action at once on this thread.
-            cancellationTokenSource.Token.Register(w.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(w.CancelAction);
             // TaskEx.Run with a Task-returning lambda unwraps the inner task, so the returned task
             // completes when a server callback fires, not when the request has merely been queued.
             // If the token is cancelled before the delegate starts, the run is abandoned and the
@@ -78,7 +78,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                    // the callback result; returning the value directly would need a blocking wait
                    // on a pool thread.
                    return t.Task;
-               }, cancellationTokenSource.Token);
+               }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// Adds permissions group to a user which is member of that group
@@ -112,7 +112,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             var w = new QueueItemWrapper();
             // Registered before the run starts, so a cancel arriving at any point after this line
             // is forwarded to whatever request the wrapper holds.
-            cancellationTokenSource.Token.Register(w.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(w.CancelAction);
             return TaskEx.Run(() =>
             {
                 // Stops before queueing when the token was cancelled after scheduling but before
@@ -127,7 +127,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 // would only stop requests that had not been queued yet.
                 w.QueueItem = ipermissionsmanager.PermissionGroupAddToUser(userID, permissionGroupID, onSuccessCallback, onErrorCallback);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// Creates default permissions group for a user
@@ -157,7 +157,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             var w = new QueueItemWrapper();
             // Same ordering as the add method: register first, then queue, so no window exists in
             // which a queued request cannot be cancelled.
-            cancellationTokenSource.Token.Register(w.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(w.CancelAction);
             return TaskEx.Run(() =>
             {
                 // Raises OperationCanceledException inside the run, which marks the returned task
@@ -172,7 +172,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 // through the error callback.
                 w.QueueItem = ipermissionsmanager.PermissionGroupCreateDefaults(userGroupId, onSuccessCallback, onErrorCallback);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// Deletes PermissionGroup from server
@@ -202,7 +202,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             var w = new QueueItemWrapper();
             // Must stay before TaskEx.Run; registering after queueing would leave a short span
             // where a cancel cannot reach the queued delete.
-            cancellationTokenSource.Token.Register(w.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(w.CancelAction);
             return TaskEx.Run(() =>
             {
                 // A delete cancelled before this point is never sent to the server.
@@ -214,7 +214,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 // that the group survives; it depends on how far the request had got.
                 w.QueueItem = ipermissionsmanager.PermissionGroupDelete(permissionGroupID, onSuccessCallback, onErrorCallback);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// Removes permissions group from a user which is member of that group
@@ -244,9 +244,8 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         public static Task<bool> PermissionGroupRemoveFromUserAsync(this IPermissionsManager ipermissionsmanager, Guid userID, Guid permissionGroupID, System.Threading.CancellationTokenSource cancellationTokenSource)
         {
             var w = new QueueItemWrapper();
-            // The registration is kept for the life of the token source and is not disposed when
-            // the task completes.
-            cancellationTokenSource.Token.Register(w.CancelAction);
+            // The registration is disposed when the task completes.
+            var registration = cancellationTokenSource.Token.Register(w.CancelAction);
             return TaskEx.Run(() =>
             {
                 // Cancellation checked once, before queueing; later cancels go through the wrapper
@@ -259,7 +258,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 // where the request is handled.
                 w.QueueItem = ipermissionsmanager.PermissionGroupRemoveFromUser(userID, permissionGroupID, onSuccessCallback, onErrorCallback);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// Gets All the Permission groups
@@ -282,7 +281,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             var w = new QueueItemWrapper();
             // Cancelling a listing only drops or stops the request; no server state depends on it.
-            cancellationTokenSource.Token.Register(w.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(w.CancelAction);
             return TaskEx.Run(() =>
             {
                 // Stops before queueing if the token was already cancelled when the delegate
@@ -294,7 +293,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 // The returned collection may be empty when no groups exist for the user group.
                 w.QueueItem = ipermissionsmanager.PermissionGroupsGetAll(userGroupID, onSuccessCallback, onErrorCallback);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// Updates an existing permisison group.
@@ -320,7 +319,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             var w = new QueueItemWrapper();
             // Same register-then-queue order as the other methods, so cancellation reaches the
             // update once it has been queued.
-            cancellationTokenSource.Token.Register(w.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(w.CancelAction);
             return TaskEx.Run(() =>
             {
                 // Cancelling before this point leaves the group untouched on the server.
@@ -332,7 +331,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 // before the request runs may change what gets sent.
                 w.QueueItem = ipermissionsmanager.PermissionGroupUpdate(permissionGroupItem, permissionKeys, onSuccessCallback, onErrorCallback);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// Adds new permission keys to specified permissions group
@@ -366,7 +365,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             var w = new QueueItemWrapper();
             // Cancellation hookup shared by every method in this class; keep all copies in step
             // when changing it.
-            cancellationTokenSource.Token.Register(w.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(w.CancelAction);
             return TaskEx.Run(() =>
             {
                 // Stops before the keys are sent if cancellation came first.
@@ -378,7 +377,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 // callback, so it shows up as a faulted task.
                 w.QueueItem = ipermissionsmanager.PermissionKeysAddToPermissionGroup(permissoinGroupID, permissionKeyItemIDs, onSuccessCallback, onErrorCallback);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// Gets All the PermissionKeys Items
@@ -402,7 +401,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             var w = new QueueItemWrapper();
             // The registration is made even for the non-cancellable overload, where it never
             // fires.
-            cancellationTokenSource.Token.Register(w.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(w.CancelAction);
             return TaskEx.Run(() =>
             {
                 // Stops before queueing if the token was cancelled before this delegate ran.
@@ -414,7 +413,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 // caching of its own.
                 w.QueueItem = ipermissionsmanager.PermissionKeysGetAll(userGroupID, resyncPermissionKeys, onSuccessCallback, onErrorCallback);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// Removes permission keys from specified permissions group
@@ -448,7 +447,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             var w = new QueueItemWrapper();
             // Register before queueing so that a cancel arriving after this line can reach the
             // queued removal.
-            cancellationTokenSource.Token.Register(w.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(w.CancelAction);
             return TaskEx.Run(() =>
             {
                 // Stops before queueing, so a removal cancelled early never reaches the server.
@@ -460,7 +459,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 // and fault the returned task.
                 w.QueueItem = ipermissionsmanager.PermissionKeysRemoveFromPermissionGroup(permissoinGroupID, permissionKeyItemIDs, onSuccessCallback, onErrorCallback);
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
     }
 }

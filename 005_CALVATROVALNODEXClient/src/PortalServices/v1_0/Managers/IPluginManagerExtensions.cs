@@ -45,7 +45,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 			// wrapper's CancelAction, including one that arrives before the queue item has been
 			// assigned. If the source is already cancelled, Register runs CancelAction at once on
 			// this thread.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			// TaskEx.Run is given a delegate that returns a Task<PluginEntityGroupItem>, so it
 			// returns a proxy task that finishes with the inner task's result or exception.
 			// Passing the token means a cancel before the delegate starts leaves the returned task
@@ -75,7 +75,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// The inner task is returned unawaited; TaskEx.Run unwraps it, so callers see the
 				// manager's result and not a nested task.
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Delete Plugin associtions
@@ -104,7 +104,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Registered before the task runs so a cancel at any time reaches the wrapper, even
 			// before QueueItem is set.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			// The token stops the delegate from running if cancellation comes first; the inner
 			// Task<bool> is unwrapped into the returned task.
 			return TaskEx.Run(() => {
@@ -120,7 +120,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// cancel reaches the wrapper but not the completion source.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginAssociationDelete(parentEntity, childEntity, includeReverseAssociation, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Get Plugin associtions that have the matching Plugin Instance ID
@@ -145,7 +145,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Registering first lets a cancel that arrives before the task starts still reach the
 			// wrapper.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			// With the token passed, a cancel before start leaves the task cancelled and no lookup
 			// is queued.
 			return TaskEx.Run(() => {
@@ -158,7 +158,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// The returned task waits on one of these callbacks; it has no timeout of its own.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginAssociationGetListByPluginInstalledID(pluginInstalledID, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Get Plugin associtions that have the matching Plugin Instance ID and Remote ID
@@ -184,7 +184,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<System.Collections.Generic.ICollection<PluginEntityGroupItem>> PluginAssociationGetListByRemoteIDAsync(this IPluginManager ipluginmanager, Guid pluginInstalledID, Guid remoteID, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Same order as the other methods: register on the wrapper, then start the task.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// Stops before the query is queued if cancellation was already requested.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -194,7 +194,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// Both IDs are forwarded as given; any check on them happens in the manager.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginAssociationGetListByRemoteID(pluginInstalledID, remoteID, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		#endregion
 		#region Plugin Connections
@@ -219,7 +219,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<string> PluginConnectionStringGetAsync(this IPluginManager ipluginmanager, Guid pluginInstalledID, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// A cancel before the queue item is stored still invokes CancelAction on this wrapper.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
 				TaskCompletionSource<string> t = new TaskCompletionSource<string>();
@@ -230,7 +230,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// task waits for them.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginConnectionStringGet(pluginInstalledID, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Set the connection string
@@ -255,7 +255,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<bool> PluginConnectionStringSetAsync(this IPluginManager ipluginmanager, Guid pluginInstalledID, string connectionString, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Registration comes before the run so an early cancel still reaches the wrapper.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// A cancel here means the new connection string is never sent to the manager.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -266,7 +266,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// side.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginConnectionStringSet(pluginInstalledID, connectionString, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		#endregion
 		#region Event State Item - Count Query
@@ -305,7 +305,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Registering first keeps the wrapper hooked to the token for the whole life of the
 			// query.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// Stops before the query is queued if the token was cancelled in the meantime.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -317,7 +317,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// manager.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginEventStateCountQuery(pluginInstalledId, viewId, timeNewest, timeOldest, storedQueryID, queryParameters, minuteResolution, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		#endregion
 		#region Event State Item - Query
@@ -362,7 +362,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<PluginEventStateViewQueryResults> PluginEventStateQueryAsync(this IPluginManager ipluginmanager, Guid? pluginInstalledId, byte? viewId, DateTime? dataTimeStamp, DateTime? timeNewest, DateTime? timeOldest, Guid? storedQueryID, string[] queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// The wrapper is bound to the token before the task exists, so no cancel is missed.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// A cancel before the query starts ends the task cancelled without contacting the
 				// manager.
@@ -374,7 +374,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// defaults for nulls are chosen by the manager.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginEventStateQuery(pluginInstalledId, viewId, dataTimeStamp, timeNewest, timeOldest, storedQueryID, queryParameters, maxRecords, page, recordsPerPage, orderBy, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		#endregion
 		#region Event State Item - Users
@@ -407,7 +407,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<UserItem[]> PluginEventStateUsersAsync(this IPluginManager ipluginmanager, Guid? pluginInstalledId, byte? viewId, DateTime timeNewest, DateTime timeOldest, string[] queryParameters, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Register runs before TaskEx.Run so a cancel before start still reaches the wrapper.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// This check keeps a cancelled request from being queued.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -417,7 +417,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// The UserItem array from success becomes the task result unchanged.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginEventStateUsers(pluginInstalledId, viewId, timeNewest, timeOldest, queryParameters, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		#endregion
 		#region Event State Item - Review (Add)
@@ -459,7 +459,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<int> PluginEventStatusAddAsync(this IPluginManager ipluginmanager, Guid pluginInstalledId, byte viewId, DateTime reviewDateTime, string comment, byte currentStatus, int reviewDuration, string eventMessage, DateTime eventDateTime, Guid entityUniqueId, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Registering here lets a cancel during the add still reach the wrapper.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// A cancel at this point means the event status is never written.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -472,7 +472,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// reviewDuration here.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginEventStatusAdd(pluginInstalledId, viewId, reviewDateTime, comment, currentStatus, reviewDuration, eventMessage, eventDateTime, entityUniqueId, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		#endregion
 		#region Plugin Installed Attribute
@@ -505,7 +505,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<bool> PluginInstalledAttributeSaveAsync(this IPluginManager ipluginmanager, PluginInstalledItem pluginInstalledItem, string key, bool boolValue, string stringValue, double doubleValue, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// The wrapper is bound to the token before the save is scheduled.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// Stops before the save is queued if the token is already cancelled.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -515,7 +515,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// All three value arguments are always passed, whichever one the manager stores.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginInstalledAttributeSave(pluginInstalledItem, key, boolValue, stringValue, doubleValue, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Delete Installed Plugin Attributes
@@ -539,7 +539,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<bool> PluginInstalledAttributesDeleteAsync(this IPluginManager ipluginmanager, PluginInstalledAttributeItem[] items, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Registering first keeps an early cancel from being lost.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// A cancel before this point leaves every attribute in place because the delete is
 				// never queued.
@@ -551,7 +551,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// manager.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginInstalledAttributesDelete(items, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Save/Update Installed Plugin Attributes
@@ -574,7 +574,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<bool> PluginInstalledAttributesSaveAsync(this IPluginManager ipluginmanager, PluginInstalledAttributeItem[] items, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// The wrapper is registered before the save is scheduled.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// Stops the batch save before it is queued if cancellation was already requested.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -584,7 +584,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// The whole array is sent in one call, and the task reports a single bool for it.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginInstalledAttributesSave(items, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		#endregion
 		#region Plugin Installed
@@ -609,7 +609,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<System.Collections.Generic.ICollection<PluginInstalledItem>> PluginInstalledGetAllAsync(this IPluginManager ipluginmanager, Guid userGroupID, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Registering before the run ensures a cancel reaches the wrapper.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// No listing request is queued once the token is cancelled.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -620,7 +620,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// plugin ID.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginInstalledGetAll(userGroupID, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Get a specific Installed Plugin
@@ -645,7 +645,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<System.Collections.Generic.ICollection<PluginInstalledItem>> PluginInstalledGetAllAsync(this IPluginManager ipluginmanager, Guid userGroupID, PluginIDsEnum pluginID, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// The wrapper is tied to the token before the task begins.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// Stops before the filtered listing is queued if cancellation was requested.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -656,7 +656,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// plugin.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginInstalledGetAll(userGroupID, pluginID, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Get Installed Plugin
@@ -679,7 +679,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<PluginInstalledItem> PluginInstalledGetByPluginInstalledIdAsync(this IPluginManager ipluginmanager, Guid pluginInstalledId, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Registering first means a cancel before start still reaches the wrapper.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// Stops before the lookup is queued if the token is cancelled.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -689,7 +689,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// The item from success becomes the task result as is, which may be null.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginInstalledGetByPluginInstalledId(pluginInstalledId, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Remove an Installed Plugin.
@@ -712,7 +712,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<bool> PluginInstalledRemoveAsync(this IPluginManager ipluginmanager, Guid pluginInstalledID, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// The wrapper is registered before the removal is scheduled.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// A cancel before this point means the plugin is never removed.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -723,7 +723,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// success or fail.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginInstalledRemove(pluginInstalledID, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Save an Installed Plugin.
@@ -752,7 +752,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<PluginInstalledItem> PluginInstalledSaveAsync(this IPluginManager ipluginmanager, Guid pluginInstalledID, PluginIDsEnum pluginID, Guid userGroupID, string name, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Registering before the run keeps an early cancel from being missed.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// Stops the save before it reaches the manager when the token is already
 				// cancelled.
@@ -764,7 +764,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// manager, not from the arguments.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginInstalledSave(pluginInstalledID, pluginID, userGroupID, name, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Save an Installed Plugin.
@@ -787,7 +787,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<PluginInstalledItem> PluginInstalledSaveAsync(this IPluginManager ipluginmanager, PluginInstalledItem pluginInstalledItem, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// The wrapper is bound to the token before scheduling.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// A cancel before this point keeps the item from being sent.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -798,7 +798,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// through success.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginInstalledSave(pluginInstalledItem, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		#endregion
 		#region Plugins Available
@@ -823,7 +823,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<PluginAvailableItem> PluginsAvailableGetAsync(this IPluginManager ipluginmanager, string pluginID, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Registering first keeps an early cancel from being lost.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// Stops before the lookup is queued if the token is already cancelled.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -834,7 +834,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// methods.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginsAvailableGet(pluginID, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Get a all available Plugins.
@@ -855,7 +855,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<System.Collections.Generic.ICollection<PluginAvailableItem>> PluginsAvailableGetAllAsync(this IPluginManager ipluginmanager, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// The wrapper is registered before the listing is scheduled.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// Stops before the listing is queued if cancellation was requested.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -866,7 +866,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// contains.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginsAvailableGetAll(success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		#endregion
 		#region Plugin Service Locations
@@ -891,7 +891,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<System.Collections.Generic.ICollection<PluginServiceLocationItem>> PluginServiceLocationGetAsync(this IPluginManager ipluginmanager, Guid pluginInstalledID, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// Registering before the run lets a cancel at any time reach the wrapper.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// Stops the lookup before it is queued when the token is already cancelled.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -901,7 +901,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// The collection from success is passed through unchanged.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginServiceLocationGet(pluginInstalledID, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		/// <summary>
 		/// Save Plugin linked services.
@@ -930,7 +930,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<bool> PluginServiceLocationSaveAsync(this IPluginManager ipluginmanager, Guid pluginInstalledID, string serviceURIKey, string serviceURILocation, string serviceURIPath, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// The wrapper is tied to the token before the save is scheduled.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// A cancel before this point means no service location is written.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -941,7 +941,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// checked here.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginServiceLocationSave(pluginInstalledID, serviceURIKey, serviceURILocation, serviceURIPath, success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		#endregion
 		#region Plugin Types
@@ -964,7 +964,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 		public static Task<System.Collections.Generic.ICollection<PluginTypeItem>> PluginTypesGetAllAsync(this IPluginManager ipluginmanager, CancellationTokenSource cancellationTokenSource) {
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
 			// The wrapper is registered before the listing is scheduled.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => {
 				// Stops before the listing is queued if cancellation was requested.
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -974,7 +974,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 				// The returned task waits on these callbacks with no timeout of its own.
 				queueItemWrapper.QueueItem = ipluginmanager.PluginTypesGetAll(success, fail);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 		#endregion
 	}

@@ -45,7 +45,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
             var queueItemWrapper = new QueueItemWrapper ();
             // Registering on a token that is already cancelled runs the callback at once, before
             // any item is queued.
-            cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
 
             // TaskEx.Run with a Task-returning lambda unwraps the inner task, so the result
             // completes only when the service calls back, not when the lambda returns.
@@ -63,7 +63,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
                 // that fires during this call may find no item yet.
                 queueItemWrapper.QueueItem = iresellermanager.ResellerGetAll (action, failure);
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -88,7 +88,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
             // Created before Register so the cancel callback has an object to act on even while
             // QueueItem is still empty.
             var queueItemWrapper = new QueueItemWrapper ();
-            cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
 
             // The outer task completes with the bool supplied by the service callback, not when
             // this lambda returns.
@@ -104,7 +104,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
                 // whether the server has already applied it is not known here.
                 queueItemWrapper.QueueItem = iresellermanager.ResellerRemove (resellerID, action, failure);
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -128,7 +128,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
         public static Task<ResellerItem> ResellerSaveAsync (this IResellerManager iresellermanager, ResellerItem resellerItem, CancellationTokenSource cancellationTokenSource) {
 
             var queueItemWrapper = new QueueItemWrapper ();
-            cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
 
             return TaskEx.Run<CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.ResellerItem> (() => {
                 // A cancelled token throws here, and the returned task ends in the Canceled state
@@ -144,7 +144,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
                 // line runs are what get sent.
                 queueItemWrapper.QueueItem = iresellermanager.ResellerSave (resellerItem, action, failure);
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 

@@ -28,7 +28,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
 		public static Task<UserSessionItem> SessionCheckAsync(this IServiceManager iservicemanager, Guid sessionId, CancellationTokenSource cancellationTokenSource)
 		{
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
 			return TaskEx.Run<UserSessionItem>(() =>
 			{
@@ -40,7 +40,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
 				// check running.
 				queueItemWrapper.QueueItem = iservicemanager.SessionCheck(sessionId, d, da);
 				return t.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 	}
 }

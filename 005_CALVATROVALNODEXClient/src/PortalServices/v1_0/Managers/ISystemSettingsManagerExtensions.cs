@@ -42,8 +42,8 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
             // The wrapper connects the token to the queue item that the manager returns later; it
             // is created first so the registration below has a target.
             var queueItemWrapper = new QueueItemWrapper ();
-            // The registration is never disposed, so it lives as long as the caller's source.
-            cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
+            // The registration is disposed once the task has finished.
+            var registration = cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
 
             // The lambda returns tcs.Task, and Run unwraps it, so callers await the service's
             // callback rather than the queuing call.
@@ -60,7 +60,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
                 // The failure callback faults the task with the service's exception unchanged.
                 queueItemWrapper.QueueItem = isystemsettingsmanager.SystemSettingsGetAll (action, failure);
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -83,7 +83,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
         public static Task<string> SystemSettingsGetCultureAsync (this ISystemSettingsManager isystemsettingsmanager, CancellationTokenSource cancellationTokenSource) {
 
             var queueItemWrapper = new QueueItemWrapper ();
-            cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
 
             // The string from the service, null included, becomes the task result without checks.
             return TaskEx.Run<string> (() => {
@@ -96,7 +96,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
                 // before there is an item to cancel.
                 queueItemWrapper.QueueItem = isystemsettingsmanager.SystemSettingsGetCulture (action, failure);
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -119,7 +119,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
         public static Task<bool> SystemSettingsSetAllAsync (this ISystemSettingsManager isystemsettingsmanager, SystemSettingItem[] systemSettings, CancellationTokenSource cancellationTokenSource) {
 
             var queueItemWrapper = new QueueItemWrapper ();
-            cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
 
             // The result is the bool from the service, so false arrives as a completed task, not
             // an exception.
@@ -133,7 +133,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
                 // The array is sent as passed; this code does not check it for null or emptiness.
                 queueItemWrapper.QueueItem = isystemsettingsmanager.SystemSettingsSetAll (systemSettings, action, failure);
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 

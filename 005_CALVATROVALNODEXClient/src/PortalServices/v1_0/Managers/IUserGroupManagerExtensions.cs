@@ -44,7 +44,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
             var queueItemWrapper = new QueueItemWrapper ();
             // A source that is already cancelled runs CancelAction right away on a wrapper with no
             // item set.
-            cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
 
             // The unwrapping Run overload makes the task finish on the service callback, not on
             // return from the lambda.
@@ -61,7 +61,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
                 // other.
                 queueItemWrapper.QueueItem = iusergroupmanager.UserGroupGet (userGroupId, action, failure);
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -85,7 +85,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 
             // Each call owns its wrapper, so cancelling one request never touches another.
             var queueItemWrapper = new QueueItemWrapper ();
-            cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
 
             // Completion follows the inner tcs.Task, which finishes only through the action or
             // failure callbacks.
@@ -100,7 +100,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
                 // the token is cancelled.
                 queueItemWrapper.QueueItem = iusergroupmanager.UserGroupGetByResellerID (resellerID, action, failure);
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -123,7 +123,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
 
             // The wrapper is filled in only after the queue call returns inside the task.
             var queueItemWrapper = new QueueItemWrapper ();
-            cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
 
             // Run observes the token before start, so an early cancel skips sending the remove.
             return TaskEx.Run<bool> (() => {
@@ -136,7 +136,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
                 // set.
                 queueItemWrapper.QueueItem = iusergroupmanager.UserGroupRemove (userGroupID, action, failure);
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -161,7 +161,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
             // Registering before Run means a cancel from any thread reaches the wrapper before or
             // after queuing.
             var queueItemWrapper = new QueueItemWrapper ();
-            cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register (queueItemWrapper.CancelAction);
 
             return TaskEx.Run<CALVATRO.VALNODEX.ServiceTypes.Types.Root.v1_0.DataItems.UserGroupItem> (() => {
                 cancellationTokenSource.Token.ThrowIfCancellationRequested ();
@@ -175,7 +175,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers {
                 // moment this runs.
                 queueItemWrapper.QueueItem = iusergroupmanager.UserGroupSave (userGroupItem, action, failure);
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 

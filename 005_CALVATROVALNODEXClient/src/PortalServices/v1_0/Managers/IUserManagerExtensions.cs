@@ -57,7 +57,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             // Registration comes before the worker starts so a cancel at any point is routed to
             // the wrapper. If the token is already cancelled, Register runs CancelAction at once
             // on this thread, before QueueItem has been assigned.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The lambda returns a Task, so the TaskEx.Run overload for a function returning a
             // task unwraps it. The caller gets a Task<ICollection<UserItem>> that follows the
@@ -91,7 +91,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 // aExceptionOccured. Cancelling the token after this point does not complete the
                 // task by itself.
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -125,7 +125,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             // This follows the same steps as GetGroupUsersAsync: wrapper first, then registration,
             // so a cancel from the caller's source reaches the queue item.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The unwrapped result is the bool that the service reports to aCompleted. False is
             // passed through as is and is not turned into an exception.
@@ -145,7 +145,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.LogicalGroupAclRemove(logicalGroupId, pluginInstalledId, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -178,7 +178,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             // Registration happens before scheduling, so an already-cancelled source runs
             // CancelAction synchronously right here.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The token given to TaskEx.Run stops the worker from starting if cancellation has
             // already happened.
@@ -196,7 +196,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.LogicalGroupAclSave(logicalGroupId, pluginInstalledId, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -224,7 +224,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             // The wrapper and its registration must exist before TaskEx.Run, or a cancel during
             // scheduling would have nothing to act on.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The lambda returns tcs.Task, and TaskEx.Run unwraps it to
             // Task<ICollection<LogicalGroupItem>>.
@@ -244,7 +244,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.LogicalGroupGetAll(aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -273,7 +273,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             // This uses the same register-then-run order as the other methods so that cancellation
             // reaches this request's queue item.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // Passing the token to Run gives a cancelled task, not a started one, when the source
             // was cancelled first.
@@ -291,7 +291,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.LogicalGroupGetAllByUserId(userId, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -321,7 +321,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // The cancellation callback is bound to the wrapper before the delete is issued.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The result is the bool from the service, unwrapped from the inner task.
             return TaskEx.Run(() =>
@@ -340,7 +340,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.LogicalGroupRemove(logicalGroupId, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -373,7 +373,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // The wrapper is created per call, so parallel saves each keep their own queue item.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the unwrapped LogicalGroupItem, which carries any ID generated by
             // the server.
@@ -393,7 +393,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.LogicalGroupSave(logicalGroupItem, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -425,7 +425,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // This follows the usual order: wrapper, registration, then worker.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The token passed here cancels the task before it starts if the source is already
             // cancelled.
@@ -443,7 +443,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.LogicalGroupUserAdd(logicalGroupId, userId, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -475,7 +475,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // The registration is bound to this call's wrapper only.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The inner tcs.Task is unwrapped into Task<bool>.
             return TaskEx.Run(() =>
@@ -492,7 +492,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.LogicalGroupUserRemove(logicalGroupId, userId, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -520,7 +520,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
             // Cancellation is wired up before the login is scheduled, so an abandoned login can be
             // cancelled through its queue item.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The returned task yields the UserSessionItem. Later calls depend on the session ID
             // it contains.
@@ -539,7 +539,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.Login(username, password, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -572,7 +572,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // This uses the same register-before-run order as the other methods.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The token given to Run skips the worker when the source is already cancelled.
             return TaskEx.Run(() =>
@@ -589,7 +589,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.LoginByAccessId(userAccessId, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -613,7 +613,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // The wrapper and its registration are in place before logout is scheduled.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task result is the int that the service passes to aCompleted, forwarded
             // unchanged.
@@ -632,7 +632,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.Logout(aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -665,7 +665,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // Cancellation is registered before the add or update is scheduled.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task result is the UserItem returned by the service, including any new IDs.
             return TaskEx.Run(() =>
@@ -684,7 +684,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.UserAddUpdate(userItem, password, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -714,7 +714,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // This uses the same wrapper-then-register order as the other methods.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The result is unwrapped to the saved UserAttributeItem.
             return TaskEx.Run(() =>
@@ -732,7 +732,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.UserAttributeSave(attributeItem, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -762,7 +762,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // Registration is done before the delete is scheduled.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The bool from the service is the task result, whether true or false.
             return TaskEx.Run(() =>
@@ -779,7 +779,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.UserDelete(userID, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -809,7 +809,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // Cancellation is wired up before the new access ID is requested.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task result is the user item holding the new static access ID.
             return TaskEx.Run(() =>
@@ -826,7 +826,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.UserGenerateNewStaticAccessId(userID, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -856,7 +856,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // This follows the shared order: wrapper, registration, then worker.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The result is unwrapped to a single UserItem.
             return TaskEx.Run(() =>
@@ -873,7 +873,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.UserGet(userID, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -907,7 +907,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // Registration is done before the session change is scheduled.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task result is the updated session item, which reflects the new user group.
             return TaskEx.Run(() =>
@@ -925,7 +925,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.UserSessionChangeUserGroup(newUserGroupID, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -960,7 +960,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // Cancellation is registered before the count query is scheduled.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The result is unwrapped to a UserLoginHistoryCountCollectionItem.
             return TaskEx.Run(() =>
@@ -978,7 +978,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.UserSessionHistoryCountQuery(userGroupId, timeOldest, timeNewest, queryParameters, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
 
@@ -1013,7 +1013,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
         {
             // This uses the same register-before-run order as the other methods.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The result is unwrapped to UserSessionHistoryViewQueryResults.
             return TaskEx.Run(() =>
@@ -1031,7 +1031,7 @@ namespace CALVATRO.VALNODEX.Client.PortalServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iusermanager.UserSessionHistoryViewQuery(userGroupId, timeOldest, timeNewest, queryParameters, maxRecords, page, recordsPerPage, orderBy, aCompleted, aExceptionOccured);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         #endregion
     }

@@ -17,7 +17,7 @@ namespace CALVATRO.VALNODEX.Client.QuerySubscriptionServices.v1_0.Interfaces {
             var queueItemWrapper = new Internal.QueueItemWrapper();
             // The cancel callback is registered before the task starts, so cancelling at any
             // point, even before QueueItem is assigned, still reaches the wrapper.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // TaskEx.Run with a Func<Task<T>> unwraps the inner task, so the returned task
             // completes only when the service reports a result or fault, not when this lambda
@@ -43,7 +43,7 @@ namespace CALVATRO.VALNODEX.Client.QuerySubscriptionServices.v1_0.Interfaces {
                 // task ends only through onResult or onFault; a cancel then depends on what
                 // CancelAction does to the queued item.
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static System.Threading.Tasks.Task<bool> QuerySubscriptionAddBatchAsync(this IQuerySubscriptionServiceManager iquerysubscriptionservicemanager, CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.QuerySubscriptionItem[] querySubscriptionItems) {
@@ -57,7 +57,7 @@ namespace CALVATRO.VALNODEX.Client.QuerySubscriptionServices.v1_0.Interfaces {
         /// </summary>
         public static System.Threading.Tasks.Task<bool> QuerySubscriptionAddBatchAsync(this IQuerySubscriptionServiceManager iquerysubscriptionservicemanager, CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.QuerySubscriptionItem[] querySubscriptionItems, System.Threading.CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return System.Threading.Tasks.TaskEx.Run(() => {
                 cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -70,7 +70,7 @@ namespace CALVATRO.VALNODEX.Client.QuerySubscriptionServices.v1_0.Interfaces {
                 queueItemWrapper.QueueItem = iquerysubscriptionservicemanager.QuerySubscriptionAddBatch(querySubscriptionItems, onResult, onFault);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace CALVATRO.VALNODEX.Client.QuerySubscriptionServices.v1_0.Interfaces {
 
         public static System.Threading.Tasks.Task<System.Collections.Generic.ICollection<CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.QuerySubscriptionItem>> QuerySubscriptionGetAllAsync(this IQuerySubscriptionServiceManager iquerysubscriptionservicemanager, System.Nullable<System.Guid> queryId, System.Nullable<System.Guid> entityUniqueId, System.Nullable<System.Guid> userId, System.Threading.CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return System.Threading.Tasks.TaskEx.Run(() => {
                 cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -97,7 +97,7 @@ namespace CALVATRO.VALNODEX.Client.QuerySubscriptionServices.v1_0.Interfaces {
                 queueItemWrapper.QueueItem = iquerysubscriptionservicemanager.QuerySubscriptionGetAll(queryId, entityUniqueId, userId, onResult, onFault);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static System.Threading.Tasks.Task<bool> QuerySubscriptionRemoveAsync(this IQuerySubscriptionServiceManager iquerysubscriptionservicemanager, System.Guid queryId, System.Guid entityUniqueId, System.Guid userId) {
@@ -111,7 +111,7 @@ namespace CALVATRO.VALNODEX.Client.QuerySubscriptionServices.v1_0.Interfaces {
         /// </summary>
         public static System.Threading.Tasks.Task<bool> QuerySubscriptionRemoveAsync(this IQuerySubscriptionServiceManager iquerysubscriptionservicemanager, System.Guid queryId, System.Guid entityUniqueId, System.Guid userId, System.Threading.CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return System.Threading.Tasks.TaskEx.Run(() => {
                 cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -124,7 +124,7 @@ namespace CALVATRO.VALNODEX.Client.QuerySubscriptionServices.v1_0.Interfaces {
                 queueItemWrapper.QueueItem = iquerysubscriptionservicemanager.QuerySubscriptionRemove(queryId, entityUniqueId, userId, onResult, onFault);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static System.Threading.Tasks.Task<bool> QuerySubscriptionRemoveBatchAsync(this IQuerySubscriptionServiceManager iquerysubscriptionservicemanager, CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.QuerySubscriptionItem[] querySubscriptionItems) {
@@ -138,7 +138,7 @@ namespace CALVATRO.VALNODEX.Client.QuerySubscriptionServices.v1_0.Interfaces {
         /// </summary>
         public static System.Threading.Tasks.Task<bool> QuerySubscriptionRemoveBatchAsync(this IQuerySubscriptionServiceManager iquerysubscriptionservicemanager, CALVATRO.VALNODEX.ServiceTypes.v1_0.Entities.QuerySubscriptionItem[] querySubscriptionItems, System.Threading.CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new Internal.QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return System.Threading.Tasks.TaskEx.Run(() => {
                 cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -151,7 +151,7 @@ namespace CALVATRO.VALNODEX.Client.QuerySubscriptionServices.v1_0.Interfaces {
                 queueItemWrapper.QueueItem = iquerysubscriptionservicemanager.QuerySubscriptionRemoveBatch(querySubscriptionItems, onResult, onFault);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
     }
 }

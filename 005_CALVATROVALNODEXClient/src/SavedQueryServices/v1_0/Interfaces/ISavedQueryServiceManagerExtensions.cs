@@ -34,7 +34,7 @@ namespace CALVATRO.VALNODEX.Client.SavedQueryServices.v1_0.Interfaces
 			// The registration is made before the work is scheduled. If the source is already
 			// cancelled, Register runs CancelAction at once on this thread, while QueueItem is
 			// still unset.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			// TaskEx.Run is handed a lambda that returns a Task, so the returned task is
 			// unwrapped. It completes only when the service calls back, not when the request has
 			// merely been queued.
@@ -55,7 +55,7 @@ namespace CALVATRO.VALNODEX.Client.SavedQueryServices.v1_0.Interfaces
 				// before this line finds no item stored yet.
 				queueItemWrapper.QueueItem = isavedqueryservicemanager.QueryCountQuery(timeNewest, timeOldest, queryId, queryParameters, minuteResolution, viewId, OnItemReceived, OnExceptionReceived);
 				return taskCompletionSource.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		public static Task<ICollection<QueryItem>> QueryGetAllAsync(this ISavedQueryServiceManager isavedqueryservicemanager)
@@ -67,7 +67,7 @@ namespace CALVATRO.VALNODEX.Client.SavedQueryServices.v1_0.Interfaces
 		public static Task<ICollection<QueryItem>> QueryGetAllAsync(this ISavedQueryServiceManager isavedqueryservicemanager, CancellationTokenSource cancellationTokenSource)
 		{
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			// Same pattern as QueryCountQueryAsync. The result is whatever collection the service
 			// passes to the callback.
 			return TaskEx.Run(() => 
@@ -78,7 +78,7 @@ namespace CALVATRO.VALNODEX.Client.SavedQueryServices.v1_0.Interfaces
 				Action<Exception> OnExceptionReceived = (ex) => taskCompletionSource.TrySetException(ex);
 				queueItemWrapper.QueueItem = isavedqueryservicemanager.QueryGetAll(OnItemReceived, OnExceptionReceived);
 				return taskCompletionSource.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		public static Task<QueryItem> QueryGetByIdAsync(this ISavedQueryServiceManager isavedqueryservicemanager, Guid queryId)
@@ -90,7 +90,7 @@ namespace CALVATRO.VALNODEX.Client.SavedQueryServices.v1_0.Interfaces
 		public static Task<QueryItem> QueryGetByIdAsync(this ISavedQueryServiceManager isavedqueryservicemanager, Guid queryId, CancellationTokenSource cancellationTokenSource)
 		{
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			return TaskEx.Run(() => 
 			{
 				cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -99,7 +99,7 @@ namespace CALVATRO.VALNODEX.Client.SavedQueryServices.v1_0.Interfaces
 				Action<Exception> OnExceptionReceived = (ex) => taskCompletionSource.TrySetException(ex);
 				queueItemWrapper.QueueItem = isavedqueryservicemanager.QueryGetById(queryId, OnItemReceived, OnExceptionReceived);
 				return taskCompletionSource.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		public static Task<Boolean> QueryRemoveAsync(this ISavedQueryServiceManager isavedqueryservicemanager, Guid queryId)
@@ -111,7 +111,7 @@ namespace CALVATRO.VALNODEX.Client.SavedQueryServices.v1_0.Interfaces
 		public static Task<Boolean> QueryRemoveAsync(this ISavedQueryServiceManager isavedqueryservicemanager, Guid queryId, CancellationTokenSource cancellationTokenSource)
 		{
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			// Same pattern as QueryCountQueryAsync. The Boolean is passed through exactly as the
 			// service reports it.
 			return TaskEx.Run(() => 
@@ -122,7 +122,7 @@ namespace CALVATRO.VALNODEX.Client.SavedQueryServices.v1_0.Interfaces
 				Action<Exception> OnExceptionReceived = (ex) => taskCompletionSource.TrySetException(ex);
 				queueItemWrapper.QueueItem = isavedqueryservicemanager.QueryRemove(queryId, OnItemReceived, OnExceptionReceived);
 				return taskCompletionSource.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
 
 		public static Task<QueryItem> QuerySaveAsync(this ISavedQueryServiceManager isavedqueryservicemanager, QueryItem queryItem)
@@ -134,7 +134,7 @@ namespace CALVATRO.VALNODEX.Client.SavedQueryServices.v1_0.Interfaces
 		public static Task<QueryItem> QuerySaveAsync(this ISavedQueryServiceManager isavedqueryservicemanager, QueryItem queryItem, CancellationTokenSource cancellationTokenSource)
 		{
 			QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			// Same pattern as QueryCountQueryAsync. The task yields the QueryItem returned by the
 			// service, not the one passed in.
 			return TaskEx.Run(() => 
@@ -145,7 +145,7 @@ namespace CALVATRO.VALNODEX.Client.SavedQueryServices.v1_0.Interfaces
 				Action<Exception> OnExceptionReceived = (ex) => taskCompletionSource.TrySetException(ex);
 				queueItemWrapper.QueueItem = isavedqueryservicemanager.QuerySave(queryItem, OnItemReceived, OnExceptionReceived);
 				return taskCompletionSource.Task;
-			}, cancellationTokenSource.Token);
+			}, cancellationTokenSource.Token).DisposeWhenDone(registration);
 		}
     }
 }

@@ -42,7 +42,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
             // Registration comes first so a cancel at any later moment reaches the wrapper's
             // CancelAction. If the token is already cancelled, Register runs CancelAction at once
             // on this thread, before any queue item has been attached.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // Because this delegate returns a Task, TaskEx.Run unwraps it. The returned task
             // finishes when the inner completion source does, not when the lambda returns. Passing
@@ -74,7 +74,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 // after this point does not complete t by itself. The returned task settles only
                 // when one of the two callbacks fires.
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
             // Bound before the task starts, so even an immediate cancel reaches the wrapper.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The unwrapped inner task decides completion. A token cancelled before start gives a
             // Canceled task with no manager call.
@@ -109,7 +109,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.ArchiverServerGetById(archiverServerId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> ArchiverServerRemoveAsync(this IWitnessManager iwitnessmanager, Guid archiverServerId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -139,7 +139,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.ArchiverServerRemove(archiverServerId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ArchiverServerItem> ArchiverServerSaveAsync(this IWitnessManager iwitnessmanager, ArchiverServerItem archiverServerItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ArchiverServerItem>(() => 
             {
@@ -170,7 +170,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.ArchiverServerSave(archiverServerItem, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -193,7 +193,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> DeviceAttributesSaveAsync(this IWitnessManager iwitnessmanager, DeviceAttributeItem[] deviceAttributeItems, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -205,7 +205,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceAttributesSave(deviceAttributeItems, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -228,7 +228,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> DeviceDenyAddUserAsync(this IWitnessManager iwitnessmanager, Guid deviceId, Guid userId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -241,7 +241,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceDenyAddUser(deviceId, userId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<DeviceDenyItem>> DeviceDenyGetByUserIdAsync(this IWitnessManager iwitnessmanager, Guid userId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ICollection<DeviceDenyItem>>(() => 
             {
@@ -271,7 +271,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceDenyGetByUserId(userId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -290,7 +290,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> DeviceDenyRemoveUserAsync(this IWitnessManager iwitnessmanager, Guid deviceId, Guid userId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -302,7 +302,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceDenyRemoveUser(deviceId, userId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -325,7 +325,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<DeviceItem> DeviceGetAsync(this IWitnessManager iwitnessmanager, Guid deviceId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<DeviceItem>(() => 
             {
@@ -336,7 +336,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceGet(deviceId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -358,7 +358,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> DeviceGroupAddAssociationsAsync(this IWitnessManager iwitnessmanager, DeviceGroupAssociationItem[] deviceGroupAssociationItems, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -369,7 +369,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceGroupAddAssociations(deviceGroupAssociationItems, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -391,7 +391,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<DeviceGroupItem> DeviceGroupCreateAsync(this IWitnessManager iwitnessmanager, string deviceGroupName, string deviceGroupDescription, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<DeviceGroupItem>(() => 
             {
@@ -403,7 +403,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceGroupCreate(deviceGroupName, deviceGroupDescription, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -421,7 +421,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> DeviceGroupDeleteAsync(this IWitnessManager iwitnessmanager, Guid deviceGroupID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -432,7 +432,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceGroupDelete(deviceGroupID, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -451,7 +451,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<DeviceGroupItem> DeviceGroupGetAsync(this IWitnessManager iwitnessmanager, Guid deviceGroupID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<DeviceGroupItem>(() => 
             {
@@ -462,7 +462,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceGroupGet(deviceGroupID, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -480,7 +480,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<DeviceGroupItem>> DeviceGroupGetAllAsync(this IWitnessManager iwitnessmanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ICollection<DeviceGroupItem>>(() => 
             {
@@ -491,7 +491,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceGroupGetAll(callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -509,7 +509,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> DeviceGroupRemoveAssociationsAsync(this IWitnessManager iwitnessmanager, DeviceGroupAssociationItem[] deviceGroupAssociationItems, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -520,7 +520,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceGroupRemoveAssociations(deviceGroupAssociationItems, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -542,7 +542,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> DeviceGroupSettingDeleteListAsync(this IWitnessManager iwitnessmanager, DeviceGroupSettingItem[] deviceGroupSettingItems, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -553,7 +553,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceGroupSettingDeleteList(deviceGroupSettingItems, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -572,7 +572,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<DeviceGroupSettingItem>> DeviceGroupSettingSaveListAsync(this IWitnessManager iwitnessmanager, DeviceGroupSettingItem[] deviceGroupSettingItems, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ICollection<DeviceGroupSettingItem>>(() => 
             {
@@ -583,7 +583,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceGroupSettingSaveList(deviceGroupSettingItems, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -601,7 +601,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<DeviceGroupSettingItem>> DeviceGroupSettingsGetAllAsync(this IWitnessManager iwitnessmanager, Guid deviceGroupID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ICollection<DeviceGroupSettingItem>>(() => 
             {
@@ -612,7 +612,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceGroupSettingsGetAll(deviceGroupID, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -634,7 +634,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> DeviceRemoveAsync(this IWitnessManager iwitnessmanager, Guid deviceID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -645,7 +645,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceRemove(deviceID, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -663,7 +663,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<DeviceItem> DeviceSaveAsync(this IWitnessManager iwitnessmanager, DeviceItem deviceItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<DeviceItem>(() => 
             {
@@ -674,7 +674,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DeviceSave(deviceItem, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -693,7 +693,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<DeviceItem>> DevicesGetAllForDeviceItemAsync(this IWitnessManager iwitnessmanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ICollection<DeviceItem>>(() => 
             {
@@ -706,7 +706,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DevicesGetAll(callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -726,7 +726,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<ISingleDeviceManager>> DevicesGetAllForISingleDeviceManagerAsync(this IWitnessManager iwitnessmanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ICollection<ISingleDeviceManager>>(() => 
             {
@@ -739,7 +739,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DevicesGetAll(callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -757,7 +757,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<DeviceItem[]> DevicesSaveAsync(this IWitnessManager iwitnessmanager, DeviceItem[] deviceItems, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<DeviceItem[]>(() => 
             {
@@ -768,7 +768,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.DevicesSave(deviceItems, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -790,7 +790,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ExportServerItem> ExportServerGetAsync(this IWitnessManager iwitnessmanager, Guid exportServerID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ExportServerItem>(() => 
             {
@@ -801,7 +801,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.ExportServerGet(exportServerID, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -819,7 +819,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<ExportServerItem>> ExportServerGetAllAsync(this IWitnessManager iwitnessmanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ICollection<ExportServerItem>>(() => 
             {
@@ -830,7 +830,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.ExportServerGetAll(callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -848,7 +848,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> ExportServerRemoveAsync(this IWitnessManager iwitnessmanager, Guid exportServerID, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -859,7 +859,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.ExportServerRemove(exportServerID, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -877,7 +877,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ExportServerItem> ExportServerSaveAsync(this IWitnessManager iwitnessmanager, ExportServerItem exportServerItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ExportServerItem>(() => 
             {
@@ -888,7 +888,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.ExportServerSave(exportServerItem, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -911,7 +911,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<int> MotionDataResultCleanAsync(this IWitnessManager iwitnessmanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<int>(() => 
             {
@@ -922,7 +922,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionDataResultClean(callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -943,7 +943,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<MotionQueryResultsItem> MotionDataResultGetQueryParamsAsync(this IWitnessManager iwitnessmanager, DateTime? oldestTime, DateTime? newestTime, Guid? deviceId, int motionSpan, int minMotionPercent, List<string> queryParameters, byte[] cellFilter, bool cellFilterAll, int? maxRecords, int? page, int? recordsPerPage, string orderBy, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<MotionQueryResultsItem>(() => 
             {
@@ -956,7 +956,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionDataResultGetQueryParams(oldestTime, newestTime, deviceId, motionSpan, minMotionPercent, queryParameters, cellFilter, cellFilterAll, maxRecords, page, recordsPerPage, orderBy, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -975,7 +975,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> MotionDataResultSaveAsync(this IWitnessManager iwitnessmanager, MotionDataResultItem motionDataResultItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -986,7 +986,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionDataResultSave(motionDataResultItem, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1004,7 +1004,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> MotionDataResultSaveBatchAsync(this IWitnessManager iwitnessmanager, MotionDataResultItem[] motionDataResultItems, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -1015,7 +1015,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionDataResultSaveBatch(motionDataResultItems, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -1037,7 +1037,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<MotionProcessorItem> MotionProcessorGetAsync(this IWitnessManager iwitnessmanager, Guid deviceId, Guid userId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<MotionProcessorItem>(() => 
             {
@@ -1049,7 +1049,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionProcessorGet(deviceId, userId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1067,7 +1067,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<MotionProcessorItem>> MotionProcessorGetAllAsync(this IWitnessManager iwitnessmanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ICollection<MotionProcessorItem>>(() => 
             {
@@ -1078,7 +1078,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionProcessorGetAll(callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1096,7 +1096,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<MotionProcessorItem> MotionProcessorGetByDeviceIdAsync(this IWitnessManager iwitnessmanager, Guid deviceId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<MotionProcessorItem>(() => 
             {
@@ -1107,7 +1107,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionProcessorGetByDeviceId(deviceId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1125,7 +1125,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> MotionProcessorRemoveAsync(this IWitnessManager iwitnessmanager, Guid deviceId, Guid userId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -1136,7 +1136,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionProcessorRemove(deviceId, userId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1154,7 +1154,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<MotionProcessorItem> MotionProcessorSaveAsync(this IWitnessManager iwitnessmanager, MotionProcessorItem motionProcessorItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<MotionProcessorItem>(() => 
             {
@@ -1165,7 +1165,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionProcessorSave(motionProcessorItem, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -1188,7 +1188,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<MotionSettingItem> MotionSettingGetAsync(this IWitnessManager iwitnessmanager, Guid deviceId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<MotionSettingItem>(() => 
             {
@@ -1199,7 +1199,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionSettingGet(deviceId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1217,7 +1217,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<MotionSettingItem>> MotionSettingGetAllAsync(this IWitnessManager iwitnessmanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ICollection<MotionSettingItem>>(() => 
             {
@@ -1228,7 +1228,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionSettingGetAll(callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1246,7 +1246,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<MotionSettingItem>> MotionSettingGetAllByDeviceIdAsync(this IWitnessManager iwitnessmanager, Guid deviceId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ICollection<MotionSettingItem>>(() => 
             {
@@ -1257,7 +1257,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionSettingGetAllByDeviceId(deviceId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1275,7 +1275,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<MotionSettingItem>> MotionSettingGetWorkloadAsync(this IWitnessManager iwitnessmanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<ICollection<MotionSettingItem>>(() => 
             {
@@ -1286,7 +1286,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionSettingGetWorkload(callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1304,7 +1304,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> MotionSettingRemoveAsync(this IWitnessManager iwitnessmanager, Guid deviceId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -1315,7 +1315,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionSettingRemove(deviceId, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -1333,7 +1333,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<MotionSettingItem> MotionSettingSaveAsync(this IWitnessManager iwitnessmanager, MotionSettingItem motionSettingItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<MotionSettingItem>(() => 
             {
@@ -1344,7 +1344,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.MotionSettingSave(motionSettingItem, callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -1367,7 +1367,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> UpdateDatabaseVersionAsync(this IWitnessManager iwitnessmanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run<bool>(() => 
             {
@@ -1378,7 +1378,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessmanager.UpdateDatabaseVersion(callback, exCallback);
 
                 return t.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion

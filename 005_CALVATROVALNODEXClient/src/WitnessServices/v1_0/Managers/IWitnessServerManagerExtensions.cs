@@ -33,7 +33,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
             // Registered before the call is queued, so a cancel from now on reaches the wrapper.
             // The wrapper is filled in only later, once the server call is queued.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -55,7 +55,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 // Returning the inner task lets TaskEx.Run unwrap it, so the caller's task
                 // completes only when a callback fires, not when this lambda returns.
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -73,7 +73,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<VideoArchiveItem> VideoArchiveGetByIdAsync(this IWitnessServerManager iwitnessservermanager, Guid archiveId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -87,7 +87,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessservermanager.VideoArchiveGetById(archiveId, actionSuccess, actionException);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -106,7 +106,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<bool> VideoArchiveRemoveAsync(this IWitnessServerManager iwitnessservermanager, Guid archiveId, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -120,7 +120,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessservermanager.VideoArchiveRemove(archiveId, actionSuccess, actionException);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -137,7 +137,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<VideoArchiveItem> VideoArchiveSaveAsync(this IWitnessServerManager iwitnessservermanager, VideoArchiveItem archiveItem, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -151,7 +151,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessservermanager.VideoArchiveSave(archiveItem, actionSuccess, actionException);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -169,7 +169,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<ICollection<VideoArchiveItem>> VideoArchivesGetAllAsync(this IWitnessServerManager iwitnessservermanager, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -183,7 +183,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessservermanager.VideoArchivesGetAll(actionSuccess, actionException);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
     }
 }

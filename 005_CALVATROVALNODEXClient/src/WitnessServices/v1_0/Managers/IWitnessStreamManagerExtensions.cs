@@ -26,7 +26,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
         public static Task<byte[]> DeviceGetSnapshotAsync(this IWitnessStreamManager iwitnessstreammanager, DeviceItem deviceItem, ushort size, DateTime snapshotFromTime, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -44,7 +44,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessstreammanager.DeviceGetSnapshot(deviceItem, size, snapshotFromTime, actionSuccess, actionException);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -63,7 +63,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
             // Registered before TaskEx.Run, so a cancel that arrives while the call is being
             // queued still reaches the wrapper.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -77,7 +77,7 @@ namespace CALVATRO.VALNODEX.Client.WitnessServices.v1_0.Managers
                 queueItemWrapper.QueueItem = iwitnessstreammanager.DeviceGetSnapshot(deviceItem, size, snapshotFromTime, useCache, actionSuccess, actionException);
 
                 return tcs.Task;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
     }
 }

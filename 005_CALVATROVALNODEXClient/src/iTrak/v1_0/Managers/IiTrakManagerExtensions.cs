@@ -35,7 +35,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
             // The cancel callback is registered before the call is queued, so a cancel that comes
             // early still reaches the wrapper. The wrapper's QueueItem is only assigned later, on
             // the worker thread, so cancelling between these points finds no queue item yet.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // This overload of Run takes a delegate that returns a Task and hands back a proxy
             // that finishes when the inner task does. The caller therefore sees the callback's
@@ -68,7 +68,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
                 // while the reply is pending.
                 return tcs.Task;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
 
@@ -83,7 +83,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
             // Each call has its own wrapper, so cancelling one request affects only its own queued
             // item.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -98,7 +98,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
 
                 return tcs.Task;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<iTrakIncidentItem> iTrakIncidentCreateAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, iTrakIncidentItem incident, string propertyName)
@@ -110,7 +110,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
         public static Task<iTrakIncidentItem> iTrakIncidentCreateAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, iTrakIncidentItem incident, string propertyName, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -127,7 +127,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
 
                 return tcs.Task;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<ICollection<iTrakIncidentItem>> iTrakIncidentListAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, string filter, int maxRecords)
@@ -139,7 +139,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
         public static Task<ICollection<iTrakIncidentItem>> iTrakIncidentListAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, string filter, int maxRecords, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -156,7 +156,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
 
                 return tcs.Task;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<bool> iTrakKeepAliveAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId)
@@ -168,7 +168,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
         public static Task<bool> iTrakKeepAliveAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -185,7 +185,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
 
                 return tcs.Task;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<string[]> iTrakLocationsGetAllAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, string propertyName)
@@ -197,7 +197,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
         public static Task<string[]> iTrakLocationsGetAllAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, string propertyName, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -212,7 +212,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
 
                 return tcs.Task;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<iTrakSessionItem> iTrakLoginAsync(this IiTrakManager iitrakmanager, string username, string password)
@@ -224,7 +224,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
         public static Task<iTrakSessionItem> iTrakLoginAsync(this IiTrakManager iitrakmanager, string username, string password, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -241,7 +241,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
 
                 return tcs.Task;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<bool> iTrakMediaAttachAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, Guid iTrakItemGuid, string fileName, byte[] fileBytes, byte[] thumbnailBytes)
@@ -253,7 +253,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
         public static Task<bool> iTrakMediaAttachAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, Guid iTrakItemGuid, string fileName, byte[] fileBytes, byte[] thumbnailBytes, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -270,7 +270,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
 
                 return tcs.Task;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<bool> iTrakMediaExportPrepareAsync(this IiTrakManager iitrakmanager, Guid mediaId, string incidentNumber)
@@ -282,7 +282,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
         public static Task<bool> iTrakMediaExportPrepareAsync(this IiTrakManager iitrakmanager, Guid mediaId, string incidentNumber, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -299,7 +299,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
 
                 return tcs.Task;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<string[]> iTrakPropertiesGetAllAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId)
@@ -311,7 +311,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
         public static Task<string[]> iTrakPropertiesGetAllAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -326,7 +326,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
 
                 return tcs.Task;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<string[]> iTrakSubLocationsGetAllAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, string location, string propertyName)
@@ -338,7 +338,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
         public static Task<string[]> iTrakSubLocationsGetAllAsync(this IiTrakManager iitrakmanager, Guid iTrakSessionId, string location, string propertyName, CancellationTokenSource cancellationTokenSource)
         {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(() =>
             {
@@ -353,7 +353,7 @@ namespace CALVATRO.VALNODEX.Client.iTrak.v1_0.Managers
 
                 return tcs.Task;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
     }
 }

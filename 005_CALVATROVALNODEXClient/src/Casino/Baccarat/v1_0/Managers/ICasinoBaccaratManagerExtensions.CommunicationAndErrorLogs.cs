@@ -30,16 +30,15 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
             // Registering before the task is queued means a cancel at any later moment reaches the
             // wrapper. If the source is already cancelled, Register runs CancelAction at once on
-            // the calling thread. The registration is never disposed, so it stays on the source
-            // after the call ends. A source shared by several calls invokes CancelAction on every
-            // wrapper registered on it.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            // the calling thread. The registration is disposed once the task has finished, so a
+            // source shared by several calls invokes CancelAction only on the unfinished ones.
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // The token given to TaskEx.Run only stops the delegate from starting. If the source
             // is cancelled first, the task ends Canceled and the manager is never called. Once the
             // delegate runs, cancellation reaches the call only through CancelAction. TaskEx.Run
             // unwraps the async delegate, so the returned task completes with the manager's result
             // and carries its exceptions instead of throwing them here.
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CardsDrawnLogViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CardsDrawnLogViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -62,8 +61,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<BaccaratQueryResults<CardsDrawnLogViewItem>> CardsDrawnLogViewGetQueryParams2Async(this ICasinoBaccaratManager icasinobaccaratmanager, System.DateTime oldestTime, System.DateTime newestTime, System.Nullable<System.Guid> queryId, System.String[] queryParameters, System.Nullable<System.Int32> maxRecords, System.Nullable<System.Int32> page, System.Nullable<System.Int32> recordsPerPage, System.String orderBy, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CardsDrawnLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CardsDrawnLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -82,8 +81,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<ICollection<CommunicationLogItem>> CommunicationLogGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager, System.DateTime oldestTime, System.DateTime newestTime, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogGetAllAsync(queueItemWrapper, oldestTime, newestTime); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogGetAllAsync(queueItemWrapper, oldestTime, newestTime); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -101,8 +100,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<ICollection<CommunicationLogItem>> CommunicationLogGetAllByTableIdAsync(this ICasinoBaccaratManager icasinobaccaratmanager, System.Int32 baccaratTableId, System.DateTime oldestTime, System.DateTime newestTime, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogGetAllByTableIdAsync(queueItemWrapper, baccaratTableId, oldestTime, newestTime); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogGetAllByTableIdAsync(queueItemWrapper, baccaratTableId, oldestTime, newestTime); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -121,8 +120,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<BaccaratQueryResults<CommunicationLogItem>> CommunicationLogGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, System.DateTime oldestTime, System.DateTime newestTime, System.String[] queryParameters, System.Nullable<System.Int32> maxRecords, System.Nullable<System.Int32> page, System.Nullable<System.Int32> recordsPerPage, System.String orderBy, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -142,8 +141,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<CommunicationLogItem> CommunicationLogSaveAsync(this ICasinoBaccaratManager icasinobaccaratmanager, System.Int32 baccaratTableId, System.DateTime dataTimeStamp, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogSaveAsync(queueItemWrapper, baccaratTableId, dataTimeStamp); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogSaveAsync(queueItemWrapper, baccaratTableId, dataTimeStamp); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -159,8 +158,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<BaccaratQueryResults<CommunicationLogViewItem>> CommunicationLogViewGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, System.DateTime oldestTime, System.DateTime newestTime, System.String[] queryParameters, System.Nullable<System.Int32> maxRecords, System.Nullable<System.Int32> page, System.Nullable<System.Int32> recordsPerPage, System.String orderBy, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -175,8 +174,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<BaccaratQueryResults<CommunicationLogViewItem>> CommunicationLogViewGetQueryParams2Async(this ICasinoBaccaratManager icasinobaccaratmanager, System.DateTime oldestTime, System.DateTime newestTime, System.Nullable<System.Guid> queryId, System.String[] queryParameters, System.Nullable<System.Int32> maxRecords, System.Nullable<System.Int32> page, System.Nullable<System.Int32> recordsPerPage, System.String orderBy, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.CommunicationLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -191,8 +190,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<ICollection<ErrorLogItem>> ErrorLogGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager, System.DateTime oldestTime, System.DateTime newestTime, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.ErrorLogGetAllAsync(queueItemWrapper, oldestTime, newestTime); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.ErrorLogGetAllAsync(queueItemWrapper, oldestTime, newestTime); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -207,8 +206,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<ICollection<ErrorLogItem>> ErrorLogGetAllByTableIdAsync(this ICasinoBaccaratManager icasinobaccaratmanager, System.Int32 baccaratTableId, System.DateTime oldestTime, System.DateTime newestTime, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.ErrorLogGetAllByTableIdAsync(queueItemWrapper, baccaratTableId, oldestTime, newestTime); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.ErrorLogGetAllByTableIdAsync(queueItemWrapper, baccaratTableId, oldestTime, newestTime); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -223,8 +222,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<BaccaratQueryResults<ErrorLogItem>> ErrorLogGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, System.DateTime oldestTime, System.DateTime newestTime, System.String[] queryParameters, System.Nullable<System.Int32> maxRecords, System.Nullable<System.Int32> page, System.Nullable<System.Int32> recordsPerPage, System.String orderBy, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.ErrorLogGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.ErrorLogGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -244,8 +243,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<ErrorLogItem> ErrorLogSaveAsync(this ICasinoBaccaratManager icasinobaccaratmanager, System.Int32 baccaratTableId, System.DateTime dataTimeStamp, System.Byte errorCode, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.ErrorLogSaveAsync(queueItemWrapper, baccaratTableId, dataTimeStamp, errorCode); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.ErrorLogSaveAsync(queueItemWrapper, baccaratTableId, dataTimeStamp, errorCode); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -260,8 +259,8 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static System.Threading.Tasks.Task<BaccaratQueryResults<ErrorLogViewItem>> ErrorLogViewGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, System.DateTime oldestTime, System.DateTime newestTime, System.String[] queryParameters, System.Nullable<System.Int32> maxRecords, System.Nullable<System.Int32> page, System.Nullable<System.Int32> recordsPerPage, System.String orderBy, CancellationTokenSource cancellationTokenSource)
         {
             QueueItemWrapper queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
-            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.ErrorLogViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            return TaskEx.Run(async delegate { return await icasinobaccaratmanager.ErrorLogViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy); }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
     }

@@ -39,13 +39,13 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 			// runs CancelAction at once on this thread. Once the delegate is running, this
 			// registration is the only path by which cancellation reaches the manager call; the
 			// token given to Run below does not stop a delegate that has started.
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
             // The token here only decides whether the delegate starts. If it is cancelled before
             // the thread pool picks up the work, the manager is never called and the returned task
             // ends Canceled instead of Faulted. The lambda captures the same wrapper that was
             // registered above, which ties that registration to this call.
-            return TaskEx.Run(() => icasinobaccaratmanager.ErrorLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.ErrorLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// Same pattern as above: the source is private to this call, so the caller cannot cancel
@@ -64,9 +64,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<ICollection<GameResultLogItem>> GameResultLogGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, CancellationTokenSource cancellationTokenSource)
         {
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
-            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogGetAllAsync(queueItemWrapper, oldestTime, newestTime), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogGetAllAsync(queueItemWrapper, oldestTime, newestTime), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// The caller cannot cancel this form, because the created source stays inside the method.
@@ -84,9 +84,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<ICollection<GameResultLogItem>> GameResultLogGetAllByTableIdAsync(this ICasinoBaccaratManager icasinobaccaratmanager, Int32 baccaratTableId, DateTime oldestTime, DateTime newestTime, CancellationTokenSource cancellationTokenSource)
         {
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
-            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogGetAllByTableIdAsync(queueItemWrapper, baccaratTableId, oldestTime, newestTime), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogGetAllByTableIdAsync(queueItemWrapper, baccaratTableId, oldestTime, newestTime), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// The caller cannot cancel this form; pass a source to the overload below when the query
@@ -105,9 +105,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<BaccaratQueryResults<GameResultLogItem>> GameResultLogGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, String[] queryParameters, Int32? maxRecords, Int32? page, Int32? recordsPerPage, String orderBy, CancellationTokenSource cancellationTokenSource)
         {
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
-            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// The caller cannot cancel this save, because the created source stays inside the method.
@@ -126,9 +126,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<GameResultLogItem> GameResultLogSave3Async(this ICasinoBaccaratManager icasinobaccaratmanager, GameResultLogAddItem gameResultLogAddItem, CancellationTokenSource cancellationTokenSource)
         {
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
-            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogSave3Async(queueItemWrapper, gameResultLogAddItem), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogSave3Async(queueItemWrapper, gameResultLogAddItem), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// The caller cannot cancel this form; the created source stays inside the method.
@@ -142,9 +142,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<BaccaratQueryResults<GameResultLogViewItem>> GameResultLogViewGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, String[] queryParameters, Int32? maxRecords, Int32? page, Int32? recordsPerPage, String orderBy, CancellationTokenSource cancellationTokenSource)
         {
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
-            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// The caller cannot cancel this form; queryId may be null and is passed through unchanged.
@@ -158,9 +158,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<BaccaratQueryResults<GameResultLogViewItem>> GameResultLogViewGetQueryParams2Async(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, Guid? queryId, String[] queryParameters, Int32? maxRecords, Int32? page, Int32? recordsPerPage, String orderBy, CancellationTokenSource cancellationTokenSource)
         {
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
-            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.GameResultLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// lowTime and highTime are nullable here, unlike the other queries. Nulls go to the
@@ -179,9 +179,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<GameResultOverviewSummaryItem> GameResultOverviewSummaryQueryAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime? lowTime, DateTime? highTime, Int32[] baccaratTables, CancellationTokenSource cancellationTokenSource)
         {
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
-            return TaskEx.Run(() => icasinobaccaratmanager.GameResultOverviewSummaryQueryAsync(queueItemWrapper, lowTime, highTime, baccaratTables), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.GameResultOverviewSummaryQueryAsync(queueItemWrapper, lowTime, highTime, baccaratTables), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// The caller cannot cancel this form, because the created source stays inside the method.
@@ -195,9 +195,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<ICollection<GameResultSummaryItem>> GameResultSummaryGetByTableIdDateRangeAsync(this ICasinoBaccaratManager icasinobaccaratmanager, Int32 baccaratTableId, DateTime oldestTime, DateTime newestTime, CancellationTokenSource cancellationTokenSource)
         {
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
-            return TaskEx.Run(() => icasinobaccaratmanager.GameResultSummaryGetByTableIdDateRangeAsync(queueItemWrapper, baccaratTableId, oldestTime, newestTime), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.GameResultSummaryGetByTableIdDateRangeAsync(queueItemWrapper, baccaratTableId, oldestTime, newestTime), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// The caller cannot cancel this form; pass a source to the overload below to allow
@@ -212,9 +212,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<BaccaratQueryResults<GameResultSummaryItem>> GameResultSummaryGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, String[] queryParameters, Int32? maxRecords, Int32? page, Int32? recordsPerPage, String orderBy, CancellationTokenSource cancellationTokenSource)
         {
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
-            return TaskEx.Run(() => icasinobaccaratmanager.GameResultSummaryGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.GameResultSummaryGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// The caller cannot cancel this form, because the created source stays inside the method.
@@ -228,9 +228,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<BaccaratQueryResults<GameResultSummaryViewItem>> GameResultSummaryViewGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, String[] queryParameters, Int32? maxRecords, Int32? page, Int32? recordsPerPage, String orderBy, CancellationTokenSource cancellationTokenSource)
         {
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
-            return TaskEx.Run(() => icasinobaccaratmanager.GameResultSummaryViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.GameResultSummaryViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// The caller cannot cancel this form; queryId may be null and is passed through unchanged.
@@ -244,9 +244,9 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         public static Task<BaccaratQueryResults<GameResultSummaryViewItem>> GameResultSummaryViewGetQueryParams2Async(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, Guid? queryId, String[] queryParameters, Int32? maxRecords, Int32? page, Int32? recordsPerPage, String orderBy, CancellationTokenSource cancellationTokenSource)
         {
 			var queueItemWrapper = new QueueItemWrapper();
-			cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+			var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 			
-            return TaskEx.Run(() => icasinobaccaratmanager.GameResultSummaryViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token);
+            return TaskEx.Run(() => icasinobaccaratmanager.GameResultSummaryViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy), cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
         /// <summary>
         /// Delegates to the overload that takes a source. The source created here is never

@@ -79,7 +79,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<ICollection<HandWagerLogItem>> HandWagerLogGetAllByHandIdAsync(this ICasinoBaccaratManager icasinobaccaratmanager, int baccaratTableId, Guid handId, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 var rtn = new List<HandWagerLogItem>();
                 var handlers =  queueItemWrapper.AttachResultHandlers(null, ((objectRtn) => {
@@ -104,7 +104,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 icasinobaccaratmanager.HandWagerLogGetAllByHandId(baccaratTableId, handId, handlers.queueAckHandler, handlers.queueItemRtnHandler, 1);
 
                 return (ICollection<HandWagerLogItem>)rtn;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<ICollection<HandWagerLogItem>> HandWagerLogGetAllByTableIdAsync(this ICasinoBaccaratManager icasinobaccaratmanager, int baccaratTableId, DateTime oldestTime, DateTime newestTime, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 var rtn = new List<HandWagerLogItem>();
                 var handlers =  queueItemWrapper.AttachResultHandlers(null, ((objectRtn) => {
@@ -146,7 +146,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 icasinobaccaratmanager.HandWagerLogGetAllByTableId(baccaratTableId, oldestTime, newestTime, handlers.queueAckHandler, handlers.queueItemRtnHandler, 1);
 
                 return (ICollection<HandWagerLogItem>)rtn;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<BaccaratQueryResults<HandWagerLogItem>> HandWagerLogGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, String[] queryParameters, Nullable<int> maxRecords, Nullable<int> page, Nullable<int> recordsPerPage, String orderBy, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 // If the handler is never called, the result is this empty BaccaratQueryResults
                 // instance, not null.
@@ -192,7 +192,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 icasinobaccaratmanager.HandWagerLogGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, handlers.queueAckHandler, handlers.queueItemRtnHandler, 1);
 
                 return rtn;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<bool> HandWagerLogRemoveAsync(this ICasinoBaccaratManager icasinobaccaratmanager, int baccaratTableId, Guid handId, byte playerNumber, byte betIntention) {
@@ -205,7 +205,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<bool> HandWagerLogRemoveAsync(this ICasinoBaccaratManager icasinobaccaratmanager, int baccaratTableId, Guid handId, byte playerNumber, byte betIntention, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 // This defaults to false, so a removal that produces no result handler call
                 // reports false.
@@ -234,7 +234,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 icasinobaccaratmanager.HandWagerLogRemove(baccaratTableId, handId, playerNumber, betIntention, handlers.queueAckHandler, handlers.queueItemRtnHandler, 1);
 
                 return rtn;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<HandWagerLogItem> HandWagerLogSaveAsync(this ICasinoBaccaratManager icasinobaccaratmanager, int baccaratTableId, Guid handId, byte playerNumber, byte betIntention, decimal wagerAmount, DateTime dataTimeStamp) {
@@ -247,7 +247,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<HandWagerLogItem> HandWagerLogSaveAsync(this ICasinoBaccaratManager icasinobaccaratmanager, int baccaratTableId, Guid handId, byte playerNumber, byte betIntention, decimal wagerAmount, DateTime dataTimeStamp, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 // This starts as an empty list. It is replaced by whatever the result handler
                 // receives.
@@ -278,7 +278,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 // This indexes the first element of the list set by the handler. It assumes the
                 // service sent back at least one item.
                 return rtn[0];
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<BaccaratQueryResults<HandWagerLogViewItem>> HandWagerLogViewGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, String[] queryParameters, Nullable<int> maxRecords, Nullable<int> page, Nullable<int> recordsPerPage, String orderBy) {
@@ -291,7 +291,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<BaccaratQueryResults<HandWagerLogViewItem>> HandWagerLogViewGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, String[] queryParameters, Nullable<int> maxRecords, Nullable<int> page, Nullable<int> recordsPerPage, String orderBy, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 var rtn = new BaccaratQueryResults<HandWagerLogViewItem>();
                 var handlers =  queueItemWrapper.AttachResultHandlers(null, ((objectRtn) => {
@@ -316,7 +316,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 icasinobaccaratmanager.HandWagerLogViewGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, handlers.queueAckHandler, handlers.queueItemRtnHandler, 1);
 
                 return rtn;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<ICollection<LockLogItem>> LockLogGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime) {
@@ -329,7 +329,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<ICollection<LockLogItem>> LockLogGetAllAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 var rtn = new List<LockLogItem>();
                 var handlers =  queueItemWrapper.AttachResultHandlers(null, ((objectRtn) => {
@@ -354,7 +354,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 icasinobaccaratmanager.LockLogGetAll(oldestTime, newestTime, handlers.queueAckHandler, handlers.queueItemRtnHandler, 1);
 
                 return (ICollection<LockLogItem>)rtn;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -371,7 +371,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<ICollection<LockLogItem>> LockLogGetAllByTableIdAsync(this ICasinoBaccaratManager icasinobaccaratmanager, int baccaratTableId, DateTime oldestTime, DateTime newestTime, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 var rtn = new List<LockLogItem>();
                 var handlers =  queueItemWrapper.AttachResultHandlers(null, ((objectRtn) => {
@@ -396,7 +396,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 icasinobaccaratmanager.LockLogGetAllByTableId(baccaratTableId, oldestTime, newestTime, handlers.queueAckHandler, handlers.queueItemRtnHandler, 1);
 
                 return (ICollection<LockLogItem>)rtn;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<BaccaratQueryResults<LockLogItem>> LockLogGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, String[] queryParameters, Nullable<int> maxRecords, Nullable<int> page, Nullable<int> recordsPerPage, String orderBy) {
@@ -408,7 +408,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<BaccaratQueryResults<LockLogItem>> LockLogGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, String[] queryParameters, Nullable<int> maxRecords, Nullable<int> page, Nullable<int> recordsPerPage, String orderBy, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 var rtn = new BaccaratQueryResults<LockLogItem>();
                 var handlers =  queueItemWrapper.AttachResultHandlers(null, ((objectRtn) => {
@@ -433,7 +433,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 icasinobaccaratmanager.LockLogGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, handlers.queueAckHandler, handlers.queueItemRtnHandler, 1);
 
                 return rtn;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<LockLogItem> LockLogSaveAsync(this ICasinoBaccaratManager icasinobaccaratmanager, int baccaratTableId, DateTime dataTimeStamp, Boolean locked) {
@@ -445,7 +445,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<LockLogItem> LockLogSaveAsync(this ICasinoBaccaratManager icasinobaccaratmanager, int baccaratTableId, DateTime dataTimeStamp, Boolean locked, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 var rtn = new System.ComponentModel.ListSerializedBinary<LockLogItem>();
                 var handlers =  queueItemWrapper.AttachResultHandlers(null, ((objectRtn) => {
@@ -472,7 +472,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 // This assumes the service sent back at least one item in the last result
                 // delivered.
                 return rtn[0];
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<BaccaratQueryResults<LockLogViewItem>> LockLogViewGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, String[] queryParameters, Nullable<int> maxRecords, Nullable<int> page, Nullable<int> recordsPerPage, String orderBy) {
@@ -484,7 +484,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<BaccaratQueryResults<LockLogViewItem>> LockLogViewGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, String[] queryParameters, Nullable<int> maxRecords, Nullable<int> page, Nullable<int> recordsPerPage, String orderBy, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 var rtn = new BaccaratQueryResults<LockLogViewItem>();
                 var handlers =  queueItemWrapper.AttachResultHandlers(null, ((objectRtn) => {
@@ -509,7 +509,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 icasinobaccaratmanager.LockLogViewGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, handlers.queueAckHandler, handlers.queueItemRtnHandler, 1);
 
                 return rtn;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         public static Task<BaccaratQueryResults<LockLogViewItem>> LockLogViewGetQueryParams2Async(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, Nullable<Guid> queryId, String[] queryParameters, Nullable<int> maxRecords, Nullable<int> page, Nullable<int> recordsPerPage, String orderBy) {
@@ -522,7 +522,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<BaccaratQueryResults<LockLogViewItem>> LockLogViewGetQueryParams2Async(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, Nullable<Guid> queryId, String[] queryParameters, Nullable<int> maxRecords, Nullable<int> page, Nullable<int> recordsPerPage, String orderBy, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 var rtn = new BaccaratQueryResults<LockLogViewItem>();
                 var handlers =  queueItemWrapper.AttachResultHandlers(null, ((objectRtn) => {
@@ -547,7 +547,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 icasinobaccaratmanager.LockLogViewGetQueryParams2(oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy, handlers.queueAckHandler, handlers.queueItemRtnHandler, 1);
 
                 return rtn;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -563,7 +563,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         /// </summary>
         public static Task<LogRecordCountList> LogRecordCountGetAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime timeNewest, DateTime timeOldest, byte baccaratQueryType, List<String> queryParameters, uint minuteResolution, CancellationTokenSource cancellationTokenSource) {
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             return TaskEx.Run(() => {
                 // If the handler is never called, an empty LogRecordCountList is returned.
                 var rtn = new LogRecordCountList();
@@ -590,7 +590,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
                 icasinobaccaratmanager.LogRecordCountGet(timeNewest, timeOldest, baccaratQueryType, queryParameters, minuteResolution, handlers.queueAckHandler, handlers.queueItemRtnHandler, 1);
 
                 return rtn;
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>

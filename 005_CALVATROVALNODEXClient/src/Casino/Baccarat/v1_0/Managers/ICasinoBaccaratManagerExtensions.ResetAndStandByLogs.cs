@@ -23,7 +23,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // CancelAction at once on this thread. At that point QueueItem has not been
             // assigned yet. A null cancellationTokenSource throws here, synchronously, before any
             // task exists.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The token passed to TaskEx.Run only stops the delegate from starting. If the source
             // is cancelled first, the returned task ends Canceled and the manager is never called.
@@ -42,7 +42,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                 // not caught here.
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
 
@@ -70,7 +70,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // The same ordering applies as in ResetLogGetAllAsync: register first, then start the
             // task. A source cancelled beforehand fires CancelAction immediately, before any
             // request exists.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The arguments are captured by the closure and read only when the delegate runs on
             // the pool, not when this method is called.
@@ -82,7 +82,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
 
@@ -115,7 +115,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // A separate wrapper is used per request, so cancelling this source does not touch
             // requests registered on other sources.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The queryParameters array is captured by reference. Changes the caller makes to it
             // before the delegate runs are seen by the request.
@@ -127,7 +127,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
 
@@ -151,7 +151,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // to save. Cancelling after the start depends only on what CancelAction does with the
             // stored item.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The table id and timestamp are captured here and used as they are when the delegate
             // runs.
@@ -163,7 +163,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
         #endregion //ResetLog
@@ -198,7 +198,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // Registering before the start means a pre-cancelled source fires CancelAction while
             // QueueItem is still unset.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(async () =>
             {
@@ -208,7 +208,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
 
@@ -243,7 +243,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // There is one wrapper per request. Reusing a source across paged view calls means one
             // cancel reaches every page still pending.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // queryId and the paging values are captured now and read when the delegate runs.
             return TaskEx.Run(async () =>
@@ -254,7 +254,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
         #endregion //ResetLogView
@@ -280,7 +280,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // The ordering is the same as for the reset log calls: register first so a
             // pre-cancelled source is handled before any request starts.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // If the token is already cancelled when Run is called, the delegate never runs and
             // the manager is never contacted.
@@ -293,7 +293,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
 
@@ -319,7 +319,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // Each call gets its own wrapper, which ties cancellation to the source this caller
             // passed in.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(async () =>
             {
@@ -329,7 +329,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
 
@@ -362,7 +362,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // Register runs before the task starts. A source that is already cancelled runs
             // CancelAction immediately, with no request yet stored.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(async () =>
             {
@@ -372,7 +372,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
 
@@ -393,7 +393,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
             // Cancelling before the delegate starts prevents the save from being requested at all.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(async () =>
             {
@@ -402,7 +402,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
         #endregion //StandByLog
@@ -437,7 +437,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // The same register-then-run order is used: a pre-cancelled source fires CancelAction
             // before any request exists.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(async () =>
             {
@@ -446,7 +446,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
 
@@ -481,7 +481,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // One wrapper per call. A source shared across several view pages cancels all of the
             // pending ones together.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             return TaskEx.Run(async () =>
             {
@@ -491,7 +491,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
         #endregion //StandByLogView
@@ -518,7 +518,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             // Registering before the start handles an already cancelled source before the manager
             // is called.
             var queueItemWrapper = new QueueItemWrapper();
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // A source cancelled before this point leaves the returned task Canceled, and no
             // statistics request is made.
@@ -531,7 +531,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
                 return await queued;
 
-            }, cancellationTokenSource.Token);
+            }, cancellationTokenSource.Token).DisposeWhenDone(registration);
 
         }
 

@@ -23,7 +23,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
     /// </summary>
     public static Task<BaccaratQueryResults<TableStatisticItem>> TableStatisticsGetQueryParamsAsync(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, string[] queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy, CancellationTokenSource cancellationTokenSource) {
       var queueItemWrapper = new QueueItemWrapper();
-      cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+      var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
       return TaskEx.Run(() => {
         cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -36,7 +36,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         queueItemWrapper.QueueItem = icasinobaccaratmanager.TableStatisticsGetQueryParams(oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy, onSuccess, onFailure);
 
         return tcs.Task;
-      }, cancellationTokenSource.Token);
+      }, cancellationTokenSource.Token).DisposeWhenDone(registration);
     }
     #endregion
 
@@ -56,7 +56,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
     /// </summary>
     public static Task<BaccaratQueryResults<TableStatisticItem>> TableStatisticsGetQueryParams2Async(this ICasinoBaccaratManager icasinobaccaratmanager, DateTime oldestTime, DateTime newestTime, Guid? queryId, string[] queryParameters, int? maxRecords, int? page, int? recordsPerPage, string orderBy, CancellationTokenSource cancellationTokenSource) {
       var queueItemWrapper = new QueueItemWrapper();
-      cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+      var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
       return TaskEx.Run(() => {
         cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -69,7 +69,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         queueItemWrapper.QueueItem = icasinobaccaratmanager.TableStatisticsGetQueryParams2(oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy, onSuccess, onFailure);
 
         return tcs.Task;
-      }, cancellationTokenSource.Token);
+      }, cancellationTokenSource.Token).DisposeWhenDone(registration);
     }
     #endregion
 
@@ -88,7 +88,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
     /// </summary>
     public static Task<TableSurveillanceItem> TableSurveillanceGetByTableIdAsync(this ICasinoBaccaratManager icasinobaccaratmanager, int baccaratTableId, DateTime oldestTime, DateTime newestTime, CancellationTokenSource cancellationTokenSource) {
       var queueItemWrapper = new QueueItemWrapper();
-      cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+      var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
       return TaskEx.Run(() => {
         cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -101,7 +101,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         queueItemWrapper.QueueItem = icasinobaccaratmanager.TableSurveillanceGetByTableId(baccaratTableId, oldestTime, newestTime, onSuccess, onFailure);
 
         return tcs.Task;
-      }, cancellationTokenSource.Token);
+      }, cancellationTokenSource.Token).DisposeWhenDone(registration);
     }
     #endregion
 
@@ -122,7 +122,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
     /// </summary>
     public static Task<bool> UpdateDatabaseVersionAsync(this ICasinoBaccaratManager icasinobaccaratmanager, CancellationTokenSource cancellationTokenSource) {
       var queueItemWrapper = new QueueItemWrapper();
-      cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+      var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
       return TaskEx.Run(() => {
         cancellationTokenSource.Token.ThrowIfCancellationRequested();
@@ -135,7 +135,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers {
         queueItemWrapper.QueueItem = icasinobaccaratmanager.UpdateDatabaseVersion(onSuccess, onFailure);
 
         return tcs.Task;
-      }, cancellationTokenSource.Token);
+      }, cancellationTokenSource.Token).DisposeWhenDone(registration);
     }
     #endregion
 

@@ -44,13 +44,13 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
         {
             // A new wrapper is made for every call, so the cancel callback registered below
             // reaches only this request. If one token source is passed to several of these
-            // methods, cancelling it invokes the CancelAction of every wrapper registered on it.
+            // methods, cancelling it invokes the CancelAction of every unfinished call's wrapper.
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
 
             // Registration comes before the task is queued so that a cancel arriving at any point
             // still reaches the wrapper. If the token is already cancelled, Register runs
             // CancelAction at once on this thread.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // TaskEx.Run gets the same token. If it is cancelled before the delegate starts, the
             // returned task ends as Canceled and the manager is never called. Once the delegate is
             // running, the token no longer stops the task; only the wrapper's CancelAction is
@@ -60,7 +60,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                   // TaskEx.Run unwraps it into the returned task.
                   var task = icasinobaccaratmanager.AlertLogGetAllAsync(queueItemWrapper, oldestTime, newestTime);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -108,7 +108,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
             // Registered before queuing, so a token that is already cancelled runs CancelAction
             // right away and a later cancel still reaches the wrapper.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // If the token is cancelled before the delegate starts, the task ends Canceled without
             // calling the manager. After that, cancelling only signals the wrapper.
             return System.Threading.Tasks.TaskEx.Run(() => {
@@ -116,7 +116,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                   // the task.
                   var task = icasinobaccaratmanager.AlertLogGetAllByTableIdAsync(queueItemWrapper, baccaratTableId, oldestTime, newestTime);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -172,7 +172,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
             // Register before Run: a source that is already cancelled triggers CancelAction
             // immediately, and Run then returns a Canceled task.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // The token only prevents the delegate from starting. A query already in progress is
             // told to stop through the wrapper alone.
             return System.Threading.Tasks.TaskEx.Run(() => {
@@ -181,7 +181,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
                   // exactly as given.
                   var task = icasinobaccaratmanager.AlertLogGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -227,14 +227,14 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
             // Registered first, so a cancel that is already pending reaches the wrapper before any
             // work is queued.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // A cancel before the delegate starts means the save is never sent. A cancel after it
             // starts leaves the outcome to the manager's handling of the wrapper.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // The saved item returned by the manager becomes the task's result.
                   var task = icasinobaccaratmanager.AlertLogSaveAsync(queueItemWrapper, baccaratTableId, dataTimeStamp, alertId);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -288,13 +288,13 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
             // Registering before queuing means a source that is already cancelled signals the
             // wrapper at once.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // The token stops the delegate only if it has not started yet.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // Paging and ordering arguments reach the manager unchanged, including nulls.
                   var task = icasinobaccaratmanager.AlertLogViewGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         /// <summary>
@@ -346,14 +346,14 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
 
             // Register before Run, so no cancel is lost between the two.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // Once the delegate is running, cancelling only signals the wrapper.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // queryId and the paging arguments are handed over unchecked, so a null queryId
                   // reaches the manager.
                   var task = icasinobaccaratmanager.AlertLogViewGetQueryParams2Async(queueItemWrapper, oldestTime, newestTime, queryId, queryParameters, maxRecords, page, recordsPerPage, orderBy);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -389,14 +389,14 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
 
             // A source that is already cancelled runs CancelAction here, before Run.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // If the token is cancelled first, the task ends Canceled and the manager is not
             // called.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // The queued call's collection becomes the task result.
                   var task = icasinobaccaratmanager.BaccaratTableGetAllAsync(queueItemWrapper);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -437,14 +437,14 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
 
             // Registered before queuing so every cancel reaches the wrapper.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // The token only prevents the start of the delegate.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // familiarId is forwarded without checks, so a null or empty id reaches the
                   // manager.
                   var task = icasinobaccaratmanager.BaccaratTableGetByFamiliarIdAsync(queueItemWrapper, familiarId);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -485,13 +485,13 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
 
             // Registration precedes Run so an early cancel still reaches the wrapper.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // A cancel before the start gives a Canceled task and no manager call.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // The table id is forwarded as is, with no range check here.
                   var task = icasinobaccaratmanager.BaccaratTableGetByTableIdAsync(queueItemWrapper, baccaratTableId);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -533,14 +533,14 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
 
             // Register before Run: a source that is already cancelled signals the wrapper
             // immediately.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // If cancelled before the start, the removal is never sent. A cancel after that goes
             // only through the wrapper.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // The bool returned by the manager becomes the task result.
                   var task = icasinobaccaratmanager.BaccaratTableRemoveByTableIdAsync(queueItemWrapper, baccaratTableId);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -581,14 +581,14 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
 
             // Registered first so an early cancel is not missed.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // The token only stops the delegate before it starts.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // The item is passed by reference to the manager on another thread. Changing it
                   // before the task completes affects what that thread sees.
                   var task = icasinobaccaratmanager.BaccaratTableSaveAsync(queueItemWrapper, baccaratTable);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -629,13 +629,13 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
 
             // Register before Run so a cancel at any time reaches the wrapper.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // A cancel before the start gives a Canceled task with no manager call.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // handId is forwarded as is, including Guid.Empty.
                   var task = icasinobaccaratmanager.CardsDrawnLogGetAllAsync(queueItemWrapper, handId);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -688,13 +688,13 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
 
             // A source that is already cancelled triggers CancelAction here.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // After the delegate starts, the token no longer ends the task.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // Paging and ordering values, including nulls, go to the manager unchanged.
                   var task = icasinobaccaratmanager.CardsDrawnLogGetQueryParamsAsync(queueItemWrapper, oldestTime, newestTime, queryParameters, maxRecords, page, recordsPerPage, orderBy);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion
@@ -735,13 +735,13 @@ namespace CALVATRO.VALNODEX.Client.Casino.Baccarat.v1_0.Managers
             var queueItemWrapper = new CALVATRO.VALNODEX.Client.Internal.QueueItemWrapper();
 
             // Registered before queuing so no cancel is lost.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
             // A cancel before the start means the item is never sent.
             return System.Threading.Tasks.TaskEx.Run(() => {
                   // The item is shared with the worker thread until the task completes.
                   var task = icasinobaccaratmanager.CardsDrawnLogSaveAsync(queueItemWrapper, cardsDrawnLogItem);
                   return task;
-             }, cancellationTokenSource.Token);
+             }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion

@@ -47,7 +47,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // This is registered before the work is scheduled, so a cancel that arrives at any
             // point reaches the wrapper's cancel action. If the token is already cancelled,
             // Register runs the callback at once, on this thread, before TaskEx.Run is reached.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The lambda returns a Task, and the declared return type is Task of the result, so
             // this overload of TaskEx.Run unwraps the inner task. The caller therefore awaits the
@@ -83,7 +83,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
                     // The inner task is returned without waiting on it, so the pool thread is
                     // released as soon as the request is queued.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CasinoConnectEntityGetAllAsync
@@ -115,7 +115,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             var queueItemWrapper = new QueueItemWrapper();
             // Registering before scheduling covers a cancel that arrives at any time, including
             // one that has already happened, in which case the callback runs synchronously here.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The returned task is unwrapped, so it completes with the query result, not with the
             // queuing step. A token that is cancelled before start yields a cancelled task, and
@@ -142,7 +142,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
                     // The task is handed back for unwrapping, and the body does not block on the
                     // result.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CasinoConnectEntityGetAllQueryAsync
@@ -171,7 +171,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper is shared between the cancel callback and the request stored later.
             var queueItemWrapper = new QueueItemWrapper();
             // A token that is already cancelled fires this callback immediately.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task is unwrapped so that the caller receives the entity item. A pre-start
             // cancel skips the body entirely.
@@ -194,7 +194,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
                     // The body returns without waiting, and unwrapping makes the outer task follow
                     // this one.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CasinoConnectEntityGetByEntityIdAsync
@@ -225,7 +225,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             var queueItemWrapper = new QueueItemWrapper();
             // The registration is made before Run, so no cancel is missed. If the token is already
             // cancelled, the callback runs synchronously.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The outer task completes with the found entity because the inner task is unwrapped.
             return TaskEx.Run(() =>
@@ -246,7 +246,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned without blocking the pool thread.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CasinoConnectEntityGetByFamiliarIdAsync
@@ -277,7 +277,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             var queueItemWrapper = new QueueItemWrapper();
             // This is registered first so that even a cancel arriving before scheduling reaches
             // the wrapper.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the service's bool, not the queuing step.
             return TaskEx.Run(() =>
@@ -299,7 +299,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned at once.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CasinoConnectEntityRemoveAsync
@@ -329,7 +329,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // save.
             var queueItemWrapper = new QueueItemWrapper();
             // An already-cancelled token runs this callback on the spot.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task is unwrapped so that the caller receives the item the service returns from
             // the save.
@@ -352,7 +352,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The body does not block on the save.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CasinoConnectEntitySaveAsync
@@ -398,7 +398,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // queued.
             var queueItemWrapper = new QueueItemWrapper();
             // The registration covers a cancel that arrives before, during or after scheduling.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller gets the query results because the inner task is unwrapped.
             return TaskEx.Run(() =>
@@ -419,7 +419,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned without waiting.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CountdownMessageSubmitQueryAsync
@@ -455,7 +455,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // body.
             var queueItemWrapper = new QueueItemWrapper();
             // The cancel action is wired in before any work is scheduled.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task is unwrapped so that it completes with the surveillance item.
             return TaskEx.Run(() =>
@@ -476,7 +476,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned immediately.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CountdownSurveillanceGetByGamingDeviceAsync
@@ -521,7 +521,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper lets a cancel reach the queued value query.
             var queueItemWrapper = new QueueItemWrapper();
             // An already-cancelled token triggers the callback at once.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the value query results through the unwrapped task.
             return TaskEx.Run(() =>
@@ -542,7 +542,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The body returns without blocking.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CountdownValueSubmitQueryAsync
@@ -578,7 +578,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // method does not roll anything back.
             var queueItemWrapper = new QueueItemWrapper();
             // The registration comes before scheduling so that no cancel is lost.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller receives the int the service returns.
             return TaskEx.Run(() =>
@@ -599,7 +599,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned without waiting.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CurrencyCounterSaveAsync
@@ -630,7 +630,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper is shared by the cancel path and the queued request.
             var queueItemWrapper = new QueueItemWrapper();
             // An already-cancelled token fires this callback synchronously.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task is unwrapped so that it completes with the currency data collection.
             return TaskEx.Run(() =>
@@ -652,7 +652,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned immediately.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CurrencyDataGetAllByRecordIdAsync
@@ -697,7 +697,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper connects the cancel registration to the queued summary query.
             var queueItemWrapper = new QueueItemWrapper();
             // This is registered first so that any cancel reaches the wrapper.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The outer task completes with the summary results.
             return TaskEx.Run(() =>
@@ -718,7 +718,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The body does not wait for the result.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion CurrencySummaryViewSubmitQueryAsync
@@ -763,7 +763,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // One wrapper is created per call for the cancel path.
             var queueItemWrapper = new QueueItemWrapper();
             // A cancel that has already happened triggers the callback here.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task is unwrapped so that the caller awaits the event results.
             return TaskEx.Run(() =>
@@ -783,7 +783,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned without blocking.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion LanmedorDrsSubmitQueryAsync
@@ -828,7 +828,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper ties cancellation to the queued alert query.
             var queueItemWrapper = new QueueItemWrapper();
             // The registration comes before Run so that no cancel is missed.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller receives the alert results through the unwrapped task.
             return TaskEx.Run(() =>
@@ -849,7 +849,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned immediately.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalAlertSubmitQueryAsync
@@ -881,7 +881,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // already accepted are not removed here.
             var queueItemWrapper = new QueueItemWrapper();
             // An already-cancelled token fires this callback at once.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the service's bool for the batch.
             return TaskEx.Run(() =>
@@ -902,7 +902,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The body does not wait for the add.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalEventAddAsync
@@ -933,7 +933,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper lets a cancel reach the queued removal.
             var queueItemWrapper = new QueueItemWrapper();
             // The registration is made before scheduling.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller receives the int the service reports.
             return TaskEx.Run(() =>
@@ -955,7 +955,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned without blocking.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalEventBatchRemoveAsync
@@ -996,7 +996,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper connects cancellation to the queued count query.
             var queueItemWrapper = new QueueItemWrapper();
             // A cancel that has already happened fires this callback synchronously.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task is unwrapped so that it completes with the count list.
             return TaskEx.Run(() =>
@@ -1017,7 +1017,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned immediately.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalEventCountQueryAsync
@@ -1062,7 +1062,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // One wrapper is created per call for the cancel path.
             var queueItemWrapper = new QueueItemWrapper();
             // The registration comes before Run so that no cancel is lost.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the event query results.
             return TaskEx.Run(() =>
@@ -1084,7 +1084,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The body does not block.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalEventSubmitQueryAsync
@@ -1137,7 +1137,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // removed here.
             var queueItemWrapper = new QueueItemWrapper();
             // An already-cancelled token triggers the callback immediately.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller receives the int the service returns.
             return TaskEx.Run(() =>
@@ -1158,7 +1158,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned without waiting.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalMessageEventAddAsync
@@ -1203,7 +1203,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper ties cancellation to the queued view query.
             var queueItemWrapper = new QueueItemWrapper();
             // This is registered before any scheduling.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the view results through the unwrapped task.
             return TaskEx.Run(() =>
@@ -1223,7 +1223,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned immediately.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalMessageEventViewSubmitQueryAsync
@@ -1252,7 +1252,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper is shared by the cancel path and the queued listing.
             var queueItemWrapper = new QueueItemWrapper();
             // An already-cancelled token fires this callback synchronously.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task is unwrapped so that it completes with the query collection.
             return TaskEx.Run(() =>
@@ -1272,7 +1272,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The body returns without waiting.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalQueryGetAllAsync
@@ -1303,7 +1303,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // One wrapper is created per call.
             var queueItemWrapper = new QueueItemWrapper();
             // The registration comes before Run.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the stored query item.
             return TaskEx.Run(() =>
@@ -1323,7 +1323,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned immediately.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalQueryGetByIdAsync
@@ -1355,7 +1355,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // here.
             var queueItemWrapper = new QueueItemWrapper();
             // A cancel that has already happened triggers the callback here.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the service's bool.
             return TaskEx.Run(() =>
@@ -1375,7 +1375,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The body does not block.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalQueryRemoveAsync
@@ -1406,7 +1406,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper connects cancellation to the queued save.
             var queueItemWrapper = new QueueItemWrapper();
             // This is registered before scheduling.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task is unwrapped so that the caller receives the item returned by the save.
             return TaskEx.Run(() =>
@@ -1427,7 +1427,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned immediately.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalQuerySaveAsync
@@ -1522,7 +1522,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // withdrawn here.
             var queueItemWrapper = new QueueItemWrapper();
             // An already-cancelled token fires this callback at once.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the int the service returns for the rating.
             return TaskEx.Run(() =>
@@ -1544,7 +1544,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The body does not wait for the add.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalRatingAddAsync
@@ -1589,7 +1589,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // One wrapper is created per call for the cancel path.
             var queueItemWrapper = new QueueItemWrapper();
             // The registration comes before Run.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the rating results.
             return TaskEx.Run(() =>
@@ -1609,7 +1609,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned immediately.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalRatingSubmitQueryAsync
@@ -1656,7 +1656,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper ties cancellation to this query.
             var queueItemWrapper = new QueueItemWrapper();
             // This is registered before scheduling.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The task is unwrapped so that it completes with the rating results.
             return TaskEx.Run(() =>
@@ -1678,7 +1678,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The body does not block.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalRatingSubmitQuery2Async
@@ -1726,7 +1726,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // One wrapper is created per call.
             var queueItemWrapper = new QueueItemWrapper();
             // A cancel that has already happened fires this callback synchronously.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the summary results.
             return TaskEx.Run(() =>
@@ -1747,7 +1747,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned immediately.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion JournalSummarySubmitQueryAsync
@@ -1792,7 +1792,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // The wrapper connects cancellation to the queued query.
             var queueItemWrapper = new QueueItemWrapper();
             // The registration comes before Run.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the event results.
             return TaskEx.Run(() =>
@@ -1812,7 +1812,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The body does not block.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion NovomaticEventViewSubmitQueryAsync
@@ -1863,7 +1863,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // removed here.
             var queueItemWrapper = new QueueItemWrapper();
             // An already-cancelled token fires this callback immediately.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the int the service returns.
             return TaskEx.Run(() =>
@@ -1884,7 +1884,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned immediately.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion TitoRecordAddAsync
@@ -1929,7 +1929,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             // One wrapper is created per call for the cancel path.
             var queueItemWrapper = new QueueItemWrapper();
             // The registration comes before scheduling.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the ticket view results.
             return TaskEx.Run(() =>
@@ -1949,7 +1949,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The body does not block.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion TitoRecordViewSubmitQueryAsync
@@ -1980,7 +1980,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
             var queueItemWrapper = new QueueItemWrapper();
             // An already-cancelled token runs this callback at once, and the update is then never
             // queued.
-            cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
+            var registration = cancellationTokenSource.Token.Register(queueItemWrapper.CancelAction);
 
             // The caller awaits the service's bool.
             return TaskEx.Run(() =>
@@ -2000,7 +2000,7 @@ namespace CALVATRO.VALNODEX.Client.Casino.CasinoConnect.v1_0.Managers
 
                     // The inner task is returned immediately.
                     return t.Task;
-                }, cancellationTokenSource.Token);
+                }, cancellationTokenSource.Token).DisposeWhenDone(registration);
         }
 
         #endregion UpdateDatabaseVersionAsync
