@@ -54,6 +54,22 @@ namespace Client.Tests
         }
 
         [Fact]
+        public async Task ALongLivedSource_LeavesAFinishedRequestAloneWhenCancelled()
+        {
+            var queued = new Mock<IQueueItem>();
+            var manager = new Mock<ICasinoBaccaratManager>();
+            manager.Setup(m => m.TableSurveillanceGetByTableId(7, Oldest, Newest, It.IsAny<Action<TableSurveillanceItem>>(), It.IsAny<Action<Exception>>()))
+                .Callback<int, DateTime, DateTime, Action<TableSurveillanceItem>, Action<Exception>>((id, o, n, ok, fail) => ok(new TableSurveillanceItem()))
+                .Returns(queued.Object);
+            var source = new CancellationTokenSource();
+
+            await manager.Object.TableSurveillanceGetByTableIdAsync(7, Oldest, Newest, source);
+            source.Cancel();
+
+            queued.Verify(q => q.CancelRequest(), Times.Never());
+        }
+
+        [Fact]
         public async Task JournalRatings_ForwardTheQueryAndCompleteWithTheResults()
         {
             var results = new JournalRatingQueryResults();
