@@ -29,14 +29,14 @@ namespace cyriTo.Tests
         {
             var key = Guid.NewGuid().ToString("N");
             var cache = new CacheService("10.0.0.1");
-            var options = new CacheOptions(CacheStrategy.Absolute, TimeSpan.FromSeconds(2));
+            var options = new CacheOptions(CacheStrategy.Absolute, TimeSpan.FromSeconds(3));
 
             var reads = UiThread.Run(async () =>
             {
                 await cache.SetDataAsync(key, "data", options);
-                await Task.Delay(1300);
+                await Task.Delay(1000);
                 var early = await cache.GetDataAsync<string>(key);
-                await Task.Delay(1300);
+                await Task.Delay(2500);
                 return Tuple.Create(early, await cache.GetDataAsync<string>(key));
             });
 
