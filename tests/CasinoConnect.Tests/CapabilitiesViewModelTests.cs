@@ -53,6 +53,24 @@ namespace CasinoConnect.Tests
         }
 
         [Fact]
+        public void A_failed_add_shows_its_error_while_busy_without_blocking_the_caller()
+        {
+            var devices = new Mock<ICasinoGamingDeviceRepository>();
+            devices.Setup(r => r.SaveEntity(It.IsAny<CasinoConnectEntityItem>())).ThrowsAsync(new InvalidOperationException("offline"));
+            var dialog = new Mock<IAddNewEntityViewModel>().SetupAllProperties();
+            var container = new UnityContainer().RegisterInstance(dialog.Object);
+            var capabilities = new CapabilitiesViewModel(devices.Object, null, container, null);
+            capabilities.OnCommandAddNewEntity();
+
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            dialog.Object.Success();
+
+            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(2), $"Success blocked for {watch.Elapsed}");
+            Assert.True(capabilities.IsBusy);
+            Assert.Equal("Error saving: offline", capabilities.BusyMessage);
+        }
+
+        [Fact]
         public void Refreshing_with_no_devices_or_locations_ends()
         {
             var manager = new Mock<ICasinoConnectManager>();

@@ -203,7 +203,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Capabilit
 				catch(Exception ex)
 				{
 					this.BusyMessage = "Error saving: " + ex.Message;
-					System.Threading.Thread.Sleep(4000);
+					await TaskEx.Delay(4000);
 				}
 				finally
 				{
@@ -261,7 +261,7 @@ namespace Desktop.Valnodex.Modules.CasinoConnect.ViewModels.Management.Capabilit
 				catch(Exception e) 
 				{
 					this.BusyMessage = e.Message;
-					System.Threading.Thread.Sleep(4000);
+					await TaskEx.Delay(4000);
 				}
 				finally
 				{
