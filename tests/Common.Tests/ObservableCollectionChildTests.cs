@@ -24,6 +24,16 @@ namespace Common.Tests
         }
 
         [Fact]
+        public void Moving_an_entry_moves_its_value_in_the_child_list()
+        {
+            var list = new ObservableCollectionChild<Entry, int>("Value") { new Entry(1), new Entry(2), new Entry(3) };
+
+            list.Move(0, 2);
+
+            Assert.Equal(new[] { 2, 3, 1 }, list.ChildCollecton);
+        }
+
+        [Fact]
         public void Sort_follows_a_comparer_that_returns_any_positive_number()
         {
             var list = new ObservableCollectionChild<Entry, int>("Value") { new Entry(3), new Entry(1), new Entry(2) };

@@ -124,6 +124,7 @@ namespace Desktop.Valnodex.Common.Collections
                     }
                     break;
                 case NotifyCollectionChangedAction.Move:
+                    _childCollection.Move(e.OldStartingIndex, e.NewStartingIndex);
                     break;
                 case NotifyCollectionChangedAction.Reset://刷新
                     // Clear() on this list arrives here as a Reset.
